@@ -1,11 +1,6 @@
-using AccessoriesManagement.Admin;
-using AForm;
 using RFusionExport;
 using Guna.UI2.WinForms;
 using QRCoder;
-using SalesShop.Core.Database;
-using SalesShop.Core.Operations;
-using SalesShop.Reports;
 using System;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;

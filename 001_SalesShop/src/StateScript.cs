@@ -1,5 +1,4 @@
 using FontAwesome.Sharp;
-using Guna.UI2.WinForms.Suite;
 using RFusionBackRes;
 using RFusionExport;
 using System.Data.SqlClient;

@@ -1,6 +1,5 @@
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Enums;
-using Guna.UI2.WinForms.Suite;
 using System.Drawing;
 using FontAwesome.Sharp;
 using System;

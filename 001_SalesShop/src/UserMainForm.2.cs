@@ -1,9 +1,3 @@
-using Accessories.Files.request;
-using Accessories.Purchase;
-using Accessories.Reports;
-using AccessoriesManagement.BarcodePrint;
-using AccessoriesManagement.Files;
-using AccessoriesManagement.Purchase;
 using Guna.UI2.WinForms;
 using System;
 using System.Data;
@@ -13,21 +7,10 @@ using System.Linq;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
 using FontAwesome.Sharp;
-using AccessoriesManagement.Purchase;
-using AccessoriesManagement.gRNFile;
-using AccessoriesManagement.Purchase;
-using AccessoriesManagement.Log;
-using AccessoriesManagement.RFID;
-using AccessoriesManagement.Reports;
-using AccessoriesManagement.DROP;
-using AccessoriesManagement.Back_Up;
 using Microsoft.Win32;
 using System.Security.Cryptography;
 using System.Management;
 using System.IO;
-using Accessories.Reports.StockShift;
-using Accessories.Files;
-using AccessoriesManagement.Projects;
 
 namespace SalesShop
 {

@@ -1,15 +1,11 @@
-using DGVPrinterHelper;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Drawing;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using RFusion;
 using System.ComponentModel.Design;
 using System.IO;
 

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using RFS.helper;
-using Guna.UI2.WinForms.Suite;
 
 namespace SalesShop {
 	public partial class UserMainForm : System.Windows.Forms.Form

@@ -1,4 +1,3 @@
-using FluentFTP;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using QRCoder;

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using SalesShop.Main;
 using SalesShop.Setting;
 
 namespace SalesShop.Purchase

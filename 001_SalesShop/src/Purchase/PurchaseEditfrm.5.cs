@@ -1,6 +1,4 @@
 using Guna.UI2.WinForms;
-using SalesShop.Transactions;
-using SalesShop.Utilities;
 using System;
 using System.Data.SqlClient;
 using System.Linq;

@@ -1,6 +1,5 @@
 using Guna.UI2.WinForms;
 using Guna.UI2.WinForms.Enums;
-using Guna.UI2.WinForms.Suite;
 using System;
 using System.ComponentModel;
 using System.Data.SqlClient;

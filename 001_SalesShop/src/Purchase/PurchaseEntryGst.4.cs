@@ -8,11 +8,8 @@ using System.Windows.Forms;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using RFusionBackRes;
-using SalesShop.Master;
-using SalesShop.Peramission_form;
 using SalesShop.Purchase;
 using SalesShop.Sales;
-using SalesShop.User_control;
 
 namespace SalesShop.Purchase
 {

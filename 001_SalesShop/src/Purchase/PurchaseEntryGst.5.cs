@@ -1,15 +1,12 @@
-using DGVPrinterHelper;
 using Guna.UI2.WinForms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using fss = FastSalesServices.Service;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Data.SqlClient;
 using System.Configuration;
 using System.Windows.Forms;
-using SalesShop.SubForm;
 using Rectangle = System.Drawing.Rectangle;
 using Font = System.Drawing.Font;
 using Cursors = System.Windows.Forms.Cursors;

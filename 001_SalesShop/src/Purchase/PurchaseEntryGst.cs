@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using AccessoriesManagement.UserControls;
 namespace SalesShop.Purchase
 {
     public partial class PurchaseEntryGst : Form

@@ -2,7 +2,6 @@ using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
-using SalesShop.Master;
 using System;
 using System.Configuration;
 using System.Data.SqlClient;

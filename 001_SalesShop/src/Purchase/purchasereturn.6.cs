@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using static Guna.UI2.WinForms.Suite.Descriptions;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.TrackBar;
 
 namespace SalesShop.Purchase

@@ -4,9 +4,6 @@ using System.Data.SqlClient;
 using System.Reflection.Emit;
 using System.Windows.Forms;
 using Guna.UI2.WinForms;
-using SalesShop.FORMS;
-using static SalesShop.StockAlert.StockAlertItems;
-using static SalesShop.Items.ManageItems;
 
 namespace SalesShop.Purchase
 {

@@ -1,5 +1,3 @@
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,6 +1,4 @@
 using FontAwesome.Sharp;
-using SalesShop.DataBase;
-using SalesShop.UtilitiesClass;
 using System;
 using System.Data.SqlClient;
 using System.Drawing.Printing;

@@ -7,11 +7,9 @@ using System.Drawing.Printing;
 using System.Management;
 using System.Windows.Forms;
 
-using AccessoriesManagement.ClassFiles;
 
 using QRCoder;
 
-using SalesShop.QrCode;
 
 namespace SalesShop.Quotation
 {

@@ -1,25 +1,8 @@
-using EAM;
-using PRIROTECADMIN.UpdateManager;
-using PRIROTECADMIN.Webreport;
-using PRIROTECSHOP;
-using PRIROTECSTOCK.EMAILCON.CM;
-using PRIROTECSHOP.SHOP.EMAILCON.CM;
-using PRIROTECSTOCK.EMAILCON.SUBCON.CM;
-using PRIROTECSTOCK.SQLCON.SUBCON.CM;
-using PartnerStockManagement.Web;
-using PriroTecDAL;
-using PRIROTECSTOCK;
-using PRIROTECSTOCK.SOLLATO;
-using PRIROTECSHOP.SHOP.DEALER.CM;
-using PRIROTECSTOCK.SQLCON.CM;
 using System;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using PRIROTECSHOP.SHOP.SAMEWHCU.CM;
 using static SalesShop.Quotation.Quotationentry;
-using PRIROTECSHOP.BANKCON.CM;
-using PRIROTECSTOCK.EMAILCON;
 using System.Net.NetworkInformation;
 
 

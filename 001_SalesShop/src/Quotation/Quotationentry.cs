@@ -11,14 +11,11 @@ using System.Linq;
 using System.Windows.Forms;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement.Window;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using PrinterUtilities;
 using System.Management;
-using WebSocketSharp;
 using System.Web;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Text.Json;
 using QRCoder;
-using PriroTec;
 
 namespace SalesShop.Quotation
 {

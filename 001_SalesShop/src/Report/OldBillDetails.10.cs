@@ -1,9 +1,5 @@
-using Accessories_ShopV2.Accessories.AccessoriesModules;
-using GSTBilling;
 using Guna.UI2.WinForms;
 using RFusionExport;
-using SalesShop.MainForm;
-using SalesShop.Penddings;
 using System;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
-using PriroTecExport;
 using QRCoder;
 
 namespace SalesShop.Report

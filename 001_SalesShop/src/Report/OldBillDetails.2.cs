@@ -1,5 +1,3 @@
-using SalesShop.CashSales;
-using SalesShop.Customer;
 using SalesShop.Setting;
 using System;
 using System.Data;
@@ -7,8 +5,6 @@ using System.Data.SqlClient;
 using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using Axis.BackRes;
-using RFusion;
 using Guna.UI2.WinForms;
 
 namespace SalesShop.Report

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using FontAwesome.Sharp;
-using SalesShop.UserControlFiles;
 using Guna.UI2.WinForms;
 using System.Drawing.Imaging;
 

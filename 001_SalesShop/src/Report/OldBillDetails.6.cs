@@ -7,8 +7,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using QRCoder;
-using PRIROTECRESTAURANT.Report;
-using PriroTec;
 
 namespace SalesShop.Report
 {

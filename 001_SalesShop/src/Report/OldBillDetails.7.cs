@@ -1,4 +1,3 @@
-using AccessoriesManagement.Properties;
 using System;
 using System.Data.SqlClient;
 using System.Drawing.Printing;

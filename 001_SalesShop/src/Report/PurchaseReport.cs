@@ -1,6 +1,5 @@
 using Guna.UI2.WinForms;
 using QRCoder;
-using RFusion;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 namespace SalesShop.Report

@@ -5,9 +5,7 @@ using System.Drawing.Printing;
 using Guna.UI2.WinForms;
 using System.Drawing;
 using SalesShop.Report;
-using SalesShop.Core;
 using System.Drawing.Text;
-using SalesShop.NewEstimate;
 
 namespace SalesShop.Report
 {

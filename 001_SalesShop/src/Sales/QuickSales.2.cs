@@ -1,6 +1,4 @@
 using Guna.UI2.WinForms;
-using SalesShop.Forms;
-using SalesShop.Gunas;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;

@@ -10,12 +10,7 @@ using System.Net.Http;
 using System.Net.NetworkInformation;
 using System.Management;
 using System.Windows.Forms;
-using SalesShop.Sales.SalesHelpClasses;
-using SalesShop.MessageBox;
 
-using RawPrintingClass;
-using SalesShop.Sales.SalesStocksManagement;
-using SalesShop.UserAccess.AccessHelpclasses;
 using Guna.UI2.WinForms;
 using Newtonsoft.Json;
 

@@ -24,8 +24,6 @@ using System.Management;
 
 using FontStyle = System.Drawing.FontStyle;
 using Font = System.Drawing.Font;
-using AccessoriesManagement.StaticClases;
-using AccessoriesManagement.Utils;
 
 using System.Security.Cryptography.X509Certificates;
 

@@ -1,12 +1,8 @@
-using Org.BouncyCastle.Asn1.Cms;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using System;
 using System.IO;
 using System.Windows.Forms;
-using AccessoriesManagement;
-using AccessoriesManagement.Purchase;
-using AccessoriesManagement.SalesReturnManagement;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Net.Http.Headers;
@@ -17,7 +13,6 @@ using System.Threading.Tasks;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using PdfSharp.Pdf.IO;
-using AccessoriesManagement.RestaurantMenu.Bunifu_TextBox;
 using Newtonsoft.Json;
 
 namespace SalesShop.Sales

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using QRCoder;
 using SalesShop.Sales;
-using SeleniumExtras.WaitHelpers;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -12,7 +12,6 @@ using FontAwesome.Sharp;
 using System.Management;
 using Guna.UI2.WinForms;
 using System.Media;
-using CommPort;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;
 using Microsoft.Web.WebView2.Core;

@@ -1,14 +1,9 @@
-using SalesShop.Purchases;
 using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System.Security.AccessControl;
 using PdfSharp.Pdf.Filters;
-using iTextSharp.text.pdf.qrcode;
 using System.Text.Json;
-using FluentFTP.Helpers;
 using Newtonsoft.Json;
 using System.IO.Ports;
 using PdfSharp.Pdf;

@@ -2,8 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using PriroTecBackRes;
-using AccessoriesManagement;
 
 namespace SalesShop.Sales
 {

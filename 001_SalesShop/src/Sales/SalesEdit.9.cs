@@ -1,5 +1,4 @@
 using FontAwesome.Sharp;
-using PriroTecBackRes;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -3,8 +3,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
 
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using System.Data.OleDb;
 using System.Net.Sockets;
 namespace SalesShop.Sales

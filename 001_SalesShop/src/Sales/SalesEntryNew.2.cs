@@ -1,26 +1,14 @@
 using System;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using OpenQA.Selenium;
-using OpenQA.Selenium.Chrome;
-using OpenQA.Selenium.Support.UI;
-using PelvoTia.BarcodePrintings.QrBarcodePrints;
-using SalesShop.Dashboard;
-using BalanceExpensess;
 using Guna.UI2.WinForms;
 using System.Data.SqlClient;
 using QRCoder;
-using PelvoTia.BarcodePrintings;
-using static SalesShop.Dashboard.InvoiceFormatSettings;
 using Newtonsoft.Json;
 using System.Security.Permissions;
 using System.Security.Policy;
-using PriroTec.Backup;
 using System.Management;
 using System.Net.Http;
-using static mdlsms.Payment;
-using PelvoTia;
-using PelvoTia.BarcodePrintings.Printing.TSPLBarcodePrinting;
 namespace SalesShop.Sales
 {
     public partial class SalesEntryNew : Form

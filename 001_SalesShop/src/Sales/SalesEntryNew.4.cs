@@ -1,16 +1,9 @@
 using FontAwesome.Sharp;
-using iTextSharp.text.pdf;
 using Newtonsoft.Json;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using RFusionExport;
-using SalesShop.Masters;
-using SalesShop.ProductCategory;
-using SalesShop.productcategorycs;
-using SalesShop.Products;
 using SalesShop.Purchase;
-using SalesShop.Settings;
-using SalesShop.StockSummaryCs;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -23,10 +16,6 @@ using System.Linq;
 using System.Management;
 using System.Security.Policy;
 using System.Windows.Forms;
-using ThermalPrint2inch;
-using ThermalPrint3inch;
-using ThermalPrint4inch;
-using ThermalPrint3inchnew;
 
 
 

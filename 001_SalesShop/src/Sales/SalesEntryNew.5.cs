@@ -1,4 +1,3 @@
-using Guna.UI2.AnimatorNS;
 using System.Data.OleDb;
 using Newtonsoft.Json;
 using RFusionBackRes;
@@ -9,8 +8,6 @@ using System;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Drawing.Drawing2D;
-using AccessoriesManagement;
-using static iTextSharp.text.pdf.AcroFields;
 using System.Management;
 using PdfSharp.Drawing;
 using PdfSharp.Drawing.Layout;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using Guna.UI2.WinForms;
-using Guna.UI2.WinForms.Rendering;
 using System.Drawing.Printing;
 using System.Net.Http;
 using System.Web;
@@ -16,8 +15,6 @@ using QRCoder;
 using System.Linq;
 using System.Drawing.Printing;
 using System.Management;
-using iTextSharp.text;
-using iTextSharp.text.pdf;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 

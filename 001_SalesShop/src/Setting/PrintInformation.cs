@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.IO;
 using Guna.UI2.WinForms;
-using static SalesShop.Bussiness.AllBussiness;
-using static SalesShop.Models.Allmodels;
 namespace SalesShop.Setting
 {
     public partial class PrintInformation : Form

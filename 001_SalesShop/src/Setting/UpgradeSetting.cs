@@ -1,4 +1,3 @@
-using AccessoriesManagement;
 #region 
 
 using FontAwesome.Sharp;

@@ -1,0 +1,25 @@
+// Stand-in for the FontAwesome.Sharp icon library (not served by any registry here):
+// an icon button is a plain Button and an icon picture box a plain PictureBox; the icon is kept, not drawn.
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace FontAwesome.Sharp
+{
+    public enum IconFont { Auto, Solid, Regular, Brands }
+
+    public class IconButton : Button
+    {
+        public IconChar IconChar { get; set; }
+        public Color IconColor { get; set; }
+        public IconFont IconFont { get; set; }
+        public int IconSize { get; set; }
+    }
+
+    public class IconPictureBox : PictureBox
+    {
+        public IconChar IconChar { get; set; }
+        public Color IconColor { get; set; }
+        public IconFont IconFont { get; set; }
+        public int IconSize { get; set; }
+    }
+}
