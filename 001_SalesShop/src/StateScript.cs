@@ -1,6 +1,4 @@
 using FontAwesome.Sharp;
-using RFusionBackRes;
-using RFusionExport;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;

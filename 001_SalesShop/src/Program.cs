@@ -1,0 +1,31 @@
+using System;
+using System.Data.SqlClient;
+using System.IO;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+namespace SalesShop
+{
+    static class Program
+    {
+        /// <summary>
+        /// Creates each base table of Schema.sql that the database does not hold yet. The file is a
+        /// list of blocks separated by lines reading GO; a block starts with the CREATE TABLE of its
+        /// table and may go on with the rows a fresh install needs.
+        /// </summary>
+        public static void ApplySchema()
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Schema.sql");
+            foreach (string block in Regex.Split(File.ReadAllText(path), @"^\s*GO\s*$", RegexOptions.Multiline))
+            {
+                Match table = Regex.Match(block, @"CREATE TABLE \[dbo\]\.\[(\w+)\]");
+                if (!table.Success)
+                    continue;
+                SqlCommand exists = new SqlCommand("SELECT COUNT(*) FROM INFORMATION_SCHEMA.COLUMNS WHERE table_name = @table", DataBase.con);
+                exists.Parameters.AddWithValue("@table", table.Groups[1].Value);
+                if (Convert.ToInt32(exists.ExecuteScalar()) == 0)
+                    new SqlCommand(block, DataBase.con).ExecuteNonQuery();
+            }
+        }
+    }
+}

@@ -1,0 +1,1 @@
+-- Base tables (filled by the data-layer work)
