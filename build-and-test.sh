@@ -2,10 +2,12 @@
 # Builds SalesShop and runs its tests on a clean checkout; installs what it needs first.
 set -euo pipefail
 cd "$(dirname "$0")"
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+packages="mono-complete xvfb xauth cups printer-driver-cups-pdf libcups2-dev"
+if ! dpkg -s $packages >/dev/null 2>&1; then
   apt-get update
-  DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete xvfb xauth
+  DEBIAN_FRONTEND=noninteractive apt-get install -y $packages
 fi
+bash stubs/Winspool/start-printer.sh
 export MONO_IOMAP=all
 dotnet build SalesShop.csproj
 xvfb-run -a dotnet test tests/SalesShop.Tests
