@@ -12,67 +12,6 @@ namespace SalesShop.Report
     public partial class OldBillDetails : Form
     {
 
-        string bno;
-        string cusname;
-        string amount;
-        string Contact;
-        string dat1;
-        private System.Drawing.Printing.PrintDocument printDocument1;
-        private Guna2DataGridView dataGridView1;
-        private Guna2TextBox CessAmt_txt;
-        private Guna2TextBox DisAmnt_txt;
-        private Guna2TextBox FinalAmount1_lbl;
-        private Guna2TextBox CGSTAmt;
-        private Guna2TextBox igst_txt;
-        private Guna2TextBox TaxableAmt_txt;
-        private Guna2TextBox SGSTAmt_txt;
-        private Guna2TextBox NoOfItem1_lbl;
-        private Guna2HtmlLabel cgst25_lbl;
-        private Guna2HtmlLabel cgst6_lbl;
-        private Guna2HtmlLabel cgst9_lbl;
-        private Guna2HtmlLabel cgst14_lbl;
-        private Guna2HtmlLabel cgst0_lbl;
-        private Guna2TextBox CGST14_txt;
-        private Guna2TextBox CGST6_txt;
-        private Guna2TextBox CGST9_txt;
-        private Guna2TextBox CGST0_txt;
-        private Guna2TextBox CGST25_txt;
-        private Guna2HtmlLabel sgst0_lbl;
-        private Guna2HtmlLabel sgst25_lbl;
-        private Guna2HtmlLabel sgst6_lbl;
-        private Guna2HtmlLabel sgst9_lbl;
-        private Guna2HtmlLabel sgst14_lbl;
-        private Guna2TextBox SGST14_txt;
-        private Guna2TextBox SGST6_txt;
-        private Guna2TextBox SGST9_txt;
-        private Guna2TextBox SGST0_txt;
-        private Guna2TextBox SGST25_txt;
-        private Guna2HtmlLabel igst0_lbl;
-        private Guna2HtmlLabel igst5_lbl;
-        private Guna2HtmlLabel igst12_lbl;
-        private Guna2HtmlLabel igst18_lbl;
-        private Guna2HtmlLabel igst28_lbl;
-        private Guna2TextBox IGST28_txt;
-        private Guna2TextBox IGST12_txt;
-        private Guna2TextBox IGST18_txt;
-        private Guna2TextBox IGST0_txt;
-        private Guna2TextBox IGST5_txt;
-        private Guna2TextBox Remaining_txt;
-        private Guna2TextBox TotIgst_txt;
-        private Guna2TextBox SGSTTot_txt;
-        private Guna2TextBox CGSTTot_txt;
-        string finamnt;
-        string redeem;
-        string customername;
-        string Contact1;
-        string visits;
-        string points;
-        string PreTaxableAmt;
-        string paymenttype;
-        string RoundOff1_txt;
-        string Subtotal;
-        string mrp;
-
         /// <summary>
         /// Loads one past bill into the form. The bill is found by serial number and date together,
         /// so both fields must be set before this runs. Steps run in order inside one try block.

@@ -188,6 +188,20 @@ namespace SalesShop.Report
             
         }
 
+        private void Close_btn_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        /// <summary>
+        /// Nested wrapper exposing Winspool's SetDefaultPrinter to this form.
+        /// </summary>
+        public static class printer
+        {
+            [System.Runtime.InteropServices.DllImport("Winspool.drv", EntryPoint = "SetDefaultPrinter")]
+            public static extern bool SetDefaultPrinter(string printer);
+        }
+
         /// <summary>
         /// Looks up the bill's customer by exact name and mobile and takes only the first match.
         /// </summary>

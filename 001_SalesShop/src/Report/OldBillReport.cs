@@ -2,12 +2,71 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using System.Data;
 using System.Data.SqlClient;
 
 namespace SalesShop.Report
 {
     public partial class OldBillReport : Form
     {
+        string getid = "", Date = "";
+        int i = 0;
+        int pg = 1;
+
+        public OldBillReport()
+        {
+            InitializeComponent();
+            DataBase dbs = new DataBase();
+            dbs.db();
+        }
+
+        /// <summary>
+        /// Lists the saved bills between the two dates, by sale type or payment type when one is
+        /// chosen, and fills the count, the GST boxes and the total from the listed rows. The
+        /// column order is what the double-click, the delete and the print read by index.
+        /// </summary>
+        void grid()
+        {
+            string qry = "select serialno as BillNo,dt as Date,gstno as GSTNo,cusname as Name,itemcount as Items,taxable as Taxable," +
+                "cgst0 as CGST0,cgst25 as CGST25,cgst6 as CGST6,cgst9 as CGST9,cgst14 as CGST14," +
+                "sgst0 as SGST0,sgst25 as SGST25,sgst6 as SGST6,sgst9 as SGST9,sgst14 as SGST14," +
+                "igst0 as IGST0,igst5 as IGST5,igst12 as IGST12,igst18 as IGST18,igst28 as IGST28,cess as Cess," +
+                "totcgst as CGST,totsgst as SGST,totigst as IGST,finalamount as Total,dt as BillDate,time as Time,SalesSerialno,Contact " +
+                "from SalesRound_tbl where dt between @from and @to";
+            if (Salestype_txt.Visible && Salestype_txt.Text != "")
+            {
+                qry += checkBox1.Checked ? " and SalesType=@type" : " and cashtype=@type";
+            }
+            SqlDataAdapter adapter = new SqlDataAdapter(qry + " order by id", DataBase.con);
+            adapter.SelectCommand.Parameters.AddWithValue("@from", dateTimePicker1.Value.ToString("yyyy-MM-dd"));
+            adapter.SelectCommand.Parameters.AddWithValue("@to", dateTimePicker2.Value.ToString("yyyy-MM-dd"));
+            adapter.SelectCommand.Parameters.AddWithValue("@type", Salestype_txt.Text);
+            DataTable table = new DataTable();
+            adapter.Fill(table);
+            dataGridView1.DataSource = table;
+
+            Count_txt.Text = table.Rows.Count.ToString();
+            TextBox[] boxes = { TotTaxable_txt, CGST0_txt, CGST25_txt, CGST6_txt, CGST9_txt, CGST14_txt,
+                SGST0_txt, SGST25_txt, SGST6_txt, SGST9_txt, SGST14_txt,
+                IGST0_txt, IGST5_txt, IGST12_txt, IGST18_txt, IGST28_txt, cess1_txt,
+                CGSTTot_txt, SGSTTot_txt, IGSTTot_txt, Total_txt };
+            for (int col = 5; col <= 25; col++)
+            {
+                decimal sum = 0;
+                foreach (DataRow row in table.Rows)
+                {
+                    if (row[col] != DBNull.Value)
+                        sum += Convert.ToDecimal(row[col]);
+                }
+                boxes[col - 5].Text = sum.ToString("0.00");
+            }
+        }
+
+        private void Search_btn_Click(object sender, EventArgs e)
+        {
+            grid();
+        }
+
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             // One details window opens for each row whose first cell is selected. Double-clicking
