@@ -496,16 +496,16 @@ namespace SalesShop.Setting
                 bool isInternetAvailable = NetworkInterface.GetIsNetworkAvailable();
                 if (isInternetAvailable)
                 {
-                    if (SilverStatus == "Active")
+                    if (PlatinumStatus == "Active")
                     {
-                        if (SilverUser_combo.Text == "")
+                        if (guna2ComboBox1.Text == "")
                         {
-                            SilverUser_combo.Text = "0";
+                            guna2ComboBox1.Text = "0";
                         }
 
                         softplan = "Platinum";
                         string silverrate = Platinumamt_lbl.Text;
-                        string silverusers = SilverUser_combo.Text;
+                        string silverusers = guna2ComboBox1.Text;
                         total = Convert.ToDecimal(silverrate) * (Convert.ToDecimal(silverusers) + 1);
                         FinalAmount_lbl.Text = total.ToString();
                         var QRGenerator = new QRCoder.QRCodeGenerator();
