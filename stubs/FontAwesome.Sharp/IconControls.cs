@@ -7,12 +7,16 @@ namespace FontAwesome.Sharp
 {
     public enum IconFont { Auto, Solid, Regular, Brands }
 
-    public class IconButton : Button
+    public class IconButton<TEnum> : Button
     {
-        public IconChar IconChar { get; set; }
+        public TEnum IconChar { get; set; }
         public Color IconColor { get; set; }
-        public IconFont IconFont { get; set; }
         public int IconSize { get; set; }
+    }
+
+    public class IconButton : IconButton<IconChar>
+    {
+        public IconFont IconFont { get; set; }
     }
 
     public class IconPictureBox : PictureBox
