@@ -11,7 +11,6 @@ using System.Linq.Expressions;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Windows.Forms.VisualStyles;
 
 namespace SalesShop
@@ -915,7 +914,7 @@ namespace SalesShop
         {
             Cursor.Current = Cursors.WaitCursor;
             ActivateSubButton(sender, RGBColors.color1);
-            openChildForm(new Report.DPurchaseReport());
+            openChildForm(new SalesShop.Report.DPurchaseReport());
         }
 
         /// <summary>
@@ -925,7 +924,7 @@ namespace SalesShop
         private void NewSales_btn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            Sales.SalesEntryNew sn = new Sales.SalesEntryNew(login, role, username, recno, cusname, contact, cuscard, salesstatus);          
+            SalesShop.Sales.SalesEntryNew sn = new SalesShop.Sales.SalesEntryNew(login, role, username, recno, cusname, contact, cuscard, salesstatus);          
             sn.Show();
         }
         /// <summary>
@@ -941,14 +940,14 @@ namespace SalesShop
         {
             Cursor.Current = Cursors.WaitCursor;
             ActivateSubButton(sender, RGBColors.color1);
-            openChildForm(new Sales.SalesPayment(role, username));
+            openChildForm(new SalesShop.Sales.SalesPayment(role, username));
         }
 
         private void StaffDetails_btn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             ActivateSubButton(sender, RGBColors.color1);
-            openChildForm(new Setting.CategorySetting(role, username));
+            openChildForm(new SalesShop.Setting.CategorySetting(role, username));
         }
 
         /// <summary>
@@ -958,7 +957,7 @@ namespace SalesShop
         private void productset_btn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
-            Setting.AddProductNew product = new Setting.AddProductNew(role, username);
+            SalesShop.Setting.AddProductNew product = new SalesShop.Setting.AddProductNew(role, username);
             product.Show();
         }
 
@@ -966,46 +965,46 @@ namespace SalesShop
         {
             Cursor.Current = Cursors.WaitCursor;
             ActivateSubButton(sender, RGBColors.color1);
-            openChildForm(new Setting.AgentInfo(role, username));
+            openChildForm(new SalesShop.Setting.AgentInfo(role, username));
         }
 
         private void Customerset_btn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             ActivateSubButton(sender, RGBColors.color1);
-            openChildForm(new Setting.CustomerSetting(role, username));
+            openChildForm(new SalesShop.Setting.CustomerSetting(role, username));
         }
 
         private void Barcodegenset_btn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             ActivateSubButton(sender, RGBColors.color1);
-            openChildForm(new Setting.BarcodeGenNew(role, username));
+            openChildForm(new SalesShop.Setting.BarcodeGenNew(role, username));
         }
         private void Incomeset_btn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             ActivateSubButton(sender, RGBColors.color1);
-            openChildForm(new Setting.InCatFrm(role, username));
+            openChildForm(new SalesShop.Setting.InCatFrm(role, username));
         }
 
         private void Expenseset_btn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             ActivateSubButton(sender, RGBColors.color1);
-            openChildForm(new Setting.OutGoCatSetting(role, username));
+            openChildForm(new SalesShop.Setting.OutGoCatSetting(role, username));
         }
         private void Printerset_btn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             ActivateSubButton(sender, RGBColors.color1);
-            openChildForm(new Setting.PrintSetting(role, username));
+            openChildForm(new SalesShop.Setting.PrintSetting(role, username));
         }
         private void Paymentset_btn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
             ActivateSubButton(sender, RGBColors.color1);
-            openChildForm(new Setting.PaymentSetting(role, username));
+            openChildForm(new SalesShop.Setting.PaymentSetting(role, username));
         }
     }
 }
