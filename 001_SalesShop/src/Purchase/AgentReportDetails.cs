@@ -12,6 +12,33 @@ namespace SalesShop.Purchase
 {
     public partial class AgentReportDetails : Form
     {
+        string Itemcode = "", barcode = "", getqty = "", getsaleamount = "", prodname = "", prodno = "", printstatus = "";
+        int itemperpage = 0, totalnumber = 0, totqty = 0, x = 10, yCord = 5;
+
+        public AgentReportDetails()
+        {
+            InitializeComponent();
+            PrintType_combo.SelectedIndex = 0;
+            DataBase dbs = new DataBase();
+            dbs.db();
+            SqlCommand cmd = new SqlCommand("select distinct prodname from StockMng_tbl", DataBase.con);
+            SqlDataReader dr = cmd.ExecuteReader();
+            while (dr.Read())
+            {
+                ProductName_combo.Items.Add(dr[0].ToString());
+            }
+            dr.Close();
+        }
+
+        /// <summary>
+        /// Prints a label for each quantity of the selected rows, as a barcode or a QR code.
+        /// </summary>
+        private void Print_btn_Click(object sender, EventArgs e)
+        {
+            printstatus = PrintType_combo.Text;
+            TagSelectPrint.Print();
+        }
+
         /// <summary>
         /// Runs once per printed page. Position, count and page state live in fields (x, yCord,
         /// totalnumber, itemperpage), so each call picks up where the last page stopped. The
