@@ -559,7 +559,7 @@ namespace SalesShop.Quotation
                                 getcgstperc = "0";
                             }
                             decimal cgst = Convert.ToDecimal(total) * Convert.ToDecimal(getcgstperc);
-                            decimal cg = sgst / 100;
+                            decimal cg = cgst / 100;
                             CGSTAmount = cg.ToString("0.000");
                             if (getigstperc == "")
                             {

@@ -36,11 +36,11 @@ namespace SalesShop.Quotation
                 ImageConverter converter = new ImageConverter();
                 logoimg = (Image)converter.ConvertFrom(img);
                 double width = Convert.ToDouble(Imgwidth);
-                double middle = (gfx.PageSize.Width - width) / 2;
+                double logomiddle = (gfx.PageSize.Width - width) / 2;
                 // The logo is centred on the page width and then shifted 18 points to the right.
                 // Imgwidth is the stored width, not the measured image width. For example, on a
                 // 227-point page with a width of 150, the logo is drawn at x = 38 + 18 = 56.
-                int middle1 = Convert.ToInt16(middle) + 18;
+                int middle1 = Convert.ToInt16(logomiddle) + 18;
                 PdfSharp.Drawing.XImage barnamestamp;
                 using (MemoryStream ms = new MemoryStream())
                 {
