@@ -55,6 +55,12 @@ namespace SalesShop.Report
                     PreTaxableAmt = dr1["PreTaxableAmt"].ToString();
                     TaxableAmt_txt.Text = Convert.ToDecimal(dr1["taxable"].ToString()).ToString("0.00");
                     Remaining_txt.Text = Convert.ToDecimal(dr1["remaining"].ToString()).ToString("0.00");
+                    paymenttype = dr1["cashtype"].ToString();
+                    RoundOff1_txt = dr1["roundoff"].ToString();
+                    Subtotal = dr1["amount"].ToString();
+                    CGSTTot_txt.Text = dr1["totcgst"].ToString();
+                    SGSTTot_txt.Text = dr1["totsgst"].ToString();
+                    TotIgst_txt.Text = dr1["totigst"].ToString();
                 }
                 // The customer is matched on both name and mobile, so a name spelled differently
                 // from the stored one falls to the else branch.
