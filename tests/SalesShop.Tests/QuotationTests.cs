@@ -1,0 +1,137 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Linq;
+using System.Windows.Forms;
+using SalesShop.Quotation;
+using SalesShop.Report;
+using Xunit;
+
+namespace SalesShop.Tests
+{
+    [Collection("db")]
+    public class QuotationTests
+    {
+        public QuotationTests(Database db)
+        {
+            if (Convert.ToInt32(Database.Scalar("select count(*) from Item_tbl where name='Q Pen'")) == 0)
+            {
+                Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,status) values ('Q Pen','9101','9608',60,10,9,9,0,50,'GST')");
+                Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,status) values ('Q Book','9102','4820',120,10,6,6,0,100,'GST')");
+                Database.Execute("delete from GstDetails_tbl where name='Quotation'");
+                Database.Execute("insert into GstDetails_tbl (name,status,gst) values ('Quotation','GST','Including')");
+            }
+        }
+
+        // Runs a handler while a timer closes each message box it shows, and returns their captions.
+        static List<string> Answering(Action act)
+        {
+            var captions = new List<string>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                {
+                    captions.Add(f.Text);
+                    f.Close();
+                }
+            };
+            timer.Start();
+            try { act(); } finally { timer.Stop(); }
+            return captions;
+        }
+
+        static void Enter(Form form, string handler) => Ui.Call(form, handler, form, new KeyEventArgs(Keys.Return));
+
+        static void AddItem(Quotationentry form, string name, string qty)
+        {
+            Ui.Get<ComboBox>(form, "ProdName1_txt").Text = name;
+            Enter(form, "ProdName1_txt_KeyDown");
+            Ui.Get<TextBox>(form, "ShachetQty_txt").Text = qty;
+            Enter(form, "ShachetQty_txt_KeyDown");
+            Enter(form, "CurDis_txt_KeyDown");
+            Ui.Click(form, "Add1_btn_Click");
+        }
+
+        static string SaveTwoItemQuotation()
+        {
+            using (var form = new Quotationentry("Admin", "admin"))
+            {
+                string serial = Ui.Get<TextBox>(form, "SerialNo_txt").Text;
+                Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Ravi";
+                AddItem(form, "Q Pen", "2");
+                AddItem(form, "Q Book", "1");
+                Assert.Equal("200.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
+                Assert.Equal(new[] { "Information..!!" }, Answering(() => Ui.Click(form, "Save1_btn_Click")));
+                Assert.Equal((Convert.ToInt64(serial) + 1).ToString(), Ui.Get<TextBox>(form, "SerialNo_txt").Text);
+                return serial;
+            }
+        }
+
+        [Fact]
+        public void TwoItemQuotationSavesItsRowsAndTotalsAndTheNextGetsTheNextSerial()
+        {
+            string serial = SaveTwoItemQuotation();
+
+            Assert.Equal(2L, Convert.ToInt64(Database.Scalar("select count(*) from QuotationDetails_tbl where SalesSerialno=@s", ("@s", serial))));
+            Assert.Equal(100.0, Convert.ToDouble(Database.Scalar("select amount from QuotationDetails_tbl where SalesSerialno=@s and prodname='Q Pen'", ("@s", serial))));
+            Assert.Equal(2.0, Convert.ToDouble(Database.Scalar("select qty from QuotationDetails_tbl where SalesSerialno=@s and prodname='Q Pen'", ("@s", serial))));
+            Assert.Equal(200.0, Convert.ToDouble(Database.Scalar("select finalamount from QuotationRound_tbl where SalesSerialno=@s", ("@s", serial))));
+            Assert.Equal("Ravi", Database.Scalar("select cusname from QuotationRound_tbl where SalesSerialno=@s", ("@s", serial)));
+            // 100 with 9 % + 9 % inside: 100 * 9 / 118 = 7.627 each half.
+            Assert.Equal(7.627, Convert.ToDouble(Database.Scalar("select cgstamount from QuotationDetails_tbl where SalesSerialno=@s and prodname='Q Pen'", ("@s", serial))), 3);
+        }
+
+        [Fact]
+        public void QuotationDetailsShowsTheSavedItemsAndTotalAndItsPrintPageDrawsThem()
+        {
+            string serial = SaveTwoItemQuotation();
+
+            using (var details = new QuotationDetails(serial, DateTime.Today.ToString("dd-MM-yyyy"), "Ravi", "2", "200", DateTime.Now.ToLongTimeString(), ""))
+            {
+                var grid = Ui.Get<DataGridView>(details, "dataGridView1");
+                Assert.Equal(new[] { "Q Pen", "Q Book" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
+                Assert.Equal("200.00", Ui.Get<TextBox>(details, "FinalAmount1_lbl").Text);
+
+                int drawn(bool withRows)
+                {
+                    if (!withRows) grid.DataSource = null;
+                    using (var page = new Bitmap(827, 1169))
+                    using (var g = Graphics.FromImage(page))
+                    {
+                        g.Clear(Color.White);
+                        var e = new PrintPageEventArgs(g, new Rectangle(10, 10, 807, 1149), new Rectangle(0, 0, 827, 1169), new PageSettings());
+                        Ui.Call(details, "A4GstPrint_PrintPage", details, e);
+                        int dark = 0;
+                        for (int y = 0; y < page.Height; y += 2)
+                            for (int x = 0; x < page.Width; x += 2)
+                                if (page.GetPixel(x, y).GetBrightness() < 0.5f) dark++;
+                        return dark;
+                    }
+                }
+                int with = drawn(true);
+                Assert.True(with > drawn(false), "the item rows add ink to the page");
+            }
+        }
+
+        [Fact]
+        public void QuotationWithoutItemsOrUnpaidWithoutCustomerIsRefused()
+        {
+            using (var form = new Quotationentry("Admin", "admin"))
+            {
+                string serial = Ui.Get<TextBox>(form, "SerialNo_txt").Text;
+                Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Ravi";
+                Assert.Equal(new[] { "Warning..!!" }, Answering(() => Ui.Click(form, "Save1_btn_Click")));
+
+                Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "";
+                AddItem(form, "Q Pen", "1");
+                Ui.Get<TextBox>(form, "PaidAmount_txt").Text = "0";
+                Assert.Equal(new[] { "Information..!!" }, Answering(() => Ui.Click(form, "Save1_btn_Click")));
+
+                Assert.Equal(0L, Convert.ToInt64(Database.Scalar("select count(*) from QuotationRound_tbl where SalesSerialno=@s", ("@s", serial))));
+                Assert.Equal(serial, Ui.Get<TextBox>(form, "SerialNo_txt").Text);
+            }
+        }
+    }
+}
