@@ -9,5 +9,6 @@ if ! dpkg -s $packages >/dev/null 2>&1; then
 fi
 bash stubs/Winspool/start-printer.sh
 export MONO_IOMAP=all
+dotnet build stubs/SqlServer
 dotnet build SalesShop.csproj
 xvfb-run -a dotnet test tests/SalesShop.Tests
