@@ -1129,11 +1129,11 @@ namespace SalesShop
                     SqlCommand cmd3 = new SqlCommand(sqlquery3, DataBase.con);
                     cmd3.ExecuteNonQuery();
 
-                    string sqlquery4 = "insert into Tax_tbl taxname( 2500 )";
+                    string sqlquery4 = "insert into Tax_tbl(taxname) values( 2500 )";
                     SqlCommand cmd4 = new SqlCommand(sqlquery4, DataBase.con);
                     cmd4.ExecuteNonQuery();
 
-                    string sqlquery5 = "insert into Tax_tbl taxname( 2501)";
+                    string sqlquery5 = "insert into Tax_tbl(taxname) values( 2501)";
                     SqlCommand cmd5 = new SqlCommand(sqlquery5, DataBase.con);
                     cmd5.ExecuteNonQuery();
 
