@@ -35,7 +35,9 @@ namespace SalesShop
 
         private void ExpiryUpgradeForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            // Application.Exit closes every form, this one too: under Mono that raises this event again.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void Upgrade_btn_Click_1(object sender, EventArgs e)

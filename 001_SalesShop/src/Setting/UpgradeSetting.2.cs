@@ -480,7 +480,8 @@ namespace SalesShop.Setting
 
         private void UpgradeSetting_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (status == "Expiry")
+            // Application.Exit closes every form, this one too: under Mono that raises this event again.
+            if (status == "Expiry" && e.CloseReason != CloseReason.ApplicationExitCall)
             {
                 Application.Exit();
             }
