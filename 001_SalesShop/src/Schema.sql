@@ -12,13 +12,6 @@ CREATE TABLE [dbo].[AgentInfo_tbl](
 	[agentid] [nvarchar](max) NULL,
 	[mobile] [nvarchar](max) NULL
 )
-CREATE TABLE [dbo].[Amc_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[dt] [date] NULL,[expirydt] [date] NULL,[status] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[TrailUserRegistration_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[trailid] [nvarchar](max) NULL,[fullname] [nvarchar](max) NULL,[businessname] [nvarchar](max) NULL,[phoneno] [nvarchar](max) NULL,[address] [nvarchar](max) NULL,[district] [nvarchar](max) NULL,[city] [nvarchar](max) NULL,[businessgstno] [nvarchar](max) NULL,[software] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL,[installdate] [date] NULL,[trailstatus] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[SoftwareVersion_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[software] [nvarchar](max) NULL,[version] [nvarchar](max) NULL,[versionname] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[SalesRound_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[dt] [date] NULL,[cusname] [nvarchar](max) NULL,[itemcount] [float] NULL,[amount] [float] NULL,[discount] [float] NULL,[roundoff] [float] NULL,[finalamount] [float] NULL,[paid] [float] NULL,[remaining] [float] NULL,[savval] [float] NULL,[cuscard] [nvarchar](max) NULL,[cashtype] [nvarchar](max) NULL,[addres] [nvarchar](max) NULL,[state] [nvarchar](max) NULL,[statecode] [nvarchar](max) NULL,[gstno] [nvarchar](max) NULL,[transport] [nvarchar](max) NULL,[cgst0] [float] NULL,[cgst25] [float] NULL,[cgst6] [float] NULL,[cgst9] [float] NULL,[cgst14] [float] NULL,[sgst0] [float] NULL,[sgst25] [float] NULL,[sgst6] [float] NULL,[sgst9] [float] NULL,[sgst14] [float] NULL,[igst0] [float] NULL,[igst5] [float] NULL,[igst12] [float] NULL,[igst18] [float] NULL,[igst28] [float] NULL,[cess] [float] NULL,[totcgst] [float] NULL,[totsgst] [float] NULL,[totigst] [float] NULL,[taxable] [float] NULL,[time] [datetime] NULL,[redeem] [float] NULL,[SalesSerialno] [nvarchar](max) NULL,[Contact] [nvarchar](max) NULL,[gstmethod] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[Amc_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -473,10 +466,3 @@ CREATE TABLE [dbo].[TrailUserRegistration_tbl](
 	[version] [nvarchar](max) NULL,
 	[closedate] [date] NULL
 )
-CREATE TABLE [dbo].[salesPrintersetting_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[type] [nvarchar](max) NULL,[Status] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[LogReport_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[log] [nvarchar](max) NULL,[form] [nvarchar](max) NULL,[date] [nvarchar](max) NULL,[action] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[RoleSetting_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[role] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[pwd_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[username] [nvarchar](max) NULL,[password] [nvarchar](max) NULL,[role] [nvarchar](max) NULL)
