@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using RFusionExport;
-using SalesShop.Purchase;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

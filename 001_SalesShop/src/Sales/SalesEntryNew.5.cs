@@ -1,6 +1,5 @@
 using System.Data.OleDb;
 using Newtonsoft.Json;
-using RFusionBackRes;
 using System.Drawing;
 using System.Data.SqlClient;
 using System.IO;

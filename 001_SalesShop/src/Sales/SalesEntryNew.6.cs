@@ -1,6 +1,5 @@
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
-using RFusionBackRes;
 using RFusionExport;
 using System;
 using System.ComponentModel;
@@ -1006,8 +1005,8 @@ namespace SalesShop.Sales
             String text1 = "*** THANK YOU COME AGAIN ***";
             XFont font1 = new XFont("Courier New", 10, XFontStyle.Bold);
             XSize size1 = gfx.MeasureString(text1, font1);
-            double middletopal1 = (gfx.PageSize.Width - size1.Width) / 2;
-            gfx.DrawString(text1, font1, Brushes.Black, new XPoint(middletopal1, fip = fip + 12));
+            double middletopalend = (gfx.PageSize.Width - size1.Width) / 2;
+            gfx.DrawString(text1, font1, Brushes.Black, new XPoint(middletopalend, fip = fip + 12));
 
 
 

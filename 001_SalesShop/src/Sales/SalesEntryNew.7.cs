@@ -1,7 +1,6 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
 using Newtonsoft.Json.Linq;
-using SalesShop.Setting;
 using System;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -14,6 +13,7 @@ using System.Net.Sockets;
 using System.Runtime.InteropServices;
 using System.Security.Policy;
 using System.Windows.Forms;
+using static SalesShop.Sales.SalesEdit;
 
 
 namespace SalesShop.Sales
