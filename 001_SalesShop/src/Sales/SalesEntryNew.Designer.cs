@@ -373,6 +373,7 @@ namespace SalesShop.Sales
             this.ProdCode_Check.Size = new System.Drawing.Size(90, 26);
             this.ProdCode_Check.TabIndex = 15;
             this.ProdCode_Check.Text = "By Code";
+            this.ProdCode_Check.CheckedChanged += new System.EventHandler(this.ProdCode_Check_CheckedChanged);
             // 
             // label39
             // 
@@ -403,6 +404,8 @@ namespace SalesShop.Sales
             this.Contact1_txt.Name = "Contact1_txt";
             this.Contact1_txt.Size = new System.Drawing.Size(130, 26);
             this.Contact1_txt.TabIndex = 19;
+            this.Contact1_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Contact1_txt_KeyDown);
+            this.Contact1_txt.TextChanged += new System.EventHandler(this.Contact1_txt_TextChanged);
             // 
             // guna2HtmlLabel2
             // 
@@ -569,6 +572,7 @@ namespace SalesShop.Sales
             this.ProdId1_txt.Name = "ProdId1_txt";
             this.ProdId1_txt.Size = new System.Drawing.Size(110, 26);
             this.ProdId1_txt.TabIndex = 38;
+            this.ProdId1_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ProdId1_txt_KeyDown);
             // 
             // guna2HtmlLabel14
             // 
@@ -584,6 +588,7 @@ namespace SalesShop.Sales
             this.ProdName1_txt.Name = "ProdName1_txt";
             this.ProdName1_txt.Size = new System.Drawing.Size(250, 26);
             this.ProdName1_txt.TabIndex = 40;
+            this.ProdName1_txt.SelectedIndexChanged += new System.EventHandler(this.ProdName1_txt_SelectedIndexChanged);
             // 
             // guna2HtmlLabel11
             // 
@@ -615,6 +620,8 @@ namespace SalesShop.Sales
             this.UnitPrice1_txt.Name = "UnitPrice1_txt";
             this.UnitPrice1_txt.Size = new System.Drawing.Size(90, 26);
             this.UnitPrice1_txt.TabIndex = 44;
+            this.UnitPrice1_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.UnitPrice1_txt_KeyDown);
+            this.UnitPrice1_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.UnitPrice1_txt_KeyPress);
             // 
             // guna2HtmlLabel16
             // 
@@ -630,6 +637,8 @@ namespace SalesShop.Sales
             this.ShachetQty_txt.Name = "ShachetQty_txt";
             this.ShachetQty_txt.Size = new System.Drawing.Size(70, 26);
             this.ShachetQty_txt.TabIndex = 46;
+            this.ShachetQty_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ShachetQty_txt_KeyDown);
+            this.ShachetQty_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.ShachetQty_txt_KeyPress);
             // 
             // guna2HtmlLabel17
             // 
@@ -645,6 +654,7 @@ namespace SalesShop.Sales
             this.CurDis_txt.Name = "CurDis_txt";
             this.CurDis_txt.Size = new System.Drawing.Size(60, 26);
             this.CurDis_txt.TabIndex = 48;
+            this.CurDis_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CurDis_txt_KeyDown);
             // 
             // guna2HtmlLabel13
             // 
@@ -660,6 +670,8 @@ namespace SalesShop.Sales
             this.DisAmnt1_txt.Name = "DisAmnt1_txt";
             this.DisAmnt1_txt.Size = new System.Drawing.Size(80, 26);
             this.DisAmnt1_txt.TabIndex = 50;
+            this.DisAmnt1_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.DisAmnt1_txt_KeyDown);
+            this.DisAmnt1_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.DisAmnt1_txt_KeyPress);
             // 
             // guna2HtmlLabel28
             // 
@@ -707,6 +719,7 @@ namespace SalesShop.Sales
             this.Delete1_btn.Size = new System.Drawing.Size(80, 32);
             this.Delete1_btn.TabIndex = 56;
             this.Delete1_btn.Text = "Delete";
+            this.Delete1_btn.Click += new System.EventHandler(this.Delete1_btn_Click);
             // 
             // ForReturn_check
             // 
@@ -762,6 +775,8 @@ namespace SalesShop.Sales
             this.dataGridView7.AllowUserToAddRows = false;
             this.dataGridView7.ReadOnly = true;
             this.dataGridView7.Visible = false;
+            this.dataGridView7.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView7_CellDoubleClick);
+            this.dataGridView7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView7_KeyDown);
             // 
             // panel12
             // 
@@ -808,6 +823,7 @@ namespace SalesShop.Sales
             this.dataGridView2.AllowUserToAddRows = false;
             this.dataGridView2.ReadOnly = true;
             this.dataGridView2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView2_KeyDown);
             // 
             // dataGridView6
             // 
@@ -898,6 +914,8 @@ namespace SalesShop.Sales
             this.Discount_txt.Name = "Discount_txt";
             this.Discount_txt.Size = new System.Drawing.Size(100, 26);
             this.Discount_txt.TabIndex = 72;
+            this.Discount_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Discount_txt_KeyDown);
+            this.Discount_txt.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.Discount_txt_KeyPress);
             // 
             // guna2HtmlLabel22
             // 
@@ -1049,6 +1067,8 @@ namespace SalesShop.Sales
             this.PaidAmount_txt.Name = "PaidAmount_txt";
             this.PaidAmount_txt.Size = new System.Drawing.Size(100, 26);
             this.PaidAmount_txt.TabIndex = 92;
+            this.PaidAmount_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.PaidAmount_txt_KeyDown);
+            this.PaidAmount_txt.TextChanged += new System.EventHandler(this.PaidAmount_txt_TextChanged);
             // 
             // guna2HtmlLabel38
             // 
@@ -1476,6 +1496,7 @@ namespace SalesShop.Sales
             this.Save1_btn.Size = new System.Drawing.Size(100, 40);
             this.Save1_btn.TabIndex = 144;
             this.Save1_btn.Text = "Save";
+            this.Save1_btn.Click += new System.EventHandler(this.Save1_btn_Click);
             // 
             // Tempsave_btn
             // 
@@ -1492,6 +1513,7 @@ namespace SalesShop.Sales
             this.Print_txt.Size = new System.Drawing.Size(100, 40);
             this.Print_txt.TabIndex = 146;
             this.Print_txt.Text = "Print";
+            this.Print_txt.Click += new System.EventHandler(this.Print_txt_Click);
             // 
             // Cancel1_btn
             // 
@@ -1500,6 +1522,7 @@ namespace SalesShop.Sales
             this.Cancel1_btn.Size = new System.Drawing.Size(100, 40);
             this.Cancel1_btn.TabIndex = 147;
             this.Cancel1_btn.Text = "Clear";
+            this.Cancel1_btn.Click += new System.EventHandler(this.Cancel1_btn_Click);
             // 
             // Close_btn
             // 
@@ -1508,6 +1531,7 @@ namespace SalesShop.Sales
             this.Close_btn.Size = new System.Drawing.Size(100, 40);
             this.Close_btn.TabIndex = 148;
             this.Close_btn.Text = "Close";
+            this.Close_btn.Click += new System.EventHandler(this.Close_btn_Click);
             // 
             // ProductName
             // 
