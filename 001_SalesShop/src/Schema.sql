@@ -1,10 +1,5 @@
 -- Base tables (filled by the data-layer work)
 GO
-CREATE TABLE [dbo].[Amc_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[dt] [date] NULL,[expirydt] [date] NULL,[status] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[TrailUserRegistration_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[trailid] [nvarchar](max) NULL,[fullname] [nvarchar](max) NULL,[businessname] [nvarchar](max) NULL,[phoneno] [nvarchar](max) NULL,[address] [nvarchar](max) NULL,[district] [nvarchar](max) NULL,[city] [nvarchar](max) NULL,[businessgstno] [nvarchar](max) NULL,[software] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL,[installdate] [date] NULL,[trailstatus] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[SoftwareVersion_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[software] [nvarchar](max) NULL,[version] [nvarchar](max) NULL,[versionname] [nvarchar](max) NULL)
 CREATE TABLE [dbo].[SalesRound_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[dt] [date] NULL,[cusname] [nvarchar](max) NULL,[itemcount] [float] NULL,[amount] [float] NULL,[discount] [float] NULL,[roundoff] [float] NULL,[finalamount] [float] NULL,[paid] [float] NULL,[remaining] [float] NULL,[savval] [float] NULL,[cuscard] [nvarchar](max) NULL,[cashtype] [nvarchar](max) NULL,[addres] [nvarchar](max) NULL,[state] [nvarchar](max) NULL,[statecode] [nvarchar](max) NULL,[gstno] [nvarchar](max) NULL,[transport] [nvarchar](max) NULL,[cgst0] [float] NULL,[cgst25] [float] NULL,[cgst6] [float] NULL,[cgst9] [float] NULL,[cgst14] [float] NULL,[sgst0] [float] NULL,[sgst25] [float] NULL,[sgst6] [float] NULL,[sgst9] [float] NULL,[sgst14] [float] NULL,[igst0] [float] NULL,[igst5] [float] NULL,[igst12] [float] NULL,[igst18] [float] NULL,[igst28] [float] NULL,[cess] [float] NULL,[totcgst] [float] NULL,[totsgst] [float] NULL,[totigst] [float] NULL,[taxable] [float] NULL,[time] [datetime] NULL,[redeem] [float] NULL,[SalesSerialno] [nvarchar](max) NULL,[Contact] [nvarchar](max) NULL,[gstmethod] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[SalesDetails_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[cusname] [nvarchar](max) NULL,[dt] [date] NULL,[prodname] [nvarchar](max) NULL,[mrp] [float] NULL,[unitprc] [float] NULL,[qty] [float] NULL,[amount] [float] NULL,[cgstperc] [float] NULL,[cgstamount] [float] NULL,[sgstperc] [float] NULL,[sgstamount] [float] NULL,[taxable] [float] NULL,[cessperc] [float] NULL,[cessamount] [float] NULL,[curdis] [float] NULL,[box] [float] NULL,[shachet] [float] NULL,[igstperc] [float] NULL,[igstamount] [float] NULL,[disamnt] [float] NULL,[prodid] [bigint] NULL,[SalesSerialno] [nvarchar](max) NULL)
@@ -29,40 +24,24 @@ CREATE TABLE [dbo].[PrintInfo_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[shopnam
 GO
 CREATE TABLE [dbo].[PrintAdjustment_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[status] [nvarchar](max) NULL,[shopxaxis] [float] NULL,[areaxaxis] [float] NULL,[area2xaxis] [float] NULL,[cityxaxis] [float] NULL,[contactxaxis] [float] NULL,[gstxaxis] [float] NULL)
 GO
-CREATE TABLE [dbo].[KitchenPrinter_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[type] [nvarchar](max) NULL,[printmode] [nvarchar](max) NULL,[printer] [nvarchar](max) NULL,[copies] [nvarchar](max) NULL,[size] [nvarchar](max) NULL)
+CREATE TABLE [dbo].[KitchenPrinter_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[type] [nvarchar](max) NULL,[printmode] [nvarchar](max) NULL,[printer] [nvarchar](max) NULL,[count] [nvarchar](max) NULL,[size] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[salesPrintersetting_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[type] [nvarchar](max) NULL,[Status] [nvarchar](max) NULL)
 GO
+CREATE TABLE [dbo].[Amc_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[dt] [date] NULL,[expirydt] [date] NULL,[status] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL)
+GO
+CREATE TABLE [dbo].[TrailUserRegistration_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[trailid] [nvarchar](max) NULL,[fullname] [nvarchar](max) NULL,[businessname] [nvarchar](max) NULL,[phoneno] [nvarchar](max) NULL,[address] [nvarchar](max) NULL,[district] [nvarchar](max) NULL,[city] [nvarchar](max) NULL,[businessgstno] [nvarchar](max) NULL,[software] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL,[installdate] [date] NULL,[trailstatus] [nvarchar](max) NULL)
+GO
 CREATE TABLE [dbo].[LogReport_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[log] [nvarchar](max) NULL,[form] [nvarchar](max) NULL,[date] [nvarchar](max) NULL,[action] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[RoleSetting_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[role] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[pwd_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[username] [nvarchar](max) NULL,[password] [nvarchar](max) NULL,[role] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[SalesRound_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[dt] [date] NULL,[cusname] [nvarchar](max) NULL,[itemcount] [float] NULL,[amount] [float] NULL,[discount] [float] NULL,[roundoff] [float] NULL,[finalamount] [float] NULL,[paid] [float] NULL,[remaining] [float] NULL,[savval] [float] NULL,[cuscard] [nvarchar](max) NULL,[cashtype] [nvarchar](max) NULL,[addres] [nvarchar](max) NULL,[state] [nvarchar](max) NULL,[statecode] [nvarchar](max) NULL,[gstno] [nvarchar](max) NULL,[transport] [nvarchar](max) NULL,[cgst0] [float] NULL,[cgst25] [float] NULL,[cgst6] [float] NULL,[cgst9] [float] NULL,[cgst14] [float] NULL,[sgst0] [float] NULL,[sgst25] [float] NULL,[sgst6] [float] NULL,[sgst9] [float] NULL,[sgst14] [float] NULL,[igst0] [float] NULL,[igst5] [float] NULL,[igst12] [float] NULL,[igst18] [float] NULL,[igst28] [float] NULL,[cess] [float] NULL,[totcgst] [float] NULL,[totsgst] [float] NULL,[totigst] [float] NULL,[taxable] [float] NULL,[time] [datetime] NULL,[redeem] [float] NULL,[SalesSerialno] [nvarchar](max) NULL,[Contact] [nvarchar](max) NULL,[gstmethod] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[SalesDetails_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[cusname] [nvarchar](max) NULL,[dt] [datetime] NULL,[prodname] [nvarchar](max) NULL,[mrp] [float] NULL,[unitprc] [float] NULL,[qty] [float] NULL,[amount] [float] NULL,[cgstperc] [float] NULL,[cgstamount] [float] NULL,[sgstperc] [float] NULL,[sgstamount] [float] NULL,[taxable] [float] NULL,[cessperc] [float] NULL,[cessamount] [float] NULL,[curdis] [float] NULL,[box] [float] NULL,[shachet] [float] NULL,[igstperc] [float] NULL,[igstamount] [float] NULL,[disamnt] [float] NULL,[prodid] [nvarchar](max) NULL,[SalesSerialno] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[SalesSerial_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [bigint] NULL)
 insert into SalesSerial_tbl values(0)
 GO
-CREATE TABLE [dbo].[Item_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[name] [nvarchar](max) NULL,[barcode] [nvarchar](max) NULL,[itemcode] [nvarchar](max) NULL,[hsn] [nvarchar](max) NULL,[mrp] [float] NULL,[puramount] [float] NULL,[qty] [float] NULL,[perboxqty] [float] NULL,[sgstperc] [float] NULL,[cgstperc] [float] NULL,[cessperc] [float] NULL,[rtsaleamount] [float] NULL,[rtsaleperc] [float] NULL,[rtamount] [float] NULL,[cat] [nvarchar](max) NULL,[tamil] [nvarchar](max) NULL,[status] [nvarchar](max) NULL,[supplier] [nvarchar](max) NULL,[itemid] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[StockMng_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[agentname] [nvarchar](max) NULL,[dt] [datetime] NULL,[invoiceno] [nvarchar](max) NULL,[prodname] [nvarchar](max) NULL,[puramount] [float] NULL,[salesamount] [float] NULL,[qty] [float] NULL,[curstock] [float] NULL,[sgstperc] [float] NULL,[cessperc] [float] NULL,[cgstperc] [float] NULL,[igstamount] [float] NULL,[disamt] [float] NULL,[barcode] [nvarchar](max) NULL,[mrp] [float] NULL,[hsn] [nvarchar](max) NULL,[retailperc] [float] NULL,[cat] [nvarchar](max) NULL,[printstatus] [nvarchar](max) NULL,[itemid] [nvarchar](max) NULL,[sno] [nvarchar](max) NULL,[taxable] [float] NULL,[type] [nvarchar](max) NULL,[igstperc] [float] NULL)
-GO
-CREATE TABLE [dbo].[CustomerDetails_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[cusid] [nvarchar](max) NULL,[name] [nvarchar](max) NULL,[mobile] [nvarchar](max) NULL,[points] [float] NULL,[visits] [float] NULL,[address] [nvarchar](max) NULL,[state] [nvarchar](max) NULL,[statecode] [nvarchar](max) NULL,[email] [nvarchar](max) NULL,[dt] [date] NULL)
-GO
 CREATE TABLE [dbo].[Permissions_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[status] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[GstDetails_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[name] [nvarchar](max) NULL,[status] [nvarchar](max) NULL,[gst] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[Points_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[point] [float] NULL,[amount] [float] NULL)
 GO
-CREATE TABLE [dbo].[PayType_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[paytype] [nvarchar](max) NULL)
-GO
 CREATE TABLE [dbo].[PcSetting_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[pcname] [nvarchar](max) NULL,[machine] [nvarchar](max) NULL,[code] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[Print_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[salesprinter] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[Income_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[dt] [date] NULL,[des] [nvarchar](max) NULL,[amount] [float] NULL)
 GO
@@ -70,10 +49,6 @@ CREATE TABLE [dbo].[AgentInfo_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialn
 GO
 CREATE TABLE [dbo].[PurchaseDetails_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL)
 GO
-CREATE TABLE [dbo].[PurchaseRound_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL)
-GO
 CREATE TABLE [dbo].[StockDetails_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[StockRound_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[Resetbillnoyear_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[year] [date] NULL,[resetdt] [date] NULL)

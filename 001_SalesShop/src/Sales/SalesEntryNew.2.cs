@@ -204,10 +204,10 @@ namespace SalesShop.Sales
                                                 // amount. For example, 180 at 9% plus 9% gives 180 *
                                                 // 9 / 118 ≈ 13.729 for each of CGST and SGST.
                                                 decimal getfcgstperc1 = getfcgstperc / (100 + getcesp);
-                                                SaleBill1_Grid.Rows[n].Cells["cgstamt"].Value = getfcgstperc1.ToString("0.000");
+                                                SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = getfcgstperc1.ToString("0.000");
                                                 decimal getcgstperc3 = Convert.ToDecimal(getsgstperc) * getdis3;
                                                 decimal getfsgstperc1 = getcgstperc3 / (100 + getcesp);
-                                                SaleBill1_Grid.Rows[n].Cells["sgstamt"].Value = getfsgstperc1.ToString("0.000");
+                                                SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = getfsgstperc1.ToString("0.000");
                                                 if (getigstperc == "")
                                                 {
                                                     getigstperc = "0";
@@ -259,7 +259,7 @@ namespace SalesShop.Sales
                                                 }
                                                 decimal getsgstperc3 = Convert.ToDecimal(getdis3) * Convert.ToDecimal(getsgstperc);
                                                 decimal getfsgstperc1 = getsgstperc3 / 100;
-                                                SaleBill1_Grid.Rows[n].Cells["sgstamt"].Value = getfsgstperc1.ToString("0.000");
+                                                SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = getfsgstperc1.ToString("0.000");
                                                 if (getcgstperc == "")
                                                 {
                                                     getcgstperc = "0";
@@ -269,7 +269,7 @@ namespace SalesShop.Sales
                                                 // the two show the same figure. getcgstperc3 is
                                                 // computed but does not feed into the cell.
                                                 decimal getfcgstperc1 = getsgstperc3 / 100;
-                                                SaleBill1_Grid.Rows[n].Cells["cgstamt"].Value = getfcgstperc1.ToString("0.000");
+                                                SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = getfcgstperc1.ToString("0.000");
                                                 if (getigstperc == "")
                                                 {
                                                     getigstperc = "0";
@@ -300,10 +300,10 @@ namespace SalesShop.Sales
 
                                                 decimal getfcgstperc = Convert.ToDecimal(getcgstperc) * getdis3;
                                                 decimal getfcgstperc1 = getfcgstperc / (100 + getcesp);
-                                                SaleBill1_Grid.Rows[n].Cells["cgstamt"].Value = "0.00";
+                                                SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = "0.00";
                                                 decimal getcgstperc3 = Convert.ToDecimal(getsgstperc) * getdis3;
                                                 decimal getfsgstperc1 = getcgstperc3 / (100 + getcesp);
-                                                SaleBill1_Grid.Rows[n].Cells["sgstamt"].Value = "0.00";
+                                                SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = "0.00";
                                                 if (getigstperc == "")
                                                 {
                                                     getigstperc = "0";

@@ -532,27 +532,27 @@ namespace SalesShop.Sales
                         string sgstpercfe = SaleBill1_Grid.Rows[intRow].Cells["sgstperc"].Value.ToString();
                         if (sgstpercfe == "0")
                         {
-                            sum410 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["sgstamt"].Value);
+                            sum410 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["sgstamount"].Value);
                             sum31 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["taxable"].Value);
                         }
                         else if (sgstpercfe == "2.5")
                         {
-                            sum511 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["sgstamt"].Value);
+                            sum511 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["sgstamount"].Value);
                             sum35 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["taxable"].Value);
                         }
                         else if (sgstpercfe == "6")
                         {
-                            sum612 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["sgstamt"].Value);
+                            sum612 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["sgstamount"].Value);
                             sum36 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["taxable"].Value);
                         }
                         else if (sgstpercfe == "9")
                         {
-                            sum713 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["sgstamt"].Value);
+                            sum713 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["sgstamount"].Value);
                             sum39 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["taxable"].Value);
                         }
                         else if (sgstpercfe == "14")
                         {
-                            sum814 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["sgstamt"].Value);
+                            sum814 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["sgstamount"].Value);
                             sum314 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["taxable"].Value);
                         }
 
@@ -651,27 +651,27 @@ namespace SalesShop.Sales
                          czpercr = SaleBill1_Grid.Rows[intRow].Cells["cgstperc"].Value.ToString();
                         if (czpercr == "0")
                         {
-                            sum15 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["cgstamt"].Value);
+                            sum15 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["cgstamount"].Value);
                             sum6 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["taxable"].Value);
                         }
                         else if (czpercr == "2.5")
                         {
-                            sum16 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["cgstamt"].Value);
+                            sum16 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["cgstamount"].Value);
                             sum7 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["taxable"].Value);
                         }
                         else if (czpercr == "6")
                         {
-                            sum17 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["cgstamt"].Value);
+                            sum17 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["cgstamount"].Value);
                             sum8 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["taxable"].Value);
                         }
                         else if (czpercr == "9")
                         {
-                            sum18 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["cgstamt"].Value);
+                            sum18 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["cgstamount"].Value);
                             sum9 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["taxable"].Value);
                         }
                         else if (czpercr == "14")
                         {
-                            sum19 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["cgstamt"].Value);
+                            sum19 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["cgstamount"].Value);
                             sum20 += Convert.ToDecimal(SaleBill1_Grid.Rows[intRow].Cells["taxable"].Value);
                         }
 
@@ -844,12 +844,12 @@ namespace SalesShop.Sales
                 decimal cgstamtt = 0;
                 for (int iqwqwrt = 0; iqwqwrt < SaleBill1_Grid.Rows.Count; ++iqwqwrt)
                 {
-                    cgstamtt += Convert.ToDecimal(SaleBill1_Grid.Rows[iqwqwrt].Cells["cgstamt"].Value);
+                    cgstamtt += Convert.ToDecimal(SaleBill1_Grid.Rows[iqwqwrt].Cells["cgstamount"].Value);
                 }
                 decimal sgstamtt = 0;
                 for (int iqwqwrt = 0; iqwqwrt < SaleBill1_Grid.Rows.Count; ++iqwqwrt)
                 {
-                    sgstamtt += Convert.ToDecimal(SaleBill1_Grid.Rows[iqwqwrt].Cells["sgstamt"].Value);
+                    sgstamtt += Convert.ToDecimal(SaleBill1_Grid.Rows[iqwqwrt].Cells["sgstamount"].Value);
                 }
                 decimal cessamountt = 0;
                 for (int iqwqwrt = 0; iqwqwrt < SaleBill1_Grid.Rows.Count; ++iqwqwrt)

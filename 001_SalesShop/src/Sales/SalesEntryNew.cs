@@ -620,7 +620,7 @@ namespace SalesShop.Sales
                         m = "0";
 
                     }
-                    SaleBill1_Grid.Rows[n].Cells["cgstamt"].Value = Convert.ToDecimal(m).ToString("0.000");
+                    SaleBill1_Grid.Rows[n].Cells["cgstamount"].Value = Convert.ToDecimal(m).ToString("0.000");
 
                     string n1 = sdr6["sgstamount"].ToString();
                     if (n1 == "")
@@ -628,7 +628,7 @@ namespace SalesShop.Sales
                         n1 = "0";
 
                     }
-                    SaleBill1_Grid.Rows[n].Cells["sgstamt"].Value = Convert.ToDecimal(n1).ToString("0.000");
+                    SaleBill1_Grid.Rows[n].Cells["sgstamount"].Value = Convert.ToDecimal(n1).ToString("0.000");
                     string p1 = sdr6["cessamount"].ToString();
                     if (p1 == "")
                     {
