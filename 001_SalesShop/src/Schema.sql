@@ -466,31 +466,3 @@ CREATE TABLE [dbo].[TrailUserRegistration_tbl](
 	[version] [nvarchar](max) NULL,
 	[closedate] [date] NULL
 )
-CREATE TABLE [dbo].[KitchenPrinter_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[type] [nvarchar](max) NULL,[printmode] [nvarchar](max) NULL,[printer] [nvarchar](max) NULL,[count] [nvarchar](max) NULL,[size] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[salesPrintersetting_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[type] [nvarchar](max) NULL,[Status] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[Amc_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[dt] [date] NULL,[expirydt] [date] NULL,[status] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[TrailUserRegistration_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[trailid] [nvarchar](max) NULL,[fullname] [nvarchar](max) NULL,[businessname] [nvarchar](max) NULL,[phoneno] [nvarchar](max) NULL,[address] [nvarchar](max) NULL,[district] [nvarchar](max) NULL,[city] [nvarchar](max) NULL,[businessgstno] [nvarchar](max) NULL,[software] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL,[installdate] [date] NULL,[trailstatus] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[LogReport_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[log] [nvarchar](max) NULL,[form] [nvarchar](max) NULL,[date] [nvarchar](max) NULL,[action] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[SalesSerial_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [bigint] NULL)
-insert into SalesSerial_tbl values(0)
-GO
-CREATE TABLE [dbo].[Permissions_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[status] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[Points_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[point] [float] NULL,[amount] [float] NULL)
-GO
-CREATE TABLE [dbo].[PcSetting_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[pcname] [nvarchar](max) NULL,[machine] [nvarchar](max) NULL,[code] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[Income_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[dt] [date] NULL,[des] [nvarchar](max) NULL,[amount] [float] NULL)
-GO
-CREATE TABLE [dbo].[AgentInfo_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[PurchaseDetails_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[StockDetails_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[Resetbillnoyear_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[year] [date] NULL,[resetdt] [date] NULL)
