@@ -3,7 +3,6 @@ using System;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
-using System.Net.Http;
 
 namespace SalesShop.Purchase
 {

@@ -2,12 +2,114 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using RFusionBackRes;
 
 namespace SalesShop.Purchase
 {
     public partial class PurchaseEditfrm : Form
     {
+        private string role;
+        private string username;
+        private string gstmethod = "";
+        private string status = "";
+        private string Amount = "";
+        private string gridsignal = "no";
+        private string getidres = "";
+        private string serno = "";
+        private int indexRow = 0;
+        private int SNO = 0;
+        private string mrp = "";
+        private string boxqty = "";
+        private string getbarcode = "";
+        private string getitemcode = "";
+        private string gethsn = "";
+        private string getmrp = "";
+        private string getpurchaseamnt = "";
+        private string getretailperc = "";
+        private string getretailpercamount = "";
+        private string getretailamount = "";
+        private string getsupplier = "";
+        private string getcgstperc = "";
+        private string getsgstperc = "";
+        private string getcessperc = "";
+        private decimal finalqty = 0;
+        private decimal gettot = 0;
+        private decimal gettotal1 = 0;
+
+        public PurchaseEditfrm(string role, string username)
+        {
+            InitializeComponent();
+            this.role = role;
+            this.username = username;
+            gststatus();
+            agentcombo();
+            combo();
+        }
+
+        /// <summary>
+        /// Reads the purchase GST method from the 'Purchase' row of GstDetails_tbl; a NonGst
+        /// status takes the method's place.
+        /// </summary>
+        private void gststatus()
+        {
+            try
+            {
+                string sql = "select * from GstDetails_tbl where name='Purchase' ";
+                SqlCommand cmd = new SqlCommand(sql, DataBase.con);
+                SqlDataReader sdr = cmd.ExecuteReader();
+                if (sdr.Read())
+                {
+                    gstmethod = sdr["gst"].ToString();
+                    status = sdr["status"].ToString();
+                    if (status == "NonGst")
+                    {
+                        gstmethod = status;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        private void agentcombo()
+        {
+            try
+            {
+                AgentName_combo.Items.Clear();
+                string selct = "select*from AgentInfo_tbl order by agentname asc";
+                SqlCommand cmd = new SqlCommand(selct, DataBase.con);
+                SqlDataReader sdr = cmd.ExecuteReader();
+                while (sdr.Read())
+                {
+                    AgentName_combo.Items.Add(sdr["agentname"]);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Exception :" + ex);
+            }
+        }
+
+        private void combo()
+        {
+            try
+            {
+                ProductName_combo.Items.Clear();
+                string selct = "select name from Item_tbl order by name asc";
+                SqlCommand cmd = new SqlCommand(selct, DataBase.con);
+                SqlDataReader sdr = cmd.ExecuteReader();
+                while (sdr.Read())
+                {
+                    ProductName_combo.Items.Add(sdr["name"]);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Exception :" + ex);
+            }
+        }
+
         /// <summary>
         /// Loads the bill whose serial number is in RecordNo_txt into the form. Every field is
         /// blanked first so nothing from a previously loaded bill survives if this one is missing
@@ -93,20 +195,20 @@ namespace SalesShop.Purchase
                     decimal preeee = Convert.ToDecimal(pre);
                     TotTaxable_txt.Text = (preeee).ToString("0.00");
                     SGST0_txt.Text = dr["sgst0"].ToString();
-                    SGST6_txt.Text = dr["sgst25"].ToString();
-                    SGST14_txt.Text = dr["sgst6"].ToString();
+                    SGST6_txt.Text = dr["sgst6"].ToString();
+                    SGST14_txt.Text = dr["sgst14"].ToString();
                     SGST9_txt.Text = dr["sgst9"].ToString();
-                    SGST25_txt.Text = dr["sgst14"].ToString();
+                    SGST25_txt.Text = dr["sgst25"].ToString();
                     CGST0_txt.Text = dr["cgst0"].ToString();
-                    CGST6_txt.Text = dr["cgst25"].ToString();
-                    CGST14_txt.Text = dr["cgst6"].ToString();
+                    CGST6_txt.Text = dr["cgst6"].ToString();
+                    CGST14_txt.Text = dr["cgst14"].ToString();
                     CGST9_txt.Text = dr["cgst9"].ToString();
-                    CGST25_txt.Text = dr["cgst14"].ToString();
+                    CGST25_txt.Text = dr["cgst25"].ToString();
                     IGST0_txt.Text = dr["igst0"].ToString();
-                    IGST12_txt.Text = dr["igst5"].ToString();
-                    IGST28_txt.Text = dr["igst12"].ToString();
+                    IGST12_txt.Text = dr["igst12"].ToString();
+                    IGST28_txt.Text = dr["igst28"].ToString();
                     IGST18_txt.Text = dr["igst18"].ToString();
-                    IGST5_txt.Text = dr["igst28"].ToString();
+                    IGST5_txt.Text = dr["igst5"].ToString();
                     PaymentType_txt.Text = dr["PaymentType"].ToString();
                     // The contact number is looked up from the supplier record by agent id. If no
                     // supplier matches, Contact_txt stays empty.

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using RFusionBackRes;
 using SalesShop.Purchase;
 using SalesShop.Sales;
 

@@ -1,6 +1,4 @@
 using Guna.UI2.WinForms;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
@@ -13,7 +11,6 @@ using Cursors = System.Windows.Forms.Cursors;
 using System.Runtime.InteropServices.ComTypes;
 using System.Security.Cryptography.X509Certificates;
 using System.IO.Compression;
-using System.Management;
 using System.Net.NetworkInformation;
 namespace SalesShop.Purchase
 {

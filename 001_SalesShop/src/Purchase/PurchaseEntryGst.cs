@@ -7,6 +7,100 @@ namespace SalesShop.Purchase
 {
     public partial class PurchaseEntryGst : Form
     {
+        private string role;
+        private string username;
+        private string gstmethod = "";
+        private string status = "";
+        private string no = "";
+        private string focusstatus = "no";
+        private string mrp = "";
+        private string getcgstperc = "";
+        private string getsgstperc = "";
+        private string getcessperc = "";
+        private string boxqty = "";
+        private string printid = "";
+        private string printmrp = "";
+        private string printprod = "";
+        private int SNO = 0;
+        private decimal finalqty = 0;
+        private decimal gettot = 0;
+        private decimal gettotal1 = 0;
+        private BarcodePrint BCP;
+
+        public PurchaseEntryGst(string role, string username)
+        {
+            InitializeComponent();
+            this.role = role;
+            this.username = username;
+            gststatus();
+            Number();
+            agentcombo();
+            catcombo();
+            combo();
+            temppurchase();
+        }
+
+        /// <summary>
+        /// Fills the product list from Item_tbl in name order, as agentcombo and catcombo do for
+        /// their lists.
+        /// </summary>
+        private void combo()
+        {
+            try
+            {
+                ProductName_combo.Items.Clear();
+                string selct = "select name from Item_tbl order by name asc";
+                SqlCommand cmd = new SqlCommand(selct, DataBase.con);
+                SqlDataReader sdr = cmd.ExecuteReader();
+                while (sdr.Read())
+                {
+                    ProductName_combo.Items.Add(sdr["name"]);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Exception :" + ex);
+            }
+        }
+
+        /// <summary>
+        /// Sets the line's GST rates from the unit price when TaxCalculationType is "PriceBased":
+        /// up to 2500 takes 2.5 + 2.5, above it 9 + 9, and IGST 0.
+        /// </summary>
+        private void SetPurchaseGSTByPrice()
+        {
+            try
+            {
+                string method = "";
+                SqlCommand cmd = new SqlCommand("select SettingValue from TaxSettings_tbl where SettingName='TaxCalculationType'", DataBase.con);
+                object result = cmd.ExecuteScalar();
+                if (result != null)
+                {
+                    method = result.ToString().Trim();
+                }
+                if (method == "PriceBased")
+                {
+                    decimal amt = 0;
+                    decimal.TryParse(UnitPrice1_txt.Text, out amt);
+                    if (amt <= 2500)
+                    {
+                        CurCGSTPerc_txt.Text = "2.5";
+                        CurSGSTPerc_txt.Text = "2.5";
+                        CurIGSTPerc_txt.Text = "0";
+                    }
+                    else
+                    {
+                        CurCGSTPerc_txt.Text = "9";
+                        CurSGSTPerc_txt.Text = "9";
+                        CurIGSTPerc_txt.Text = "0";
+                    }
+                }
+            }
+            catch
+            {
+            }
+        }
+
         /// <summary>
         /// Reloads the saved draft for the current serial number into the grid and then recomputes
         /// every footer total from the grid. The totals cover all grid rows, so any rows already
@@ -287,7 +381,7 @@ namespace SalesShop.Purchase
                 InvoiceNo_txt.Text = sdr11["invoiceno"].ToString();
                 AgentName_combo.Text = sdr11["agentname"].ToString();
                 AgentID_txt.Text = sdr11["AgentId"].ToString();
-                AgentName_combo.Text = sdr11["Contact"].ToString();
+                Contact_txt.Text = sdr11["Contact"].ToString();
                 // The secondary grid is hidden once a draft header is found.
                 dataGridView2.Visible = false;
 
@@ -457,5 +551,219 @@ namespace SalesShop.Purchase
         }
 
 
+    
+        /// <summary>
+        /// Saves the bill under the serial shown: the header to PurchaseRound_tbl, each grid line to
+        /// PurchaseDetails_tbl and StockMng_tbl with the item's stock raised by its quantity, a
+        /// Cash bill's payment, and a log row; then takes the serial and clears the screen. A bill
+        /// needs a supplier and at least one line.
+        /// </summary>
+        private void Save_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            if (FinalDisocunt_txt.Text == "")
+            {
+                FinalDisocunt_txt.Text = "0";
+            }
+            if (RoundOff_txt.Text == "")
+            {
+                RoundOff_txt.Text = "0";
+            }
+            if (AgentName_combo.Text == "" || AgentID_txt.Text == "" || dataGridView1.Rows.Count == 0)
+            {
+                MessageBox.Show("Kindly Check Your Informations...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                AgentName_combo.Focus();
+                return;
+            }
+            try
+            {
+                Number();
+                string sel = "select * from PurchaseRound_tbl where serialno=@serialno";
+                SqlCommand cmd1 = new SqlCommand(sel, DataBase.con);
+                cmd1.Parameters.AddWithValue("@serialno", SerialNo_txt.Text);
+                SqlDataReader dr1 = cmd1.ExecuteReader();
+                if (dr1.Read())
+                {
+                    MessageBox.Show("This RecordNo is Already Inserted...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+                dr1.Close();
+                string date = Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd");
+
+                string round = "insert into PurchaseRound_tbl(serialno,dt,agentname,invoiceno,itemscount,amount,finlaldis,round,cgst0,cgst25,cgst6,cgst9,cgst14,sgst0,sgst25,sgst6,sgst9,sgst14,igst0,igst5,igst12,igst18,igst28,cess,totcgst,totsgst,totigst,totcess,proddis,taxable,agentid,gstmethod,PreTaxableAmt,PaymentType) "
+                    + "values(@serialno,@dt,@agentname,@invoiceno,@itemscount,@amount,@finlaldis,@round,@cgst0,@cgst25,@cgst6,@cgst9,@cgst14,@sgst0,@sgst25,@sgst6,@sgst9,@sgst14,@igst0,@igst5,@igst12,@igst18,@igst28,@cess,@totcgst,@totsgst,@totigst,@totcess,@proddis,@taxable,@agentid,@gstmethod,@pretaxable,@paymenttype)";
+                SqlCommand cmd2 = new SqlCommand(round, DataBase.con);
+                cmd2.Parameters.AddWithValue("@serialno", SerialNo_txt.Text);
+                cmd2.Parameters.AddWithValue("@dt", date);
+                cmd2.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
+                cmd2.Parameters.AddWithValue("@invoiceno", InvoiceNo_txt.Text);
+                cmd2.Parameters.AddWithValue("@itemscount", NoOfItems_txt.Text);
+                cmd2.Parameters.AddWithValue("@amount", TotalAmount_txt.Text);
+                cmd2.Parameters.AddWithValue("@finlaldis", FinalDisocunt_txt.Text);
+                cmd2.Parameters.AddWithValue("@round", RoundOff_txt.Text);
+                cmd2.Parameters.AddWithValue("@cgst0", CGST0_txt.Text);
+                cmd2.Parameters.AddWithValue("@cgst25", CGST25_txt.Text);
+                cmd2.Parameters.AddWithValue("@cgst6", CGST6_txt.Text);
+                cmd2.Parameters.AddWithValue("@cgst9", CGST9_txt.Text);
+                cmd2.Parameters.AddWithValue("@cgst14", CGST14_txt.Text);
+                cmd2.Parameters.AddWithValue("@sgst0", SGST0_txt.Text);
+                cmd2.Parameters.AddWithValue("@sgst25", SGST25_txt.Text);
+                cmd2.Parameters.AddWithValue("@sgst6", SGST6_txt.Text);
+                cmd2.Parameters.AddWithValue("@sgst9", SGST9_txt.Text);
+                cmd2.Parameters.AddWithValue("@sgst14", SGST14_txt.Text);
+                cmd2.Parameters.AddWithValue("@igst0", IGST0_txt.Text);
+                cmd2.Parameters.AddWithValue("@igst5", IGST5_txt.Text);
+                cmd2.Parameters.AddWithValue("@igst12", IGST12_txt.Text);
+                cmd2.Parameters.AddWithValue("@igst18", IGST18_txt.Text);
+                cmd2.Parameters.AddWithValue("@igst28", IGST28_txt.Text);
+                cmd2.Parameters.AddWithValue("@cess", cess1_txt.Text);
+                cmd2.Parameters.AddWithValue("@totcgst", CGSTTot_txt.Text);
+                cmd2.Parameters.AddWithValue("@totsgst", SGSTTot_txt.Text);
+                cmd2.Parameters.AddWithValue("@totigst", IGSTTot_txt.Text);
+                cmd2.Parameters.AddWithValue("@totcess", CessTot_txt.Text);
+                cmd2.Parameters.AddWithValue("@proddis", ProdDisc_txt.Text);
+                cmd2.Parameters.AddWithValue("@taxable", FinalTaxableamt_txt.Text);
+                cmd2.Parameters.AddWithValue("@agentid", AgentID_txt.Text);
+                cmd2.Parameters.AddWithValue("@gstmethod", gstmethod);
+                cmd2.Parameters.AddWithValue("@pretaxable", TotTaxable_txt.Text);
+                cmd2.Parameters.AddWithValue("@paymenttype", PaymentType_txt.Text);
+                cmd2.ExecuteNonQuery();
+
+                foreach (DataGridViewRow row in dataGridView1.Rows)
+                {
+                    string itemname = row.Cells[0].Value.ToString();
+                    string qty = row.Cells[3].Value.ToString();
+
+                    string details = "insert into PurchaseDetails_tbl(serialno,invoiceno,agentname,dt,productname,hsn,mrp,qty,disperc,disamount,taxable,sgstperc,sgstamount,cgstperc,cgstamount,amount,igstperc,igstamount,cessperc,cessamount,salesamount,itemid,sno,cat,itemmrp,wholesaleamount) "
+                        + "values(@serialno,@invoiceno,@agentname,@dt,@productname,@hsn,@mrp,@qty,@disperc,@disamount,@taxable,@sgstperc,@sgstamount,@cgstperc,@cgstamount,@amount,@igstperc,@igstamount,@cessperc,@cessamount,@salesamount,@itemid,@sno,@cat,@itemmrp,@wholesaleamount)";
+                    SqlCommand cmd3 = new SqlCommand(details, DataBase.con);
+                    cmd3.Parameters.AddWithValue("@serialno", SerialNo_txt.Text);
+                    cmd3.Parameters.AddWithValue("@invoiceno", InvoiceNo_txt.Text);
+                    cmd3.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
+                    cmd3.Parameters.AddWithValue("@dt", date);
+                    cmd3.Parameters.AddWithValue("@productname", itemname);
+                    cmd3.Parameters.AddWithValue("@hsn", row.Cells[1].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@mrp", row.Cells[2].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@qty", qty);
+                    cmd3.Parameters.AddWithValue("@disperc", row.Cells[4].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@disamount", row.Cells[5].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@taxable", row.Cells[6].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@sgstperc", row.Cells[7].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@sgstamount", row.Cells[8].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@cgstperc", row.Cells[9].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@cgstamount", row.Cells[10].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@amount", row.Cells[15].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@igstperc", row.Cells[11].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@igstamount", row.Cells[12].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@cessperc", row.Cells[13].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@cessamount", row.Cells[14].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@salesamount", row.Cells[20].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@itemid", row.Cells[24].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@sno", row.Cells[25].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@cat", row.Cells[18].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@itemmrp", row.Cells[19].Value.ToString());
+                    cmd3.Parameters.AddWithValue("@wholesaleamount", row.Cells[26].Value.ToString());
+                    cmd3.ExecuteNonQuery();
+
+                    // Stock rises by the line's quantity: 10 on hand and 5 bought gives 15.
+                    string itemquery = "select * from Item_tbl where name=@name";
+                    SqlCommand itemcmd = new SqlCommand(itemquery, DataBase.con);
+                    itemcmd.Parameters.AddWithValue("@name", itemname);
+                    SqlDataReader itemdr = itemcmd.ExecuteReader();
+                    if (itemdr.Read())
+                    {
+                        double quantity = Convert.ToDouble(itemdr["qty"].ToString()) + Convert.ToDouble(qty);
+                        itemdr.Close();
+                        SqlCommand cmd4 = new SqlCommand("update Item_tbl set qty=@qty where name=@name", DataBase.con);
+                        cmd4.Parameters.AddWithValue("@qty", quantity);
+                        cmd4.Parameters.AddWithValue("@name", itemname);
+                        cmd4.ExecuteNonQuery();
+                    }
+                    else
+                    {
+                        itemdr.Close();
+                    }
+
+                    // Each stock batch gets its own code: two year digits, two month digits and the
+                    // next product number.
+                    int productnumber = 0;
+                    string productnumber1 = "";
+                    SqlCommand cmd5 = new SqlCommand("select top 1 prodno from ProdNo_tbl order by prodno desc", DataBase.con);
+                    SqlDataReader dr5 = cmd5.ExecuteReader();
+                    if (dr5.Read())
+                    {
+                        productnumber = Convert.ToInt32(dr5["prodno"].ToString()) + 1;
+                        productnumber1 = DateTime.Now.ToString("yy") + DateTime.Now.ToString("MM") + productnumber.ToString();
+                    }
+                    dr5.Close();
+
+                    string stock = "insert into StockMng_tbl(serialno,agentname,dt,invoiceno,prodname,hsn,mrp,qty,curstock,taxable,cgstperc,sgstperc,igstperc,cessperc,barcode,itemcode,puramount,salesamount,printstatus,itemid,sno,cat,type,wholesaleamount) "
+                        + "values(@serialno,@agentname,@dt,@invoiceno,@prodname,@hsn,@mrp,@qty,@qty,@taxable,@cgstperc,@sgstperc,@igstperc,@cessperc,@barcode,@itemcode,@puramount,@salesamount,'NotPrint',@itemid,@sno,@cat,'Purchase',@wholesaleamount)";
+                    SqlCommand cmd6 = new SqlCommand(stock, DataBase.con);
+                    cmd6.Parameters.AddWithValue("@serialno", SerialNo_txt.Text);
+                    cmd6.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
+                    cmd6.Parameters.AddWithValue("@dt", date);
+                    cmd6.Parameters.AddWithValue("@invoiceno", InvoiceNo_txt.Text);
+                    cmd6.Parameters.AddWithValue("@prodname", itemname);
+                    cmd6.Parameters.AddWithValue("@hsn", row.Cells[1].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@mrp", row.Cells[19].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@qty", qty);
+                    cmd6.Parameters.AddWithValue("@taxable", row.Cells[6].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@cgstperc", row.Cells[9].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@sgstperc", row.Cells[7].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@igstperc", row.Cells[11].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@cessperc", row.Cells[13].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@barcode", productnumber1);
+                    cmd6.Parameters.AddWithValue("@itemcode", row.Cells[16].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@puramount", row.Cells[2].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@salesamount", row.Cells[20].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@itemid", row.Cells[24].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@sno", row.Cells[25].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@cat", row.Cells[18].Value.ToString());
+                    cmd6.Parameters.AddWithValue("@wholesaleamount", row.Cells[26].Value.ToString());
+                    cmd6.ExecuteNonQuery();
+
+                    SqlCommand cmd7 = new SqlCommand("insert into ProdNo_tbl values(@prodno)", DataBase.con);
+                    cmd7.Parameters.AddWithValue("@prodno", productnumber);
+                    cmd7.ExecuteNonQuery();
+                }
+
+                // A Cash bill is paid at once; its payment row is found again by the serial in
+                // notes when the bill is edited.
+                if (PaymentType_txt.Text == "Cash")
+                {
+                    string pay = "insert into PurchasePayment_tbl(agentname,dt,amount,notes,remarks) values(@agentname,@dt,@amount,@notes,'Purchase')";
+                    SqlCommand cmd8 = new SqlCommand(pay, DataBase.con);
+                    cmd8.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
+                    cmd8.Parameters.AddWithValue("@dt", date);
+                    cmd8.Parameters.AddWithValue("@amount", TotalAmount_txt.Text);
+                    cmd8.Parameters.AddWithValue("@notes", SerialNo_txt.Text);
+                    cmd8.ExecuteNonQuery();
+                }
+
+                // The saved bill's draft lines are no longer needed.
+                SqlCommand cmd9 = new SqlCommand("delete from TempPurchaseDetails_tbl where serialno=@serialno", DataBase.con);
+                cmd9.Parameters.AddWithValue("@serialno", SerialNo_txt.Text);
+                cmd9.ExecuteNonQuery();
+
+                string roleuser = "Role:" + role + " , UserName:" + username;
+                SqlCommand cmd10 = new SqlCommand("insert into LogReport_tbl values(@roleuser,'PurchaseEntry',@logdate,@logtext)", DataBase.con);
+                cmd10.Parameters.AddWithValue("@roleuser", roleuser);
+                cmd10.Parameters.AddWithValue("@logdate", DateTime.Now.ToString());
+                cmd10.Parameters.AddWithValue("@logtext", "PurchaseEntry: Add_" + SerialNo_txt.Text + " " + AgentName_combo.Text + " Amount - " + TotalAmount_txt.Text);
+                cmd10.ExecuteNonQuery();
+
+                Numberafterinsert();
+                Number();
+                MessageBox.Show("Successfully Inserted...", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                Clear_btn_Click(sender, e);
+                SNO = 0;
+                PaymentType_txt.Text = "Cash";
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Exception :" + ex);
+            }
+        }
     }
 }

@@ -119,7 +119,7 @@ namespace SalesShop.Purchase
                     // Only one row per item is allowed. The scan stops at the first match.
                     foreach (DataGridViewRow rw in dataGridView1.Rows)
                     {
-                        string prodgetid = rw.Cells[17].Value.ToString();
+                        string prodgetid = rw.Cells[16].Value.ToString();
                         if (prodgetid == ProdId1_txt.Text)
                         {
                             prodcheck = "1";

@@ -1,14 +1,10 @@
 using FontAwesome.Sharp;
 using Guna.UI2.WinForms;
-using PdfSharp.Drawing;
-using PdfSharp.Pdf;
 using System;
 using System.Configuration;
 using System.Data.SqlClient;
 using System.Drawing.Printing;
 using System.Drawing.Text;
-using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Windows.Forms;
 
 namespace SalesShop.Purchase

@@ -536,7 +536,7 @@ namespace SalesShop.Purchase
             // the Int32 range throws on conversion.
             decimal Total_Price = Convert.ToDecimal(TotalAmount_txt.Text);
             string total = Total_Price.ToString("00");
-            string inwords_str = ConvertNumbertoWords(Convert.ToInt32(total));
+            string inwords_str = SalesEdit.ConvertNumbertoWords(Convert.ToInt32(total));
             e.Graphics.DrawString("Amount In Words :  " + inwords_str + "   Only", new Font("cambria", 11, FontStyle.Bold), Brushes.Black, new Point(40, 820));
 
 

@@ -1,0 +1,1881 @@
+namespace SalesShop.Purchase
+{
+    partial class PurchaseEntryGst
+    {
+        #region Windows Form Designer generated code
+
+        /// <summary>
+        /// Creates, lays out and names the controls, and attaches the handlers the parts write.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.guna2CustomGradientPanel5 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.guna2HtmlLabel1 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.SerialNo_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel2 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.InvoiceNo_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel3 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.dateTimePicker1 = new System.Windows.Forms.DateTimePicker();
+            this.guna2HtmlLabel4 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.AgentName_combo = new Guna.UI2.WinForms.Guna2ComboBox();
+            this.guna2HtmlLabel5 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.AgentID_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel6 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Contact_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel7 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.PaymentType_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.AddPurEntry_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Refresh_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.GstSetting_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2HtmlLabel8 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.ProdId1_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel9 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.BarCode_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel10 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.ProductName_combo = new Guna.UI2.WinForms.Guna2ComboBox();
+            this.guna2HtmlLabel11 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Category_Combo = new Guna.UI2.WinForms.Guna2ComboBox();
+            this.guna2HtmlLabel12 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.HSN_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel13 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.MRP_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel14 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.UnitPrice1_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel15 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.SalesPrice_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel16 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.WholeSalesAmount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel17 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.ShachetQty_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel18 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Quantity_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel19 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.DisPerc_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel20 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.DisAmt_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel21 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Taxable_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel22 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CurSGSTPerc_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel23 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CurSGSTAmt_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel24 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CurCGSTPerc_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel25 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CurCGSTAmt_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel26 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CurIGSTPerc_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel27 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CurIGSTAmt_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel28 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CurCessPerc_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel29 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CurCessAmount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel30 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.FinAmount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.checkBox1 = new System.Windows.Forms.CheckBox();
+            this.Add_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2HtmlLabel31 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.RetailPerc_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel32 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.RetailAmount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel33 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.RetailSaleAmount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel34 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.ItemNo_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel35 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.PurchaseAmount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel36 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Preval_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.guna2HtmlLabel37 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.SalesVal_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.ref_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Add1_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.ProductRefresh_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.productadd_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.productR_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.dataGridView1 = new Guna.UI2.WinForms.Guna2DataGridView();
+            this.dataGridView2 = new Guna.UI2.WinForms.Guna2DataGridView();
+            this.guna2CustomGradientPanel7 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
+            this.guna2HtmlLabel38 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.NoOfItems_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel39 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.TotTaxable_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel40 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.ProdDisc_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel41 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.SGSTTot_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel42 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CGSTTot_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel43 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.IGSTTot_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel44 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CessTot_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel45 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.pretotal_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel46 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.Discount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel47 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.FinalDisocunt_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel48 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.FinalTaxableamt_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel49 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.RoundOff_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel50 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.TotalAmount_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel51 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.SGST0_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel52 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.SGST25_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel53 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.SGST6_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel54 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.SGST9_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel55 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.SGST14_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel56 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CGST0_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel57 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CGST25_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel58 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CGST6_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel59 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CGST9_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel60 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.CGST14_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel61 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.IGST0_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel62 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.IGST5_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel63 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.IGST12_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel64 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.IGST18_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel65 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.IGST28_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.guna2HtmlLabel66 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.cess1_txt = new Guna.UI2.WinForms.Guna2TextBox();
+            this.Save_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.Clear_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2GradientButton1 = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.GSTSetting_btn = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2GradientButton2 = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.guna2GradientButton3 = new Guna.UI2.WinForms.Guna2GradientButton();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.printDocument1 = new System.Drawing.Printing.PrintDocument();
+            this.guna2CustomGradientPanel5.SuspendLayout();
+            this.guna2CustomGradientPanel7.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // guna2CustomGradientPanel5
+            // 
+            this.guna2CustomGradientPanel5.Controls.Add(this.guna2HtmlLabel1);
+            this.guna2CustomGradientPanel5.Controls.Add(this.SerialNo_txt);
+            this.guna2CustomGradientPanel5.Controls.Add(this.guna2HtmlLabel2);
+            this.guna2CustomGradientPanel5.Controls.Add(this.InvoiceNo_txt);
+            this.guna2CustomGradientPanel5.Controls.Add(this.guna2HtmlLabel3);
+            this.guna2CustomGradientPanel5.Controls.Add(this.dateTimePicker1);
+            this.guna2CustomGradientPanel5.Controls.Add(this.guna2HtmlLabel4);
+            this.guna2CustomGradientPanel5.Controls.Add(this.AgentName_combo);
+            this.guna2CustomGradientPanel5.Controls.Add(this.guna2HtmlLabel5);
+            this.guna2CustomGradientPanel5.Controls.Add(this.AgentID_txt);
+            this.guna2CustomGradientPanel5.Controls.Add(this.guna2HtmlLabel6);
+            this.guna2CustomGradientPanel5.Controls.Add(this.Contact_txt);
+            this.guna2CustomGradientPanel5.Controls.Add(this.guna2HtmlLabel7);
+            this.guna2CustomGradientPanel5.Controls.Add(this.PaymentType_txt);
+            this.guna2CustomGradientPanel5.Controls.Add(this.AddPurEntry_btn);
+            this.guna2CustomGradientPanel5.Controls.Add(this.Refresh_btn);
+            this.guna2CustomGradientPanel5.Controls.Add(this.GstSetting_btn);
+            this.guna2CustomGradientPanel5.Location = new System.Drawing.Point(0, 0);
+            this.guna2CustomGradientPanel5.Name = "guna2CustomGradientPanel5";
+            this.guna2CustomGradientPanel5.Size = new System.Drawing.Size(1380, 64);
+            this.guna2CustomGradientPanel5.TabIndex = 0;
+            this.guna2CustomGradientPanel5.Paint += new System.Windows.Forms.PaintEventHandler(this.guna2CustomGradientPanel5_Paint);
+            // 
+            // guna2HtmlLabel1
+            // 
+            this.guna2HtmlLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel1.AutoSize = false;
+            this.guna2HtmlLabel1.Location = new System.Drawing.Point(8, 4);
+            this.guna2HtmlLabel1.Name = "guna2HtmlLabel1";
+            this.guna2HtmlLabel1.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel1.TabStop = false;
+            this.guna2HtmlLabel1.Text = "Serial No";
+            // 
+            // SerialNo_txt
+            // 
+            this.SerialNo_txt.Location = new System.Drawing.Point(8, 23);
+            this.SerialNo_txt.Name = "SerialNo_txt";
+            this.SerialNo_txt.Size = new System.Drawing.Size(80, 27);
+            this.SerialNo_txt.TabIndex = 1;
+            // 
+            // guna2HtmlLabel2
+            // 
+            this.guna2HtmlLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel2.AutoSize = false;
+            this.guna2HtmlLabel2.Location = new System.Drawing.Point(96, 4);
+            this.guna2HtmlLabel2.Name = "guna2HtmlLabel2";
+            this.guna2HtmlLabel2.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel2.TabStop = false;
+            this.guna2HtmlLabel2.Text = "Invoice No";
+            // 
+            // InvoiceNo_txt
+            // 
+            this.InvoiceNo_txt.Location = new System.Drawing.Point(96, 23);
+            this.InvoiceNo_txt.Name = "InvoiceNo_txt";
+            this.InvoiceNo_txt.Size = new System.Drawing.Size(95, 27);
+            this.InvoiceNo_txt.TabIndex = 2;
+            // 
+            // guna2HtmlLabel3
+            // 
+            this.guna2HtmlLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel3.AutoSize = false;
+            this.guna2HtmlLabel3.Location = new System.Drawing.Point(199, 4);
+            this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
+            this.guna2HtmlLabel3.Size = new System.Drawing.Size(110, 18);
+            this.guna2HtmlLabel3.TabStop = false;
+            this.guna2HtmlLabel3.Text = "Date";
+            // 
+            // dateTimePicker1
+            // 
+            this.dateTimePicker1.Location = new System.Drawing.Point(199, 23);
+            this.dateTimePicker1.Name = "dateTimePicker1";
+            this.dateTimePicker1.Size = new System.Drawing.Size(110, 27);
+            this.dateTimePicker1.TabIndex = 3;
+            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            // 
+            // guna2HtmlLabel4
+            // 
+            this.guna2HtmlLabel4.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel4.AutoSize = false;
+            this.guna2HtmlLabel4.Location = new System.Drawing.Point(317, 4);
+            this.guna2HtmlLabel4.Name = "guna2HtmlLabel4";
+            this.guna2HtmlLabel4.Size = new System.Drawing.Size(190, 18);
+            this.guna2HtmlLabel4.TabStop = false;
+            this.guna2HtmlLabel4.Text = "Supplier";
+            // 
+            // AgentName_combo
+            // 
+            this.AgentName_combo.Location = new System.Drawing.Point(317, 23);
+            this.AgentName_combo.Name = "AgentName_combo";
+            this.AgentName_combo.Size = new System.Drawing.Size(190, 27);
+            this.AgentName_combo.TabIndex = 4;
+            this.AgentName_combo.SelectedIndexChanged += new System.EventHandler(this.AgentName_combo_SelectedIndexChanged);
+            this.AgentName_combo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Supplier_combo_KeyDown);
+            // 
+            // guna2HtmlLabel5
+            // 
+            this.guna2HtmlLabel5.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel5.AutoSize = false;
+            this.guna2HtmlLabel5.Location = new System.Drawing.Point(515, 4);
+            this.guna2HtmlLabel5.Name = "guna2HtmlLabel5";
+            this.guna2HtmlLabel5.Size = new System.Drawing.Size(90, 18);
+            this.guna2HtmlLabel5.TabStop = false;
+            this.guna2HtmlLabel5.Text = "Supplier ID";
+            // 
+            // AgentID_txt
+            // 
+            this.AgentID_txt.Location = new System.Drawing.Point(515, 23);
+            this.AgentID_txt.Name = "AgentID_txt";
+            this.AgentID_txt.Size = new System.Drawing.Size(90, 27);
+            this.AgentID_txt.TabIndex = 5;
+            // 
+            // guna2HtmlLabel6
+            // 
+            this.guna2HtmlLabel6.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel6.AutoSize = false;
+            this.guna2HtmlLabel6.Location = new System.Drawing.Point(613, 4);
+            this.guna2HtmlLabel6.Name = "guna2HtmlLabel6";
+            this.guna2HtmlLabel6.Size = new System.Drawing.Size(110, 18);
+            this.guna2HtmlLabel6.TabStop = false;
+            this.guna2HtmlLabel6.Text = "Contact";
+            // 
+            // Contact_txt
+            // 
+            this.Contact_txt.Location = new System.Drawing.Point(613, 23);
+            this.Contact_txt.Name = "Contact_txt";
+            this.Contact_txt.Size = new System.Drawing.Size(110, 27);
+            this.Contact_txt.TabIndex = 6;
+            // 
+            // guna2HtmlLabel7
+            // 
+            this.guna2HtmlLabel7.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel7.AutoSize = false;
+            this.guna2HtmlLabel7.Location = new System.Drawing.Point(731, 4);
+            this.guna2HtmlLabel7.Name = "guna2HtmlLabel7";
+            this.guna2HtmlLabel7.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel7.TabStop = false;
+            this.guna2HtmlLabel7.Text = "Payment";
+            // 
+            // PaymentType_txt
+            // 
+            this.PaymentType_txt.Location = new System.Drawing.Point(731, 23);
+            this.PaymentType_txt.Name = "PaymentType_txt";
+            this.PaymentType_txt.Size = new System.Drawing.Size(80, 27);
+            this.PaymentType_txt.TabIndex = 7;
+            this.PaymentType_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.PaymentType_txt_KeyDown);
+            // 
+            // AddPurEntry_btn
+            // 
+            this.AddPurEntry_btn.Location = new System.Drawing.Point(819, 18);
+            this.AddPurEntry_btn.Name = "AddPurEntry_btn";
+            this.AddPurEntry_btn.Size = new System.Drawing.Size(105, 32);
+            this.AddPurEntry_btn.TabIndex = 8;
+            this.AddPurEntry_btn.Text = "New Supplier";
+            this.AddPurEntry_btn.Click += new System.EventHandler(this.AddPurEntry_btn_Click);
+            // 
+            // Refresh_btn
+            // 
+            this.Refresh_btn.Location = new System.Drawing.Point(932, 18);
+            this.Refresh_btn.Name = "Refresh_btn";
+            this.Refresh_btn.Size = new System.Drawing.Size(85, 32);
+            this.Refresh_btn.TabIndex = 9;
+            this.Refresh_btn.Text = "Suppliers";
+            this.Refresh_btn.Click += new System.EventHandler(this.Refresh_btn_Click);
+            // 
+            // GstSetting_btn
+            // 
+            this.GstSetting_btn.Location = new System.Drawing.Point(1025, 18);
+            this.GstSetting_btn.Name = "GstSetting_btn";
+            this.GstSetting_btn.Size = new System.Drawing.Size(95, 32);
+            this.GstSetting_btn.TabIndex = 10;
+            this.GstSetting_btn.Text = "GST Setting";
+            this.GstSetting_btn.Click += new System.EventHandler(this.GstSetting_btn_Click);
+            // 
+            // guna2HtmlLabel8
+            // 
+            this.guna2HtmlLabel8.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel8.AutoSize = false;
+            this.guna2HtmlLabel8.Location = new System.Drawing.Point(8, 70);
+            this.guna2HtmlLabel8.Name = "guna2HtmlLabel8";
+            this.guna2HtmlLabel8.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel8.TabStop = false;
+            this.guna2HtmlLabel8.Text = "Product ID";
+            // 
+            // ProdId1_txt
+            // 
+            this.ProdId1_txt.Location = new System.Drawing.Point(8, 89);
+            this.ProdId1_txt.Name = "ProdId1_txt";
+            this.ProdId1_txt.Size = new System.Drawing.Size(95, 27);
+            this.ProdId1_txt.TabIndex = 11;
+            this.ProdId1_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ItemCode_txt_KeyDown);
+            this.ProdId1_txt.ImeModeChanged += new System.EventHandler(this.ProdId1_txt_ImeModeChanged);
+            this.ProdId1_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ProdId1_txt_KeyDown);
+            this.ProdId1_txt.TextChanged += new System.EventHandler(this.ProdId1_txt_TextChanged);
+            // 
+            // guna2HtmlLabel9
+            // 
+            this.guna2HtmlLabel9.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel9.AutoSize = false;
+            this.guna2HtmlLabel9.Location = new System.Drawing.Point(111, 70);
+            this.guna2HtmlLabel9.Name = "guna2HtmlLabel9";
+            this.guna2HtmlLabel9.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel9.TabStop = false;
+            this.guna2HtmlLabel9.Text = "Barcode";
+            // 
+            // BarCode_txt
+            // 
+            this.BarCode_txt.Location = new System.Drawing.Point(111, 89);
+            this.BarCode_txt.Name = "BarCode_txt";
+            this.BarCode_txt.Size = new System.Drawing.Size(95, 27);
+            this.BarCode_txt.TabIndex = 12;
+            this.BarCode_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.BarCode_txt_KeyDown);
+            // 
+            // guna2HtmlLabel10
+            // 
+            this.guna2HtmlLabel10.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel10.AutoSize = false;
+            this.guna2HtmlLabel10.Location = new System.Drawing.Point(214, 70);
+            this.guna2HtmlLabel10.Name = "guna2HtmlLabel10";
+            this.guna2HtmlLabel10.Size = new System.Drawing.Size(190, 18);
+            this.guna2HtmlLabel10.TabStop = false;
+            this.guna2HtmlLabel10.Text = "Product";
+            // 
+            // ProductName_combo
+            // 
+            this.ProductName_combo.Location = new System.Drawing.Point(214, 89);
+            this.ProductName_combo.Name = "ProductName_combo";
+            this.ProductName_combo.Size = new System.Drawing.Size(190, 27);
+            this.ProductName_combo.TabIndex = 13;
+            this.ProductName_combo.SelectedIndexChanged += new System.EventHandler(this.ProductName_combo_SelectedIndexChanged);
+            // 
+            // guna2HtmlLabel11
+            // 
+            this.guna2HtmlLabel11.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel11.AutoSize = false;
+            this.guna2HtmlLabel11.Location = new System.Drawing.Point(412, 70);
+            this.guna2HtmlLabel11.Name = "guna2HtmlLabel11";
+            this.guna2HtmlLabel11.Size = new System.Drawing.Size(120, 18);
+            this.guna2HtmlLabel11.TabStop = false;
+            this.guna2HtmlLabel11.Text = "Category";
+            // 
+            // Category_Combo
+            // 
+            this.Category_Combo.Location = new System.Drawing.Point(412, 89);
+            this.Category_Combo.Name = "Category_Combo";
+            this.Category_Combo.Size = new System.Drawing.Size(120, 27);
+            this.Category_Combo.TabIndex = 14;
+            this.Category_Combo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Category_Combo_KeyDown);
+            // 
+            // guna2HtmlLabel12
+            // 
+            this.guna2HtmlLabel12.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel12.AutoSize = false;
+            this.guna2HtmlLabel12.Location = new System.Drawing.Point(540, 70);
+            this.guna2HtmlLabel12.Name = "guna2HtmlLabel12";
+            this.guna2HtmlLabel12.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel12.TabStop = false;
+            this.guna2HtmlLabel12.Text = "HSN";
+            // 
+            // HSN_txt
+            // 
+            this.HSN_txt.Location = new System.Drawing.Point(540, 89);
+            this.HSN_txt.Name = "HSN_txt";
+            this.HSN_txt.Size = new System.Drawing.Size(95, 27);
+            this.HSN_txt.TabIndex = 15;
+            this.HSN_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HSN_txt_KeyDown);
+            this.HSN_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HSN_txt_KeyDown_1);
+            // 
+            // guna2HtmlLabel13
+            // 
+            this.guna2HtmlLabel13.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel13.AutoSize = false;
+            this.guna2HtmlLabel13.Location = new System.Drawing.Point(643, 70);
+            this.guna2HtmlLabel13.Name = "guna2HtmlLabel13";
+            this.guna2HtmlLabel13.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel13.TabStop = false;
+            this.guna2HtmlLabel13.Text = "MRP";
+            // 
+            // MRP_txt
+            // 
+            this.MRP_txt.Location = new System.Drawing.Point(643, 89);
+            this.MRP_txt.Name = "MRP_txt";
+            this.MRP_txt.Size = new System.Drawing.Size(95, 27);
+            this.MRP_txt.TabIndex = 16;
+            this.MRP_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.MRP_txt_KeyDown_1);
+            this.MRP_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Mrp_txt_KeyDown);
+            // 
+            // guna2HtmlLabel14
+            // 
+            this.guna2HtmlLabel14.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel14.AutoSize = false;
+            this.guna2HtmlLabel14.Location = new System.Drawing.Point(746, 70);
+            this.guna2HtmlLabel14.Name = "guna2HtmlLabel14";
+            this.guna2HtmlLabel14.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel14.TabStop = false;
+            this.guna2HtmlLabel14.Text = "Unit Price";
+            // 
+            // UnitPrice1_txt
+            // 
+            this.UnitPrice1_txt.Location = new System.Drawing.Point(746, 89);
+            this.UnitPrice1_txt.Name = "UnitPrice1_txt";
+            this.UnitPrice1_txt.Size = new System.Drawing.Size(95, 27);
+            this.UnitPrice1_txt.TabIndex = 17;
+            this.UnitPrice1_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.UnitPrice1_txt_KeyDown);
+            this.UnitPrice1_txt.Leave += new System.EventHandler(this.UnitPrice1_txt_Leave);
+            // 
+            // guna2HtmlLabel15
+            // 
+            this.guna2HtmlLabel15.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel15.AutoSize = false;
+            this.guna2HtmlLabel15.Location = new System.Drawing.Point(849, 70);
+            this.guna2HtmlLabel15.Name = "guna2HtmlLabel15";
+            this.guna2HtmlLabel15.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel15.TabStop = false;
+            this.guna2HtmlLabel15.Text = "Sales Price";
+            // 
+            // SalesPrice_txt
+            // 
+            this.SalesPrice_txt.Location = new System.Drawing.Point(849, 89);
+            this.SalesPrice_txt.Name = "SalesPrice_txt";
+            this.SalesPrice_txt.Size = new System.Drawing.Size(95, 27);
+            this.SalesPrice_txt.TabIndex = 18;
+            this.SalesPrice_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SalesAmt_txt_KeyDown);
+            this.SalesPrice_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SalesPrice_txt_KeyDown);
+            // 
+            // guna2HtmlLabel16
+            // 
+            this.guna2HtmlLabel16.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel16.AutoSize = false;
+            this.guna2HtmlLabel16.Location = new System.Drawing.Point(952, 70);
+            this.guna2HtmlLabel16.Name = "guna2HtmlLabel16";
+            this.guna2HtmlLabel16.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel16.TabStop = false;
+            this.guna2HtmlLabel16.Text = "Wholesale";
+            // 
+            // WholeSalesAmount_txt
+            // 
+            this.WholeSalesAmount_txt.Location = new System.Drawing.Point(952, 89);
+            this.WholeSalesAmount_txt.Name = "WholeSalesAmount_txt";
+            this.WholeSalesAmount_txt.Size = new System.Drawing.Size(95, 27);
+            this.WholeSalesAmount_txt.TabIndex = 19;
+            // 
+            // guna2HtmlLabel17
+            // 
+            this.guna2HtmlLabel17.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel17.AutoSize = false;
+            this.guna2HtmlLabel17.Location = new System.Drawing.Point(1055, 70);
+            this.guna2HtmlLabel17.Name = "guna2HtmlLabel17";
+            this.guna2HtmlLabel17.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel17.TabStop = false;
+            this.guna2HtmlLabel17.Text = "Qty";
+            // 
+            // ShachetQty_txt
+            // 
+            this.ShachetQty_txt.Location = new System.Drawing.Point(1055, 89);
+            this.ShachetQty_txt.Name = "ShachetQty_txt";
+            this.ShachetQty_txt.Size = new System.Drawing.Size(95, 27);
+            this.ShachetQty_txt.TabIndex = 20;
+            this.ShachetQty_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ShachetQty_txt_KeyDown);
+            // 
+            // guna2HtmlLabel18
+            // 
+            this.guna2HtmlLabel18.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel18.AutoSize = false;
+            this.guna2HtmlLabel18.Location = new System.Drawing.Point(1158, 70);
+            this.guna2HtmlLabel18.Name = "guna2HtmlLabel18";
+            this.guna2HtmlLabel18.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel18.TabStop = false;
+            this.guna2HtmlLabel18.Text = "Quantity";
+            // 
+            // Quantity_txt
+            // 
+            this.Quantity_txt.Location = new System.Drawing.Point(1158, 89);
+            this.Quantity_txt.Name = "Quantity_txt";
+            this.Quantity_txt.Size = new System.Drawing.Size(95, 27);
+            this.Quantity_txt.TabIndex = 21;
+            // 
+            // guna2HtmlLabel19
+            // 
+            this.guna2HtmlLabel19.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel19.AutoSize = false;
+            this.guna2HtmlLabel19.Location = new System.Drawing.Point(8, 120);
+            this.guna2HtmlLabel19.Name = "guna2HtmlLabel19";
+            this.guna2HtmlLabel19.Size = new System.Drawing.Size(70, 18);
+            this.guna2HtmlLabel19.TabStop = false;
+            this.guna2HtmlLabel19.Text = "Disc %";
+            // 
+            // DisPerc_txt
+            // 
+            this.DisPerc_txt.Location = new System.Drawing.Point(8, 139);
+            this.DisPerc_txt.Name = "DisPerc_txt";
+            this.DisPerc_txt.Size = new System.Drawing.Size(70, 27);
+            this.DisPerc_txt.TabIndex = 22;
+            // 
+            // guna2HtmlLabel20
+            // 
+            this.guna2HtmlLabel20.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel20.AutoSize = false;
+            this.guna2HtmlLabel20.Location = new System.Drawing.Point(86, 120);
+            this.guna2HtmlLabel20.Name = "guna2HtmlLabel20";
+            this.guna2HtmlLabel20.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel20.TabStop = false;
+            this.guna2HtmlLabel20.Text = "Disc Amt";
+            // 
+            // DisAmt_txt
+            // 
+            this.DisAmt_txt.Location = new System.Drawing.Point(86, 139);
+            this.DisAmt_txt.Name = "DisAmt_txt";
+            this.DisAmt_txt.Size = new System.Drawing.Size(80, 27);
+            this.DisAmt_txt.TabIndex = 23;
+            // 
+            // guna2HtmlLabel21
+            // 
+            this.guna2HtmlLabel21.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel21.AutoSize = false;
+            this.guna2HtmlLabel21.Location = new System.Drawing.Point(174, 120);
+            this.guna2HtmlLabel21.Name = "guna2HtmlLabel21";
+            this.guna2HtmlLabel21.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel21.TabStop = false;
+            this.guna2HtmlLabel21.Text = "Taxable";
+            // 
+            // Taxable_txt
+            // 
+            this.Taxable_txt.Location = new System.Drawing.Point(174, 139);
+            this.Taxable_txt.Name = "Taxable_txt";
+            this.Taxable_txt.Size = new System.Drawing.Size(95, 27);
+            this.Taxable_txt.TabIndex = 24;
+            // 
+            // guna2HtmlLabel22
+            // 
+            this.guna2HtmlLabel22.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel22.AutoSize = false;
+            this.guna2HtmlLabel22.Location = new System.Drawing.Point(277, 120);
+            this.guna2HtmlLabel22.Name = "guna2HtmlLabel22";
+            this.guna2HtmlLabel22.Size = new System.Drawing.Size(65, 18);
+            this.guna2HtmlLabel22.TabStop = false;
+            this.guna2HtmlLabel22.Text = "SGST %";
+            // 
+            // CurSGSTPerc_txt
+            // 
+            this.CurSGSTPerc_txt.Location = new System.Drawing.Point(277, 139);
+            this.CurSGSTPerc_txt.Name = "CurSGSTPerc_txt";
+            this.CurSGSTPerc_txt.Size = new System.Drawing.Size(65, 27);
+            this.CurSGSTPerc_txt.TabIndex = 25;
+            this.CurSGSTPerc_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.SGSTPerc_txt_KeyDown);
+            // 
+            // guna2HtmlLabel23
+            // 
+            this.guna2HtmlLabel23.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel23.AutoSize = false;
+            this.guna2HtmlLabel23.Location = new System.Drawing.Point(350, 120);
+            this.guna2HtmlLabel23.Name = "guna2HtmlLabel23";
+            this.guna2HtmlLabel23.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel23.TabStop = false;
+            this.guna2HtmlLabel23.Text = "SGST Amt";
+            // 
+            // CurSGSTAmt_txt
+            // 
+            this.CurSGSTAmt_txt.Location = new System.Drawing.Point(350, 139);
+            this.CurSGSTAmt_txt.Name = "CurSGSTAmt_txt";
+            this.CurSGSTAmt_txt.Size = new System.Drawing.Size(80, 27);
+            this.CurSGSTAmt_txt.TabIndex = 26;
+            // 
+            // guna2HtmlLabel24
+            // 
+            this.guna2HtmlLabel24.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel24.AutoSize = false;
+            this.guna2HtmlLabel24.Location = new System.Drawing.Point(438, 120);
+            this.guna2HtmlLabel24.Name = "guna2HtmlLabel24";
+            this.guna2HtmlLabel24.Size = new System.Drawing.Size(65, 18);
+            this.guna2HtmlLabel24.TabStop = false;
+            this.guna2HtmlLabel24.Text = "CGST %";
+            // 
+            // CurCGSTPerc_txt
+            // 
+            this.CurCGSTPerc_txt.Location = new System.Drawing.Point(438, 139);
+            this.CurCGSTPerc_txt.Name = "CurCGSTPerc_txt";
+            this.CurCGSTPerc_txt.Size = new System.Drawing.Size(65, 27);
+            this.CurCGSTPerc_txt.TabIndex = 27;
+            this.CurCGSTPerc_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CGSTPerc_txt_KeyDown);
+            // 
+            // guna2HtmlLabel25
+            // 
+            this.guna2HtmlLabel25.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel25.AutoSize = false;
+            this.guna2HtmlLabel25.Location = new System.Drawing.Point(511, 120);
+            this.guna2HtmlLabel25.Name = "guna2HtmlLabel25";
+            this.guna2HtmlLabel25.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel25.TabStop = false;
+            this.guna2HtmlLabel25.Text = "CGST Amt";
+            // 
+            // CurCGSTAmt_txt
+            // 
+            this.CurCGSTAmt_txt.Location = new System.Drawing.Point(511, 139);
+            this.CurCGSTAmt_txt.Name = "CurCGSTAmt_txt";
+            this.CurCGSTAmt_txt.Size = new System.Drawing.Size(80, 27);
+            this.CurCGSTAmt_txt.TabIndex = 28;
+            this.CurCGSTAmt_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CurCGSTAmt_txt_KeyDown);
+            // 
+            // guna2HtmlLabel26
+            // 
+            this.guna2HtmlLabel26.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel26.AutoSize = false;
+            this.guna2HtmlLabel26.Location = new System.Drawing.Point(599, 120);
+            this.guna2HtmlLabel26.Name = "guna2HtmlLabel26";
+            this.guna2HtmlLabel26.Size = new System.Drawing.Size(65, 18);
+            this.guna2HtmlLabel26.TabStop = false;
+            this.guna2HtmlLabel26.Text = "IGST %";
+            // 
+            // CurIGSTPerc_txt
+            // 
+            this.CurIGSTPerc_txt.Location = new System.Drawing.Point(599, 139);
+            this.CurIGSTPerc_txt.Name = "CurIGSTPerc_txt";
+            this.CurIGSTPerc_txt.Size = new System.Drawing.Size(65, 27);
+            this.CurIGSTPerc_txt.TabIndex = 29;
+            // 
+            // guna2HtmlLabel27
+            // 
+            this.guna2HtmlLabel27.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel27.AutoSize = false;
+            this.guna2HtmlLabel27.Location = new System.Drawing.Point(672, 120);
+            this.guna2HtmlLabel27.Name = "guna2HtmlLabel27";
+            this.guna2HtmlLabel27.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel27.TabStop = false;
+            this.guna2HtmlLabel27.Text = "IGST Amt";
+            // 
+            // CurIGSTAmt_txt
+            // 
+            this.CurIGSTAmt_txt.Location = new System.Drawing.Point(672, 139);
+            this.CurIGSTAmt_txt.Name = "CurIGSTAmt_txt";
+            this.CurIGSTAmt_txt.Size = new System.Drawing.Size(80, 27);
+            this.CurIGSTAmt_txt.TabIndex = 30;
+            // 
+            // guna2HtmlLabel28
+            // 
+            this.guna2HtmlLabel28.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel28.AutoSize = false;
+            this.guna2HtmlLabel28.Location = new System.Drawing.Point(760, 120);
+            this.guna2HtmlLabel28.Name = "guna2HtmlLabel28";
+            this.guna2HtmlLabel28.Size = new System.Drawing.Size(65, 18);
+            this.guna2HtmlLabel28.TabStop = false;
+            this.guna2HtmlLabel28.Text = "Cess %";
+            // 
+            // CurCessPerc_txt
+            // 
+            this.CurCessPerc_txt.Location = new System.Drawing.Point(760, 139);
+            this.CurCessPerc_txt.Name = "CurCessPerc_txt";
+            this.CurCessPerc_txt.Size = new System.Drawing.Size(65, 27);
+            this.CurCessPerc_txt.TabIndex = 31;
+            this.CurCessPerc_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CessPerc_txt_KeyDown);
+            this.CurCessPerc_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CurCessPerc_txt_KeyDown);
+            this.CurCessPerc_txt.TextChanged += new System.EventHandler(this.CurCessPerc_txt_TextChanged);
+            // 
+            // guna2HtmlLabel29
+            // 
+            this.guna2HtmlLabel29.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel29.AutoSize = false;
+            this.guna2HtmlLabel29.Location = new System.Drawing.Point(833, 120);
+            this.guna2HtmlLabel29.Name = "guna2HtmlLabel29";
+            this.guna2HtmlLabel29.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel29.TabStop = false;
+            this.guna2HtmlLabel29.Text = "Cess Amt";
+            // 
+            // CurCessAmount_txt
+            // 
+            this.CurCessAmount_txt.Location = new System.Drawing.Point(833, 139);
+            this.CurCessAmount_txt.Name = "CurCessAmount_txt";
+            this.CurCessAmount_txt.Size = new System.Drawing.Size(80, 27);
+            this.CurCessAmount_txt.TabIndex = 32;
+            // 
+            // guna2HtmlLabel30
+            // 
+            this.guna2HtmlLabel30.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel30.AutoSize = false;
+            this.guna2HtmlLabel30.Location = new System.Drawing.Point(921, 120);
+            this.guna2HtmlLabel30.Name = "guna2HtmlLabel30";
+            this.guna2HtmlLabel30.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel30.TabStop = false;
+            this.guna2HtmlLabel30.Text = "Amount";
+            // 
+            // FinAmount_txt
+            // 
+            this.FinAmount_txt.Location = new System.Drawing.Point(921, 139);
+            this.FinAmount_txt.Name = "FinAmount_txt";
+            this.FinAmount_txt.Size = new System.Drawing.Size(95, 27);
+            this.FinAmount_txt.TabIndex = 33;
+            // 
+            // checkBox1
+            // 
+            this.checkBox1.Location = new System.Drawing.Point(1024, 140);
+            this.checkBox1.Name = "checkBox1";
+            this.checkBox1.Size = new System.Drawing.Size(60, 24);
+            this.checkBox1.TabIndex = 34;
+            this.checkBox1.Text = "IGST";
+            this.checkBox1.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            // 
+            // Add_btn
+            // 
+            this.Add_btn.Location = new System.Drawing.Point(1092, 134);
+            this.Add_btn.Name = "Add_btn";
+            this.Add_btn.Size = new System.Drawing.Size(80, 32);
+            this.Add_btn.TabIndex = 35;
+            this.Add_btn.Text = "Add";
+            // 
+            // guna2HtmlLabel31
+            // 
+            this.guna2HtmlLabel31.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel31.AutoSize = false;
+            this.guna2HtmlLabel31.Location = new System.Drawing.Point(8, 170);
+            this.guna2HtmlLabel31.Name = "guna2HtmlLabel31";
+            this.guna2HtmlLabel31.Size = new System.Drawing.Size(70, 18);
+            this.guna2HtmlLabel31.TabStop = false;
+            this.guna2HtmlLabel31.Text = "Retail %";
+            // 
+            // RetailPerc_txt
+            // 
+            this.RetailPerc_txt.Location = new System.Drawing.Point(8, 189);
+            this.RetailPerc_txt.Name = "RetailPerc_txt";
+            this.RetailPerc_txt.Size = new System.Drawing.Size(70, 27);
+            this.RetailPerc_txt.TabIndex = 36;
+            // 
+            // guna2HtmlLabel32
+            // 
+            this.guna2HtmlLabel32.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel32.AutoSize = false;
+            this.guna2HtmlLabel32.Location = new System.Drawing.Point(86, 170);
+            this.guna2HtmlLabel32.Name = "guna2HtmlLabel32";
+            this.guna2HtmlLabel32.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel32.TabStop = false;
+            this.guna2HtmlLabel32.Text = "Margin";
+            // 
+            // RetailAmount_txt
+            // 
+            this.RetailAmount_txt.Location = new System.Drawing.Point(86, 189);
+            this.RetailAmount_txt.Name = "RetailAmount_txt";
+            this.RetailAmount_txt.Size = new System.Drawing.Size(80, 27);
+            this.RetailAmount_txt.TabIndex = 37;
+            // 
+            // guna2HtmlLabel33
+            // 
+            this.guna2HtmlLabel33.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel33.AutoSize = false;
+            this.guna2HtmlLabel33.Location = new System.Drawing.Point(174, 170);
+            this.guna2HtmlLabel33.Name = "guna2HtmlLabel33";
+            this.guna2HtmlLabel33.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel33.TabStop = false;
+            this.guna2HtmlLabel33.Text = "Retail Price";
+            // 
+            // RetailSaleAmount_txt
+            // 
+            this.RetailSaleAmount_txt.Location = new System.Drawing.Point(174, 189);
+            this.RetailSaleAmount_txt.Name = "RetailSaleAmount_txt";
+            this.RetailSaleAmount_txt.Size = new System.Drawing.Size(95, 27);
+            this.RetailSaleAmount_txt.TabIndex = 38;
+            // 
+            // guna2HtmlLabel34
+            // 
+            this.guna2HtmlLabel34.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel34.AutoSize = false;
+            this.guna2HtmlLabel34.Location = new System.Drawing.Point(277, 170);
+            this.guna2HtmlLabel34.Name = "guna2HtmlLabel34";
+            this.guna2HtmlLabel34.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel34.TabStop = false;
+            this.guna2HtmlLabel34.Text = "Item No";
+            // 
+            // ItemNo_txt
+            // 
+            this.ItemNo_txt.Location = new System.Drawing.Point(277, 189);
+            this.ItemNo_txt.Name = "ItemNo_txt";
+            this.ItemNo_txt.Size = new System.Drawing.Size(80, 27);
+            this.ItemNo_txt.TabIndex = 39;
+            // 
+            // guna2HtmlLabel35
+            // 
+            this.guna2HtmlLabel35.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel35.AutoSize = false;
+            this.guna2HtmlLabel35.Location = new System.Drawing.Point(365, 170);
+            this.guna2HtmlLabel35.Name = "guna2HtmlLabel35";
+            this.guna2HtmlLabel35.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel35.TabStop = false;
+            this.guna2HtmlLabel35.Text = "Purchase Amt";
+            // 
+            // PurchaseAmount_txt
+            // 
+            this.PurchaseAmount_txt.Location = new System.Drawing.Point(365, 189);
+            this.PurchaseAmount_txt.Name = "PurchaseAmount_txt";
+            this.PurchaseAmount_txt.Size = new System.Drawing.Size(95, 27);
+            this.PurchaseAmount_txt.TabIndex = 40;
+            this.PurchaseAmount_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.PurchaseAmount_txt_KeyDown);
+            // 
+            // guna2HtmlLabel36
+            // 
+            this.guna2HtmlLabel36.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel36.AutoSize = false;
+            this.guna2HtmlLabel36.Location = new System.Drawing.Point(468, 170);
+            this.guna2HtmlLabel36.Name = "guna2HtmlLabel36";
+            this.guna2HtmlLabel36.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel36.TabStop = false;
+            this.guna2HtmlLabel36.Text = "Last Price";
+            // 
+            // Preval_lbl
+            // 
+            this.Preval_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.Preval_lbl.AutoSize = false;
+            this.Preval_lbl.Location = new System.Drawing.Point(468, 192);
+            this.Preval_lbl.Name = "Preval_lbl";
+            this.Preval_lbl.Size = new System.Drawing.Size(80, 20);
+            this.Preval_lbl.TabIndex = 41;
+            this.Preval_lbl.Text = "0.00";
+            // 
+            // guna2HtmlLabel37
+            // 
+            this.guna2HtmlLabel37.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel37.AutoSize = false;
+            this.guna2HtmlLabel37.Location = new System.Drawing.Point(556, 170);
+            this.guna2HtmlLabel37.Name = "guna2HtmlLabel37";
+            this.guna2HtmlLabel37.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel37.TabStop = false;
+            this.guna2HtmlLabel37.Text = "Last Sales";
+            // 
+            // SalesVal_lbl
+            // 
+            this.SalesVal_lbl.BackColor = System.Drawing.Color.Transparent;
+            this.SalesVal_lbl.AutoSize = false;
+            this.SalesVal_lbl.Location = new System.Drawing.Point(556, 192);
+            this.SalesVal_lbl.Name = "SalesVal_lbl";
+            this.SalesVal_lbl.Size = new System.Drawing.Size(80, 20);
+            this.SalesVal_lbl.TabIndex = 42;
+            this.SalesVal_lbl.Text = "0.00";
+            // 
+            // ref_btn
+            // 
+            this.ref_btn.Location = new System.Drawing.Point(644, 184);
+            this.ref_btn.Name = "ref_btn";
+            this.ref_btn.Size = new System.Drawing.Size(90, 32);
+            this.ref_btn.TabIndex = 43;
+            this.ref_btn.Text = "Clear Line";
+            this.ref_btn.Click += new System.EventHandler(this.ref_btn_Click);
+            // 
+            // Add1_btn
+            // 
+            this.Add1_btn.Location = new System.Drawing.Point(742, 184);
+            this.Add1_btn.Name = "Add1_btn";
+            this.Add1_btn.Size = new System.Drawing.Size(100, 32);
+            this.Add1_btn.TabIndex = 44;
+            this.Add1_btn.Text = "New Product";
+            this.Add1_btn.Click += new System.EventHandler(this.Add1_btn_Click);
+            // 
+            // ProductRefresh_btn
+            // 
+            this.ProductRefresh_btn.Location = new System.Drawing.Point(850, 184);
+            this.ProductRefresh_btn.Name = "ProductRefresh_btn";
+            this.ProductRefresh_btn.Size = new System.Drawing.Size(85, 32);
+            this.ProductRefresh_btn.TabIndex = 45;
+            this.ProductRefresh_btn.Text = "Products";
+            this.ProductRefresh_btn.Click += new System.EventHandler(this.ProductRefresh_btn_Click);
+            // 
+            // productadd_btn
+            // 
+            this.productadd_btn.Location = new System.Drawing.Point(943, 184);
+            this.productadd_btn.Name = "productadd_btn";
+            this.productadd_btn.Size = new System.Drawing.Size(100, 32);
+            this.productadd_btn.TabIndex = 46;
+            this.productadd_btn.Text = "Add Product";
+            this.productadd_btn.Click += new System.EventHandler(this.productadd_btn_Click);
+            // 
+            // productR_btn
+            // 
+            this.productR_btn.Location = new System.Drawing.Point(1051, 184);
+            this.productR_btn.Name = "productR_btn";
+            this.productR_btn.Size = new System.Drawing.Size(75, 32);
+            this.productR_btn.TabIndex = 47;
+            this.productR_btn.Text = "Reload";
+            this.productR_btn.Click += new System.EventHandler(this.productR_btn_Click);
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.Location = new System.Drawing.Point(8, 222);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.Size = new System.Drawing.Size(1362, 250);
+            this.dataGridView1.TabIndex = 48;
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.AllowUserToDeleteRows = false;
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.RowHeadersVisible = false;
+            this.dataGridView1.MultiSelect = false;
+            this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            // 
+            // dataGridView2
+            // 
+            this.dataGridView2.Location = new System.Drawing.Point(404, 64);
+            this.dataGridView2.Name = "dataGridView2";
+            this.dataGridView2.Size = new System.Drawing.Size(420, 140);
+            this.dataGridView2.TabIndex = 49;
+            this.dataGridView2.AllowUserToAddRows = false;
+            this.dataGridView2.AllowUserToDeleteRows = false;
+            this.dataGridView2.ReadOnly = true;
+            this.dataGridView2.RowHeadersVisible = false;
+            this.dataGridView2.MultiSelect = false;
+            this.dataGridView2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView2.Visible = false;
+            this.dataGridView2.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView2_CellContentClick);
+            this.dataGridView2.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView2_CellDoubleClick);
+            this.dataGridView2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView2_KeyDown);
+            // 
+            // guna2CustomGradientPanel7
+            // 
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel38);
+            this.guna2CustomGradientPanel7.Controls.Add(this.NoOfItems_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel39);
+            this.guna2CustomGradientPanel7.Controls.Add(this.TotTaxable_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel40);
+            this.guna2CustomGradientPanel7.Controls.Add(this.ProdDisc_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel41);
+            this.guna2CustomGradientPanel7.Controls.Add(this.SGSTTot_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel42);
+            this.guna2CustomGradientPanel7.Controls.Add(this.CGSTTot_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel43);
+            this.guna2CustomGradientPanel7.Controls.Add(this.IGSTTot_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel44);
+            this.guna2CustomGradientPanel7.Controls.Add(this.CessTot_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel45);
+            this.guna2CustomGradientPanel7.Controls.Add(this.pretotal_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel46);
+            this.guna2CustomGradientPanel7.Controls.Add(this.Discount_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel47);
+            this.guna2CustomGradientPanel7.Controls.Add(this.FinalDisocunt_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel48);
+            this.guna2CustomGradientPanel7.Controls.Add(this.FinalTaxableamt_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel49);
+            this.guna2CustomGradientPanel7.Controls.Add(this.RoundOff_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel50);
+            this.guna2CustomGradientPanel7.Controls.Add(this.TotalAmount_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel51);
+            this.guna2CustomGradientPanel7.Controls.Add(this.SGST0_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel52);
+            this.guna2CustomGradientPanel7.Controls.Add(this.SGST25_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel53);
+            this.guna2CustomGradientPanel7.Controls.Add(this.SGST6_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel54);
+            this.guna2CustomGradientPanel7.Controls.Add(this.SGST9_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel55);
+            this.guna2CustomGradientPanel7.Controls.Add(this.SGST14_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel56);
+            this.guna2CustomGradientPanel7.Controls.Add(this.CGST0_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel57);
+            this.guna2CustomGradientPanel7.Controls.Add(this.CGST25_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel58);
+            this.guna2CustomGradientPanel7.Controls.Add(this.CGST6_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel59);
+            this.guna2CustomGradientPanel7.Controls.Add(this.CGST9_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel60);
+            this.guna2CustomGradientPanel7.Controls.Add(this.CGST14_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel61);
+            this.guna2CustomGradientPanel7.Controls.Add(this.IGST0_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel62);
+            this.guna2CustomGradientPanel7.Controls.Add(this.IGST5_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel63);
+            this.guna2CustomGradientPanel7.Controls.Add(this.IGST12_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel64);
+            this.guna2CustomGradientPanel7.Controls.Add(this.IGST18_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel65);
+            this.guna2CustomGradientPanel7.Controls.Add(this.IGST28_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2HtmlLabel66);
+            this.guna2CustomGradientPanel7.Controls.Add(this.cess1_txt);
+            this.guna2CustomGradientPanel7.Controls.Add(this.Save_btn);
+            this.guna2CustomGradientPanel7.Controls.Add(this.Clear_btn);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2GradientButton1);
+            this.guna2CustomGradientPanel7.Controls.Add(this.GSTSetting_btn);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2GradientButton2);
+            this.guna2CustomGradientPanel7.Controls.Add(this.guna2GradientButton3);
+            this.guna2CustomGradientPanel7.Location = new System.Drawing.Point(0, 478);
+            this.guna2CustomGradientPanel7.Name = "guna2CustomGradientPanel7";
+            this.guna2CustomGradientPanel7.Size = new System.Drawing.Size(1380, 282);
+            this.guna2CustomGradientPanel7.TabIndex = 50;
+            this.guna2CustomGradientPanel7.Paint += new System.Windows.Forms.PaintEventHandler(this.guna2CustomGradientPanel7_Paint);
+            // 
+            // guna2HtmlLabel38
+            // 
+            this.guna2HtmlLabel38.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel38.AutoSize = false;
+            this.guna2HtmlLabel38.Location = new System.Drawing.Point(8, 4);
+            this.guna2HtmlLabel38.Name = "guna2HtmlLabel38";
+            this.guna2HtmlLabel38.Size = new System.Drawing.Size(60, 18);
+            this.guna2HtmlLabel38.TabStop = false;
+            this.guna2HtmlLabel38.Text = "Items";
+            // 
+            // NoOfItems_txt
+            // 
+            this.NoOfItems_txt.Location = new System.Drawing.Point(8, 23);
+            this.NoOfItems_txt.Name = "NoOfItems_txt";
+            this.NoOfItems_txt.Size = new System.Drawing.Size(60, 27);
+            this.NoOfItems_txt.TabIndex = 51;
+            // 
+            // guna2HtmlLabel39
+            // 
+            this.guna2HtmlLabel39.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel39.AutoSize = false;
+            this.guna2HtmlLabel39.Location = new System.Drawing.Point(76, 4);
+            this.guna2HtmlLabel39.Name = "guna2HtmlLabel39";
+            this.guna2HtmlLabel39.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel39.TabStop = false;
+            this.guna2HtmlLabel39.Text = "Taxable";
+            // 
+            // TotTaxable_txt
+            // 
+            this.TotTaxable_txt.Location = new System.Drawing.Point(76, 23);
+            this.TotTaxable_txt.Name = "TotTaxable_txt";
+            this.TotTaxable_txt.Size = new System.Drawing.Size(95, 27);
+            this.TotTaxable_txt.TabIndex = 52;
+            // 
+            // guna2HtmlLabel40
+            // 
+            this.guna2HtmlLabel40.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel40.AutoSize = false;
+            this.guna2HtmlLabel40.Location = new System.Drawing.Point(179, 4);
+            this.guna2HtmlLabel40.Name = "guna2HtmlLabel40";
+            this.guna2HtmlLabel40.Size = new System.Drawing.Size(85, 18);
+            this.guna2HtmlLabel40.TabStop = false;
+            this.guna2HtmlLabel40.Text = "Item Disc";
+            // 
+            // ProdDisc_txt
+            // 
+            this.ProdDisc_txt.Location = new System.Drawing.Point(179, 23);
+            this.ProdDisc_txt.Name = "ProdDisc_txt";
+            this.ProdDisc_txt.Size = new System.Drawing.Size(85, 27);
+            this.ProdDisc_txt.TabIndex = 53;
+            // 
+            // guna2HtmlLabel41
+            // 
+            this.guna2HtmlLabel41.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel41.AutoSize = false;
+            this.guna2HtmlLabel41.Location = new System.Drawing.Point(272, 4);
+            this.guna2HtmlLabel41.Name = "guna2HtmlLabel41";
+            this.guna2HtmlLabel41.Size = new System.Drawing.Size(85, 18);
+            this.guna2HtmlLabel41.TabStop = false;
+            this.guna2HtmlLabel41.Text = "SGST";
+            // 
+            // SGSTTot_txt
+            // 
+            this.SGSTTot_txt.Location = new System.Drawing.Point(272, 23);
+            this.SGSTTot_txt.Name = "SGSTTot_txt";
+            this.SGSTTot_txt.Size = new System.Drawing.Size(85, 27);
+            this.SGSTTot_txt.TabIndex = 54;
+            // 
+            // guna2HtmlLabel42
+            // 
+            this.guna2HtmlLabel42.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel42.AutoSize = false;
+            this.guna2HtmlLabel42.Location = new System.Drawing.Point(365, 4);
+            this.guna2HtmlLabel42.Name = "guna2HtmlLabel42";
+            this.guna2HtmlLabel42.Size = new System.Drawing.Size(85, 18);
+            this.guna2HtmlLabel42.TabStop = false;
+            this.guna2HtmlLabel42.Text = "CGST";
+            // 
+            // CGSTTot_txt
+            // 
+            this.CGSTTot_txt.Location = new System.Drawing.Point(365, 23);
+            this.CGSTTot_txt.Name = "CGSTTot_txt";
+            this.CGSTTot_txt.Size = new System.Drawing.Size(85, 27);
+            this.CGSTTot_txt.TabIndex = 55;
+            // 
+            // guna2HtmlLabel43
+            // 
+            this.guna2HtmlLabel43.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel43.AutoSize = false;
+            this.guna2HtmlLabel43.Location = new System.Drawing.Point(458, 4);
+            this.guna2HtmlLabel43.Name = "guna2HtmlLabel43";
+            this.guna2HtmlLabel43.Size = new System.Drawing.Size(85, 18);
+            this.guna2HtmlLabel43.TabStop = false;
+            this.guna2HtmlLabel43.Text = "IGST";
+            // 
+            // IGSTTot_txt
+            // 
+            this.IGSTTot_txt.Location = new System.Drawing.Point(458, 23);
+            this.IGSTTot_txt.Name = "IGSTTot_txt";
+            this.IGSTTot_txt.Size = new System.Drawing.Size(85, 27);
+            this.IGSTTot_txt.TabIndex = 56;
+            // 
+            // guna2HtmlLabel44
+            // 
+            this.guna2HtmlLabel44.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel44.AutoSize = false;
+            this.guna2HtmlLabel44.Location = new System.Drawing.Point(551, 4);
+            this.guna2HtmlLabel44.Name = "guna2HtmlLabel44";
+            this.guna2HtmlLabel44.Size = new System.Drawing.Size(85, 18);
+            this.guna2HtmlLabel44.TabStop = false;
+            this.guna2HtmlLabel44.Text = "Cess";
+            // 
+            // CessTot_txt
+            // 
+            this.CessTot_txt.Location = new System.Drawing.Point(551, 23);
+            this.CessTot_txt.Name = "CessTot_txt";
+            this.CessTot_txt.Size = new System.Drawing.Size(85, 27);
+            this.CessTot_txt.TabIndex = 57;
+            // 
+            // guna2HtmlLabel45
+            // 
+            this.guna2HtmlLabel45.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel45.AutoSize = false;
+            this.guna2HtmlLabel45.Location = new System.Drawing.Point(644, 4);
+            this.guna2HtmlLabel45.Name = "guna2HtmlLabel45";
+            this.guna2HtmlLabel45.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel45.TabStop = false;
+            this.guna2HtmlLabel45.Text = "Gross";
+            // 
+            // pretotal_txt
+            // 
+            this.pretotal_txt.Location = new System.Drawing.Point(644, 23);
+            this.pretotal_txt.Name = "pretotal_txt";
+            this.pretotal_txt.Size = new System.Drawing.Size(95, 27);
+            this.pretotal_txt.TabIndex = 58;
+            // 
+            // guna2HtmlLabel46
+            // 
+            this.guna2HtmlLabel46.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel46.AutoSize = false;
+            this.guna2HtmlLabel46.Location = new System.Drawing.Point(747, 4);
+            this.guna2HtmlLabel46.Name = "guna2HtmlLabel46";
+            this.guna2HtmlLabel46.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel46.TabStop = false;
+            this.guna2HtmlLabel46.Text = "Bill Disc %";
+            // 
+            // Discount_txt
+            // 
+            this.Discount_txt.Location = new System.Drawing.Point(747, 23);
+            this.Discount_txt.Name = "Discount_txt";
+            this.Discount_txt.Size = new System.Drawing.Size(80, 27);
+            this.Discount_txt.TabIndex = 59;
+            this.Discount_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Discount_txt_KeyDown);
+            // 
+            // guna2HtmlLabel47
+            // 
+            this.guna2HtmlLabel47.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel47.AutoSize = false;
+            this.guna2HtmlLabel47.Location = new System.Drawing.Point(835, 4);
+            this.guna2HtmlLabel47.Name = "guna2HtmlLabel47";
+            this.guna2HtmlLabel47.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel47.TabStop = false;
+            this.guna2HtmlLabel47.Text = "Bill Disc Amt";
+            // 
+            // FinalDisocunt_txt
+            // 
+            this.FinalDisocunt_txt.Location = new System.Drawing.Point(835, 23);
+            this.FinalDisocunt_txt.Name = "FinalDisocunt_txt";
+            this.FinalDisocunt_txt.Size = new System.Drawing.Size(95, 27);
+            this.FinalDisocunt_txt.TabIndex = 60;
+            this.FinalDisocunt_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FinalDisocunt_txt_KeyDown);
+            // 
+            // guna2HtmlLabel48
+            // 
+            this.guna2HtmlLabel48.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel48.AutoSize = false;
+            this.guna2HtmlLabel48.Location = new System.Drawing.Point(938, 4);
+            this.guna2HtmlLabel48.Name = "guna2HtmlLabel48";
+            this.guna2HtmlLabel48.Size = new System.Drawing.Size(95, 18);
+            this.guna2HtmlLabel48.TabStop = false;
+            this.guna2HtmlLabel48.Text = "Final Taxable";
+            // 
+            // FinalTaxableamt_txt
+            // 
+            this.FinalTaxableamt_txt.Location = new System.Drawing.Point(938, 23);
+            this.FinalTaxableamt_txt.Name = "FinalTaxableamt_txt";
+            this.FinalTaxableamt_txt.Size = new System.Drawing.Size(95, 27);
+            this.FinalTaxableamt_txt.TabIndex = 61;
+            // 
+            // guna2HtmlLabel49
+            // 
+            this.guna2HtmlLabel49.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel49.AutoSize = false;
+            this.guna2HtmlLabel49.Location = new System.Drawing.Point(1041, 4);
+            this.guna2HtmlLabel49.Name = "guna2HtmlLabel49";
+            this.guna2HtmlLabel49.Size = new System.Drawing.Size(85, 18);
+            this.guna2HtmlLabel49.TabStop = false;
+            this.guna2HtmlLabel49.Text = "Round Off";
+            // 
+            // RoundOff_txt
+            // 
+            this.RoundOff_txt.Location = new System.Drawing.Point(1041, 23);
+            this.RoundOff_txt.Name = "RoundOff_txt";
+            this.RoundOff_txt.Size = new System.Drawing.Size(85, 27);
+            this.RoundOff_txt.TabIndex = 62;
+            this.RoundOff_txt.KeyDown += new System.Windows.Forms.KeyEventHandler(this.RoundOff_txt_KeyDown);
+            // 
+            // guna2HtmlLabel50
+            // 
+            this.guna2HtmlLabel50.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel50.AutoSize = false;
+            this.guna2HtmlLabel50.Location = new System.Drawing.Point(1134, 4);
+            this.guna2HtmlLabel50.Name = "guna2HtmlLabel50";
+            this.guna2HtmlLabel50.Size = new System.Drawing.Size(110, 18);
+            this.guna2HtmlLabel50.TabStop = false;
+            this.guna2HtmlLabel50.Text = "Total";
+            // 
+            // TotalAmount_txt
+            // 
+            this.TotalAmount_txt.Location = new System.Drawing.Point(1134, 23);
+            this.TotalAmount_txt.Name = "TotalAmount_txt";
+            this.TotalAmount_txt.Size = new System.Drawing.Size(110, 27);
+            this.TotalAmount_txt.TabIndex = 63;
+            // 
+            // guna2HtmlLabel51
+            // 
+            this.guna2HtmlLabel51.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel51.AutoSize = false;
+            this.guna2HtmlLabel51.Location = new System.Drawing.Point(8, 54);
+            this.guna2HtmlLabel51.Name = "guna2HtmlLabel51";
+            this.guna2HtmlLabel51.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel51.TabStop = false;
+            this.guna2HtmlLabel51.Text = "SGST 0%";
+            // 
+            // SGST0_txt
+            // 
+            this.SGST0_txt.Location = new System.Drawing.Point(8, 73);
+            this.SGST0_txt.Name = "SGST0_txt";
+            this.SGST0_txt.Size = new System.Drawing.Size(80, 27);
+            this.SGST0_txt.TabIndex = 64;
+            // 
+            // guna2HtmlLabel52
+            // 
+            this.guna2HtmlLabel52.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel52.AutoSize = false;
+            this.guna2HtmlLabel52.Location = new System.Drawing.Point(96, 54);
+            this.guna2HtmlLabel52.Name = "guna2HtmlLabel52";
+            this.guna2HtmlLabel52.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel52.TabStop = false;
+            this.guna2HtmlLabel52.Text = "SGST 2.5%";
+            // 
+            // SGST25_txt
+            // 
+            this.SGST25_txt.Location = new System.Drawing.Point(96, 73);
+            this.SGST25_txt.Name = "SGST25_txt";
+            this.SGST25_txt.Size = new System.Drawing.Size(80, 27);
+            this.SGST25_txt.TabIndex = 65;
+            // 
+            // guna2HtmlLabel53
+            // 
+            this.guna2HtmlLabel53.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel53.AutoSize = false;
+            this.guna2HtmlLabel53.Location = new System.Drawing.Point(184, 54);
+            this.guna2HtmlLabel53.Name = "guna2HtmlLabel53";
+            this.guna2HtmlLabel53.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel53.TabStop = false;
+            this.guna2HtmlLabel53.Text = "SGST 6%";
+            // 
+            // SGST6_txt
+            // 
+            this.SGST6_txt.Location = new System.Drawing.Point(184, 73);
+            this.SGST6_txt.Name = "SGST6_txt";
+            this.SGST6_txt.Size = new System.Drawing.Size(80, 27);
+            this.SGST6_txt.TabIndex = 66;
+            // 
+            // guna2HtmlLabel54
+            // 
+            this.guna2HtmlLabel54.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel54.AutoSize = false;
+            this.guna2HtmlLabel54.Location = new System.Drawing.Point(272, 54);
+            this.guna2HtmlLabel54.Name = "guna2HtmlLabel54";
+            this.guna2HtmlLabel54.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel54.TabStop = false;
+            this.guna2HtmlLabel54.Text = "SGST 9%";
+            // 
+            // SGST9_txt
+            // 
+            this.SGST9_txt.Location = new System.Drawing.Point(272, 73);
+            this.SGST9_txt.Name = "SGST9_txt";
+            this.SGST9_txt.Size = new System.Drawing.Size(80, 27);
+            this.SGST9_txt.TabIndex = 67;
+            // 
+            // guna2HtmlLabel55
+            // 
+            this.guna2HtmlLabel55.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel55.AutoSize = false;
+            this.guna2HtmlLabel55.Location = new System.Drawing.Point(360, 54);
+            this.guna2HtmlLabel55.Name = "guna2HtmlLabel55";
+            this.guna2HtmlLabel55.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel55.TabStop = false;
+            this.guna2HtmlLabel55.Text = "SGST 14%";
+            // 
+            // SGST14_txt
+            // 
+            this.SGST14_txt.Location = new System.Drawing.Point(360, 73);
+            this.SGST14_txt.Name = "SGST14_txt";
+            this.SGST14_txt.Size = new System.Drawing.Size(80, 27);
+            this.SGST14_txt.TabIndex = 68;
+            // 
+            // guna2HtmlLabel56
+            // 
+            this.guna2HtmlLabel56.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel56.AutoSize = false;
+            this.guna2HtmlLabel56.Location = new System.Drawing.Point(448, 54);
+            this.guna2HtmlLabel56.Name = "guna2HtmlLabel56";
+            this.guna2HtmlLabel56.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel56.TabStop = false;
+            this.guna2HtmlLabel56.Text = "CGST 0%";
+            // 
+            // CGST0_txt
+            // 
+            this.CGST0_txt.Location = new System.Drawing.Point(448, 73);
+            this.CGST0_txt.Name = "CGST0_txt";
+            this.CGST0_txt.Size = new System.Drawing.Size(80, 27);
+            this.CGST0_txt.TabIndex = 69;
+            // 
+            // guna2HtmlLabel57
+            // 
+            this.guna2HtmlLabel57.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel57.AutoSize = false;
+            this.guna2HtmlLabel57.Location = new System.Drawing.Point(536, 54);
+            this.guna2HtmlLabel57.Name = "guna2HtmlLabel57";
+            this.guna2HtmlLabel57.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel57.TabStop = false;
+            this.guna2HtmlLabel57.Text = "CGST 2.5%";
+            // 
+            // CGST25_txt
+            // 
+            this.CGST25_txt.Location = new System.Drawing.Point(536, 73);
+            this.CGST25_txt.Name = "CGST25_txt";
+            this.CGST25_txt.Size = new System.Drawing.Size(80, 27);
+            this.CGST25_txt.TabIndex = 70;
+            // 
+            // guna2HtmlLabel58
+            // 
+            this.guna2HtmlLabel58.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel58.AutoSize = false;
+            this.guna2HtmlLabel58.Location = new System.Drawing.Point(624, 54);
+            this.guna2HtmlLabel58.Name = "guna2HtmlLabel58";
+            this.guna2HtmlLabel58.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel58.TabStop = false;
+            this.guna2HtmlLabel58.Text = "CGST 6%";
+            // 
+            // CGST6_txt
+            // 
+            this.CGST6_txt.Location = new System.Drawing.Point(624, 73);
+            this.CGST6_txt.Name = "CGST6_txt";
+            this.CGST6_txt.Size = new System.Drawing.Size(80, 27);
+            this.CGST6_txt.TabIndex = 71;
+            // 
+            // guna2HtmlLabel59
+            // 
+            this.guna2HtmlLabel59.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel59.AutoSize = false;
+            this.guna2HtmlLabel59.Location = new System.Drawing.Point(712, 54);
+            this.guna2HtmlLabel59.Name = "guna2HtmlLabel59";
+            this.guna2HtmlLabel59.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel59.TabStop = false;
+            this.guna2HtmlLabel59.Text = "CGST 9%";
+            // 
+            // CGST9_txt
+            // 
+            this.CGST9_txt.Location = new System.Drawing.Point(712, 73);
+            this.CGST9_txt.Name = "CGST9_txt";
+            this.CGST9_txt.Size = new System.Drawing.Size(80, 27);
+            this.CGST9_txt.TabIndex = 72;
+            // 
+            // guna2HtmlLabel60
+            // 
+            this.guna2HtmlLabel60.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel60.AutoSize = false;
+            this.guna2HtmlLabel60.Location = new System.Drawing.Point(800, 54);
+            this.guna2HtmlLabel60.Name = "guna2HtmlLabel60";
+            this.guna2HtmlLabel60.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel60.TabStop = false;
+            this.guna2HtmlLabel60.Text = "CGST 14%";
+            // 
+            // CGST14_txt
+            // 
+            this.CGST14_txt.Location = new System.Drawing.Point(800, 73);
+            this.CGST14_txt.Name = "CGST14_txt";
+            this.CGST14_txt.Size = new System.Drawing.Size(80, 27);
+            this.CGST14_txt.TabIndex = 73;
+            // 
+            // guna2HtmlLabel61
+            // 
+            this.guna2HtmlLabel61.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel61.AutoSize = false;
+            this.guna2HtmlLabel61.Location = new System.Drawing.Point(8, 104);
+            this.guna2HtmlLabel61.Name = "guna2HtmlLabel61";
+            this.guna2HtmlLabel61.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel61.TabStop = false;
+            this.guna2HtmlLabel61.Text = "IGST 0%";
+            // 
+            // IGST0_txt
+            // 
+            this.IGST0_txt.Location = new System.Drawing.Point(8, 123);
+            this.IGST0_txt.Name = "IGST0_txt";
+            this.IGST0_txt.Size = new System.Drawing.Size(80, 27);
+            this.IGST0_txt.TabIndex = 74;
+            // 
+            // guna2HtmlLabel62
+            // 
+            this.guna2HtmlLabel62.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel62.AutoSize = false;
+            this.guna2HtmlLabel62.Location = new System.Drawing.Point(96, 104);
+            this.guna2HtmlLabel62.Name = "guna2HtmlLabel62";
+            this.guna2HtmlLabel62.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel62.TabStop = false;
+            this.guna2HtmlLabel62.Text = "IGST 5%";
+            // 
+            // IGST5_txt
+            // 
+            this.IGST5_txt.Location = new System.Drawing.Point(96, 123);
+            this.IGST5_txt.Name = "IGST5_txt";
+            this.IGST5_txt.Size = new System.Drawing.Size(80, 27);
+            this.IGST5_txt.TabIndex = 75;
+            // 
+            // guna2HtmlLabel63
+            // 
+            this.guna2HtmlLabel63.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel63.AutoSize = false;
+            this.guna2HtmlLabel63.Location = new System.Drawing.Point(184, 104);
+            this.guna2HtmlLabel63.Name = "guna2HtmlLabel63";
+            this.guna2HtmlLabel63.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel63.TabStop = false;
+            this.guna2HtmlLabel63.Text = "IGST 12%";
+            // 
+            // IGST12_txt
+            // 
+            this.IGST12_txt.Location = new System.Drawing.Point(184, 123);
+            this.IGST12_txt.Name = "IGST12_txt";
+            this.IGST12_txt.Size = new System.Drawing.Size(80, 27);
+            this.IGST12_txt.TabIndex = 76;
+            // 
+            // guna2HtmlLabel64
+            // 
+            this.guna2HtmlLabel64.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel64.AutoSize = false;
+            this.guna2HtmlLabel64.Location = new System.Drawing.Point(272, 104);
+            this.guna2HtmlLabel64.Name = "guna2HtmlLabel64";
+            this.guna2HtmlLabel64.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel64.TabStop = false;
+            this.guna2HtmlLabel64.Text = "IGST 18%";
+            // 
+            // IGST18_txt
+            // 
+            this.IGST18_txt.Location = new System.Drawing.Point(272, 123);
+            this.IGST18_txt.Name = "IGST18_txt";
+            this.IGST18_txt.Size = new System.Drawing.Size(80, 27);
+            this.IGST18_txt.TabIndex = 77;
+            // 
+            // guna2HtmlLabel65
+            // 
+            this.guna2HtmlLabel65.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel65.AutoSize = false;
+            this.guna2HtmlLabel65.Location = new System.Drawing.Point(360, 104);
+            this.guna2HtmlLabel65.Name = "guna2HtmlLabel65";
+            this.guna2HtmlLabel65.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel65.TabStop = false;
+            this.guna2HtmlLabel65.Text = "IGST 28%";
+            // 
+            // IGST28_txt
+            // 
+            this.IGST28_txt.Location = new System.Drawing.Point(360, 123);
+            this.IGST28_txt.Name = "IGST28_txt";
+            this.IGST28_txt.Size = new System.Drawing.Size(80, 27);
+            this.IGST28_txt.TabIndex = 78;
+            // 
+            // guna2HtmlLabel66
+            // 
+            this.guna2HtmlLabel66.BackColor = System.Drawing.Color.Transparent;
+            this.guna2HtmlLabel66.AutoSize = false;
+            this.guna2HtmlLabel66.Location = new System.Drawing.Point(448, 104);
+            this.guna2HtmlLabel66.Name = "guna2HtmlLabel66";
+            this.guna2HtmlLabel66.Size = new System.Drawing.Size(80, 18);
+            this.guna2HtmlLabel66.TabStop = false;
+            this.guna2HtmlLabel66.Text = "Cess";
+            // 
+            // cess1_txt
+            // 
+            this.cess1_txt.Location = new System.Drawing.Point(448, 123);
+            this.cess1_txt.Name = "cess1_txt";
+            this.cess1_txt.Size = new System.Drawing.Size(80, 27);
+            this.cess1_txt.TabIndex = 79;
+            // 
+            // Save_btn
+            // 
+            this.Save_btn.Location = new System.Drawing.Point(8, 174);
+            this.Save_btn.Name = "Save_btn";
+            this.Save_btn.Size = new System.Drawing.Size(100, 32);
+            this.Save_btn.TabIndex = 80;
+            this.Save_btn.Text = "Save";
+            this.Save_btn.Click += new System.EventHandler(this.Save_btn_Click);
+            // 
+            // Clear_btn
+            // 
+            this.Clear_btn.Location = new System.Drawing.Point(116, 174);
+            this.Clear_btn.Name = "Clear_btn";
+            this.Clear_btn.Size = new System.Drawing.Size(100, 32);
+            this.Clear_btn.TabIndex = 81;
+            this.Clear_btn.Text = "Clear";
+            this.Clear_btn.Click += new System.EventHandler(this.Clear_btn_Click);
+            // 
+            // guna2GradientButton1
+            // 
+            this.guna2GradientButton1.Location = new System.Drawing.Point(224, 174);
+            this.guna2GradientButton1.Name = "guna2GradientButton1";
+            this.guna2GradientButton1.Size = new System.Drawing.Size(120, 32);
+            this.guna2GradientButton1.TabIndex = 82;
+            this.guna2GradientButton1.Text = "Barcode Print";
+            this.guna2GradientButton1.Click += new System.EventHandler(this.guna2GradientButton1_Click);
+            // 
+            // GSTSetting_btn
+            // 
+            this.GSTSetting_btn.Location = new System.Drawing.Point(352, 174);
+            this.GSTSetting_btn.Name = "GSTSetting_btn";
+            this.GSTSetting_btn.Size = new System.Drawing.Size(110, 32);
+            this.GSTSetting_btn.TabIndex = 83;
+            this.GSTSetting_btn.Text = "GST Method";
+            this.GSTSetting_btn.Click += new System.EventHandler(this.GSTSetting_btn_Click_1);
+            // 
+            // guna2GradientButton2
+            // 
+            this.guna2GradientButton2.Location = new System.Drawing.Point(470, 174);
+            this.guna2GradientButton2.Name = "guna2GradientButton2";
+            this.guna2GradientButton2.Size = new System.Drawing.Size(110, 32);
+            this.guna2GradientButton2.TabIndex = 84;
+            this.guna2GradientButton2.Text = "Add Supplier";
+            this.guna2GradientButton2.Click += new System.EventHandler(this.guna2GradientButton2_Click);
+            // 
+            // guna2GradientButton3
+            // 
+            this.guna2GradientButton3.Location = new System.Drawing.Point(588, 174);
+            this.guna2GradientButton3.Name = "guna2GradientButton3";
+            this.guna2GradientButton3.Size = new System.Drawing.Size(130, 32);
+            this.guna2GradientButton3.TabIndex = 85;
+            this.guna2GradientButton3.Text = "Reload Suppliers";
+            this.guna2GradientButton3.Click += new System.EventHandler(this.guna2GradientButton3_Click);
+            // 
+            // timer1
+            // 
+            this.timer1.Interval = 1000;
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
+            // printDocument1
+            // 
+            this.printDocument1.DocumentName = "printDocument1";
+            this.printDocument1.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.printDocument1_PrintPage);
+            this.dataGridView1.Columns.Add("productname", "Product");
+            this.dataGridView1.Columns.Add("hsn", "HSN");
+            this.dataGridView1.Columns.Add("unitprice", "Unit Price");
+            this.dataGridView1.Columns.Add("qty", "Qty");
+            this.dataGridView1.Columns.Add("disperc", "Disc %");
+            this.dataGridView1.Columns.Add("disamount", "Disc Amt");
+            this.dataGridView1.Columns.Add("taxable", "Taxable");
+            this.dataGridView1.Columns.Add("sgstperc", "SGST %");
+            this.dataGridView1.Columns.Add("sgstamount", "SGST");
+            this.dataGridView1.Columns.Add("cgstperc", "CGST %");
+            this.dataGridView1.Columns.Add("cgstamount", "CGST");
+            this.dataGridView1.Columns.Add("igstperc", "IGST %");
+            this.dataGridView1.Columns.Add("igstamount", "IGST");
+            this.dataGridView1.Columns.Add("cessperc", "Cess %");
+            this.dataGridView1.Columns.Add("cessamount", "Cess");
+            this.dataGridView1.Columns.Add("amount", "Amount");
+            this.dataGridView1.Columns.Add("itemcode", "Product ID");
+            this.dataGridView1.Columns.Add("barcode", "Barcode");
+            this.dataGridView1.Columns.Add("cat", "Category");
+            this.dataGridView1.Columns.Add("itemmrp", "MRP");
+            this.dataGridView1.Columns.Add("salesamount", "Sales Price");
+            this.dataGridView1.Columns.Add("retailperc", "Retail %");
+            this.dataGridView1.Columns.Add("retailamount", "Margin");
+            this.dataGridView1.Columns.Add("retailsalesamount", "Retail Price");
+            this.dataGridView1.Columns.Add("itemid", "Item No");
+            this.dataGridView1.Columns.Add("sno", "S.No");
+            this.dataGridView1.Columns.Add("wholesaleamount", "Wholesale");
+            // 
+            // PurchaseEntryGst
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(1380, 760);
+            this.Controls.Add(this.guna2CustomGradientPanel5);
+            this.Controls.Add(this.guna2HtmlLabel8);
+            this.Controls.Add(this.ProdId1_txt);
+            this.Controls.Add(this.guna2HtmlLabel9);
+            this.Controls.Add(this.BarCode_txt);
+            this.Controls.Add(this.guna2HtmlLabel10);
+            this.Controls.Add(this.ProductName_combo);
+            this.Controls.Add(this.guna2HtmlLabel11);
+            this.Controls.Add(this.Category_Combo);
+            this.Controls.Add(this.guna2HtmlLabel12);
+            this.Controls.Add(this.HSN_txt);
+            this.Controls.Add(this.guna2HtmlLabel13);
+            this.Controls.Add(this.MRP_txt);
+            this.Controls.Add(this.guna2HtmlLabel14);
+            this.Controls.Add(this.UnitPrice1_txt);
+            this.Controls.Add(this.guna2HtmlLabel15);
+            this.Controls.Add(this.SalesPrice_txt);
+            this.Controls.Add(this.guna2HtmlLabel16);
+            this.Controls.Add(this.WholeSalesAmount_txt);
+            this.Controls.Add(this.guna2HtmlLabel17);
+            this.Controls.Add(this.ShachetQty_txt);
+            this.Controls.Add(this.guna2HtmlLabel18);
+            this.Controls.Add(this.Quantity_txt);
+            this.Controls.Add(this.guna2HtmlLabel19);
+            this.Controls.Add(this.DisPerc_txt);
+            this.Controls.Add(this.guna2HtmlLabel20);
+            this.Controls.Add(this.DisAmt_txt);
+            this.Controls.Add(this.guna2HtmlLabel21);
+            this.Controls.Add(this.Taxable_txt);
+            this.Controls.Add(this.guna2HtmlLabel22);
+            this.Controls.Add(this.CurSGSTPerc_txt);
+            this.Controls.Add(this.guna2HtmlLabel23);
+            this.Controls.Add(this.CurSGSTAmt_txt);
+            this.Controls.Add(this.guna2HtmlLabel24);
+            this.Controls.Add(this.CurCGSTPerc_txt);
+            this.Controls.Add(this.guna2HtmlLabel25);
+            this.Controls.Add(this.CurCGSTAmt_txt);
+            this.Controls.Add(this.guna2HtmlLabel26);
+            this.Controls.Add(this.CurIGSTPerc_txt);
+            this.Controls.Add(this.guna2HtmlLabel27);
+            this.Controls.Add(this.CurIGSTAmt_txt);
+            this.Controls.Add(this.guna2HtmlLabel28);
+            this.Controls.Add(this.CurCessPerc_txt);
+            this.Controls.Add(this.guna2HtmlLabel29);
+            this.Controls.Add(this.CurCessAmount_txt);
+            this.Controls.Add(this.guna2HtmlLabel30);
+            this.Controls.Add(this.FinAmount_txt);
+            this.Controls.Add(this.checkBox1);
+            this.Controls.Add(this.Add_btn);
+            this.Controls.Add(this.guna2HtmlLabel31);
+            this.Controls.Add(this.RetailPerc_txt);
+            this.Controls.Add(this.guna2HtmlLabel32);
+            this.Controls.Add(this.RetailAmount_txt);
+            this.Controls.Add(this.guna2HtmlLabel33);
+            this.Controls.Add(this.RetailSaleAmount_txt);
+            this.Controls.Add(this.guna2HtmlLabel34);
+            this.Controls.Add(this.ItemNo_txt);
+            this.Controls.Add(this.guna2HtmlLabel35);
+            this.Controls.Add(this.PurchaseAmount_txt);
+            this.Controls.Add(this.guna2HtmlLabel36);
+            this.Controls.Add(this.Preval_lbl);
+            this.Controls.Add(this.guna2HtmlLabel37);
+            this.Controls.Add(this.SalesVal_lbl);
+            this.Controls.Add(this.ref_btn);
+            this.Controls.Add(this.Add1_btn);
+            this.Controls.Add(this.ProductRefresh_btn);
+            this.Controls.Add(this.productadd_btn);
+            this.Controls.Add(this.productR_btn);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.dataGridView2);
+            this.Controls.Add(this.guna2CustomGradientPanel7);
+            this.Name = "PurchaseEntryGst";
+            this.Text = "Purchase Entry";
+            this.Load += new System.EventHandler(this.PurchaseEntryGst_Load);
+            this.guna2CustomGradientPanel5.ResumeLayout(false);
+            this.guna2CustomGradientPanel7.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+
+        private System.ComponentModel.IContainer components = null;
+        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel5;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel1;
+        private Guna.UI2.WinForms.Guna2TextBox SerialNo_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel2;
+        private Guna.UI2.WinForms.Guna2TextBox InvoiceNo_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel3;
+        private System.Windows.Forms.DateTimePicker dateTimePicker1;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel4;
+        private Guna.UI2.WinForms.Guna2ComboBox AgentName_combo;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel5;
+        private Guna.UI2.WinForms.Guna2TextBox AgentID_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel6;
+        private Guna.UI2.WinForms.Guna2TextBox Contact_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel7;
+        private Guna.UI2.WinForms.Guna2TextBox PaymentType_txt;
+        private Guna.UI2.WinForms.Guna2GradientButton AddPurEntry_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton Refresh_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton GstSetting_btn;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel8;
+        private Guna.UI2.WinForms.Guna2TextBox ProdId1_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel9;
+        private Guna.UI2.WinForms.Guna2TextBox BarCode_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel10;
+        private Guna.UI2.WinForms.Guna2ComboBox ProductName_combo;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel11;
+        private Guna.UI2.WinForms.Guna2ComboBox Category_Combo;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel12;
+        private Guna.UI2.WinForms.Guna2TextBox HSN_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel13;
+        private Guna.UI2.WinForms.Guna2TextBox MRP_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel14;
+        private Guna.UI2.WinForms.Guna2TextBox UnitPrice1_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel15;
+        private Guna.UI2.WinForms.Guna2TextBox SalesPrice_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel16;
+        private Guna.UI2.WinForms.Guna2TextBox WholeSalesAmount_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel17;
+        private Guna.UI2.WinForms.Guna2TextBox ShachetQty_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel18;
+        private Guna.UI2.WinForms.Guna2TextBox Quantity_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel19;
+        private Guna.UI2.WinForms.Guna2TextBox DisPerc_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel20;
+        private Guna.UI2.WinForms.Guna2TextBox DisAmt_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel21;
+        private Guna.UI2.WinForms.Guna2TextBox Taxable_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel22;
+        private Guna.UI2.WinForms.Guna2TextBox CurSGSTPerc_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel23;
+        private Guna.UI2.WinForms.Guna2TextBox CurSGSTAmt_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel24;
+        private Guna.UI2.WinForms.Guna2TextBox CurCGSTPerc_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel25;
+        private Guna.UI2.WinForms.Guna2TextBox CurCGSTAmt_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel26;
+        private Guna.UI2.WinForms.Guna2TextBox CurIGSTPerc_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel27;
+        private Guna.UI2.WinForms.Guna2TextBox CurIGSTAmt_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel28;
+        private Guna.UI2.WinForms.Guna2TextBox CurCessPerc_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel29;
+        private Guna.UI2.WinForms.Guna2TextBox CurCessAmount_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel30;
+        private Guna.UI2.WinForms.Guna2TextBox FinAmount_txt;
+        private System.Windows.Forms.CheckBox checkBox1;
+        private Guna.UI2.WinForms.Guna2GradientButton Add_btn;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel31;
+        private Guna.UI2.WinForms.Guna2TextBox RetailPerc_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel32;
+        private Guna.UI2.WinForms.Guna2TextBox RetailAmount_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel33;
+        private Guna.UI2.WinForms.Guna2TextBox RetailSaleAmount_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel34;
+        private Guna.UI2.WinForms.Guna2TextBox ItemNo_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel35;
+        private Guna.UI2.WinForms.Guna2TextBox PurchaseAmount_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel36;
+        private Guna.UI2.WinForms.Guna2HtmlLabel Preval_lbl;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel37;
+        private Guna.UI2.WinForms.Guna2HtmlLabel SalesVal_lbl;
+        private Guna.UI2.WinForms.Guna2GradientButton ref_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton Add1_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton ProductRefresh_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton productadd_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton productR_btn;
+        private Guna.UI2.WinForms.Guna2DataGridView dataGridView1;
+        private Guna.UI2.WinForms.Guna2DataGridView dataGridView2;
+        private Guna.UI2.WinForms.Guna2CustomGradientPanel guna2CustomGradientPanel7;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel38;
+        private Guna.UI2.WinForms.Guna2TextBox NoOfItems_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel39;
+        private Guna.UI2.WinForms.Guna2TextBox TotTaxable_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel40;
+        private Guna.UI2.WinForms.Guna2TextBox ProdDisc_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel41;
+        private Guna.UI2.WinForms.Guna2TextBox SGSTTot_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel42;
+        private Guna.UI2.WinForms.Guna2TextBox CGSTTot_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel43;
+        private Guna.UI2.WinForms.Guna2TextBox IGSTTot_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel44;
+        private Guna.UI2.WinForms.Guna2TextBox CessTot_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel45;
+        private Guna.UI2.WinForms.Guna2TextBox pretotal_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel46;
+        private Guna.UI2.WinForms.Guna2TextBox Discount_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel47;
+        private Guna.UI2.WinForms.Guna2TextBox FinalDisocunt_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel48;
+        private Guna.UI2.WinForms.Guna2TextBox FinalTaxableamt_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel49;
+        private Guna.UI2.WinForms.Guna2TextBox RoundOff_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel50;
+        private Guna.UI2.WinForms.Guna2TextBox TotalAmount_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel51;
+        private Guna.UI2.WinForms.Guna2TextBox SGST0_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel52;
+        private Guna.UI2.WinForms.Guna2TextBox SGST25_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel53;
+        private Guna.UI2.WinForms.Guna2TextBox SGST6_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel54;
+        private Guna.UI2.WinForms.Guna2TextBox SGST9_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel55;
+        private Guna.UI2.WinForms.Guna2TextBox SGST14_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel56;
+        private Guna.UI2.WinForms.Guna2TextBox CGST0_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel57;
+        private Guna.UI2.WinForms.Guna2TextBox CGST25_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel58;
+        private Guna.UI2.WinForms.Guna2TextBox CGST6_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel59;
+        private Guna.UI2.WinForms.Guna2TextBox CGST9_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel60;
+        private Guna.UI2.WinForms.Guna2TextBox CGST14_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel61;
+        private Guna.UI2.WinForms.Guna2TextBox IGST0_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel62;
+        private Guna.UI2.WinForms.Guna2TextBox IGST5_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel63;
+        private Guna.UI2.WinForms.Guna2TextBox IGST12_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel64;
+        private Guna.UI2.WinForms.Guna2TextBox IGST18_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel65;
+        private Guna.UI2.WinForms.Guna2TextBox IGST28_txt;
+        private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel66;
+        private Guna.UI2.WinForms.Guna2TextBox cess1_txt;
+        private Guna.UI2.WinForms.Guna2GradientButton Save_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton Clear_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton guna2GradientButton1;
+        private Guna.UI2.WinForms.Guna2GradientButton GSTSetting_btn;
+        private Guna.UI2.WinForms.Guna2GradientButton guna2GradientButton2;
+        private Guna.UI2.WinForms.Guna2GradientButton guna2GradientButton3;
+        private System.Windows.Forms.Timer timer1;
+        private System.Drawing.Printing.PrintDocument printDocument1;
+    }
+}
