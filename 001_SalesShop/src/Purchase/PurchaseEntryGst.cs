@@ -697,8 +697,8 @@ namespace SalesShop.Purchase
                     }
                     dr5.Close();
 
-                    string stock = "insert into StockMng_tbl(serialno,agentname,dt,invoiceno,prodname,hsn,mrp,qty,curstock,taxable,cgstperc,sgstperc,igstperc,cessperc,barcode,itemcode,puramount,salesamount,printstatus,itemid,sno,cat,type,wholesaleamount) "
-                        + "values(@serialno,@agentname,@dt,@invoiceno,@prodname,@hsn,@mrp,@qty,@qty,@taxable,@cgstperc,@sgstperc,@igstperc,@cessperc,@barcode,@itemcode,@puramount,@salesamount,'NotPrint',@itemid,@sno,@cat,'Purchase',@wholesaleamount)";
+                    string stock = "insert into StockMng_tbl(serialno,agentname,dt,invoiceno,prodname,hsn,mrp,qty,curstock,taxable,cgstperc,sgstperc,cessperc,barcode,itemcode,puramount,salesamount,printstatus,itemid,sno,cat,type,wholesaleamount) "
+                        + "values(@serialno,@agentname,@dt,@invoiceno,@prodname,@hsn,@mrp,@qty,@qty,@taxable,@cgstperc,@sgstperc,@cessperc,@barcode,@itemcode,@puramount,@salesamount,'NotPrint',@itemid,@sno,@cat,'Purchase',@wholesaleamount)";
                     SqlCommand cmd6 = new SqlCommand(stock, DataBase.con);
                     cmd6.Parameters.AddWithValue("@serialno", SerialNo_txt.Text);
                     cmd6.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
@@ -711,7 +711,6 @@ namespace SalesShop.Purchase
                     cmd6.Parameters.AddWithValue("@taxable", row.Cells[6].Value.ToString());
                     cmd6.Parameters.AddWithValue("@cgstperc", row.Cells[9].Value.ToString());
                     cmd6.Parameters.AddWithValue("@sgstperc", row.Cells[7].Value.ToString());
-                    cmd6.Parameters.AddWithValue("@igstperc", row.Cells[11].Value.ToString());
                     cmd6.Parameters.AddWithValue("@cessperc", row.Cells[13].Value.ToString());
                     cmd6.Parameters.AddWithValue("@barcode", productnumber1);
                     cmd6.Parameters.AddWithValue("@itemcode", row.Cells[16].Value.ToString());
