@@ -67,7 +67,6 @@ CREATE TABLE [dbo].[GstDetails_tbl](
 	[status] [nvarchar](max) NULL,
 	[gst] [nvarchar](max) NULL
 )
-CREATE TABLE [dbo].[PurchaseRound_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [bigint] NULL,[dt] [datetime] NULL,[agentname] [nvarchar](max) NULL,[invoiceno] [nvarchar](max) NULL,[itemscount] [bigint] NULL,[amount] [float] NULL,[finlaldis] [float] NULL,[round] [float] NULL,[cgst0] [float] NULL,[cgst25] [float] NULL,[cgst6] [float] NULL,[cgst9] [float] NULL,[cgst14] [float] NULL,[sgst0] [float] NULL,[sgst25] [float] NULL,[sgst6] [float] NULL,[sgst9] [float] NULL,[sgst14] [float] NULL,[igst0] [float] NULL,[igst5] [float] NULL,[igst12] [float] NULL,[igst18] [float] NULL,[igst28] [float] NULL,[cess] [float] NULL,[totcgst] [float] NULL,[totsgst] [float] NULL,[totigst] [float] NULL,[totcess] [float] NULL,[proddis] [float] NULL,[taxable] [float] NULL,[agentid] [nvarchar](max) NULL,[gstmethod] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[Income_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -467,24 +466,3 @@ CREATE TABLE [dbo].[TrailUserRegistration_tbl](
 	[version] [nvarchar](max) NULL,
 	[closedate] [date] NULL
 )
-CREATE TABLE [dbo].[KitchenPrinter_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[type] [nvarchar](max) NULL,[printmode] [nvarchar](max) NULL,[printer] [nvarchar](max) NULL,[count] [nvarchar](max) NULL,[size] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[salesPrintersetting_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[type] [nvarchar](max) NULL,[Status] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[PurchaseDetails_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [bigint] NULL,[invoiceno] [nvarchar](max) NULL,[agentname] [nvarchar](max) NULL,[dt] [datetime] NULL,[productname] [nvarchar](max) NULL,[hsn] [nvarchar](max) NULL,[mrp] [float] NULL,[qty] [float] NULL,[disperc] [float] NULL,[disamount] [float] NULL,[taxable] [float] NULL,[sgstperc] [float] NULL,[sgstamount] [float] NULL,[cgstperc] [float] NULL,[cgstamount] [float] NULL,[amount] [float] NULL,[cessperc] [float] NULL,[cessamount] [float] NULL,[igstperc] [float] NULL,[igstamount] [float] NULL,[itemid] [bigint] NULL,[sno] [bigint] NULL,[salesamount] [float] NULL,[cat] [nvarchar](max) NULL,[itemmrp] [float] NULL)
-GO
-CREATE TABLE [dbo].[PurchaseSerial_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [bigint] NULL)
-insert into PurchaseSerial_tbl values(0)
-GO
-CREATE TABLE [dbo].[PurchasePayment_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[agentname] [nvarchar](max) NULL,[dt] [date] NULL,[amount] [float] NULL,[details] [nvarchar](max) NULL,[notes] [nvarchar](max) NULL,[remarks] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[ProdNo_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[prodno] [bigint] NULL)
-insert into ProdNo_tbl values(0)
-GO
-CREATE TABLE [dbo].[ItemNo_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[sno] [bigint] NULL)
-GO
-CREATE TABLE [dbo].[AgentInfo_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[agentname] [nvarchar](max) NULL,[agentid] [nvarchar](max) NULL,[mobile] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[Category_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[cat] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[LogReport_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[log] [nvarchar](max) NULL,[form] [nvarchar](max) NULL,[date] [nvarchar](max) NULL,[action] [nvarchar](max) NULL)
