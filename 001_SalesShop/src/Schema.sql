@@ -1,8 +1,8 @@
 -- Base tables (filled by the data-layer work)
 GO
-CREATE TABLE [dbo].[Amc_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[dt] [date] NULL,[expirydt] [date] NULL,[status] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL)
+CREATE TABLE [dbo].[Amc_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[dt] [date] NULL,[expirydt] [date] NULL,[status] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL,[type] [nvarchar](max) NULL)
 GO
-CREATE TABLE [dbo].[TrailUserRegistration_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[trailid] [nvarchar](max) NULL,[fullname] [nvarchar](max) NULL,[businessname] [nvarchar](max) NULL,[phoneno] [nvarchar](max) NULL,[address] [nvarchar](max) NULL,[district] [nvarchar](max) NULL,[city] [nvarchar](max) NULL,[businessgstno] [nvarchar](max) NULL,[software] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL,[installdate] [date] NULL,[trailstatus] [nvarchar](max) NULL)
+CREATE TABLE [dbo].[TrailUserRegistration_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[trailid] [nvarchar](max) NULL,[fullname] [nvarchar](max) NULL,[businessname] [nvarchar](max) NULL,[phoneno] [nvarchar](max) NULL,[address] [nvarchar](max) NULL,[district] [nvarchar](max) NULL,[city] [nvarchar](max) NULL,[businessgstno] [nvarchar](max) NULL,[software] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL,[installdate] [date] NULL,[trailstatus] [nvarchar](max) NULL,[affiliateid] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[SoftwareVersion_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[software] [nvarchar](max) NULL,[version] [nvarchar](max) NULL,[versionname] [nvarchar](max) NULL)
 GO

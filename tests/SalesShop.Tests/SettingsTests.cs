@@ -1,0 +1,215 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Guna.UI2.WinForms;
+using Microsoft.Web.WebView2.WinForms;
+using SalesShop.Setting;
+using Xunit;
+
+namespace SalesShop.Tests
+{
+    [Collection("db")]
+    public class SettingsTests : IDisposable
+    {
+        readonly Database db;
+
+        public SettingsTests(Database db)
+        {
+            this.db = db;
+            // Each test starts with no licence row, no local registration and the registration server refusing.
+            foreach (string table in new[] { "Amc_tbl", "TrailUserRegistration_tbl", "SoftwareVersion_tbl", "PrintInfo_tbl", "PrintAdjustment_tbl", "RoleSetting_tbl", "pwd_tbl" })
+                Database.Execute("DELETE FROM " + table);
+            UpgradeDataBase.con1 = new SqlConnection(Registration);
+            Application.DoEvents(); // takes the quit message an earlier test's Application.Exit left queued
+        }
+
+        public void Dispose() => UpgradeDataBase.con1 = new SqlConnection(Registration);
+
+        /// <summary>The registration server's setting in the program's App.config (where nothing listens).</summary>
+        static readonly string Registration = ConfigurationManager.OpenMappedExeConfiguration(
+            new ExeConfigurationFileMap { ExeConfigFilename = Path.Combine(Path.GetDirectoryName(typeof(DataBase).Assembly.Location), "SalesShop.dll.config") },
+            ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["Registration"].ConnectionString;
+
+        /// <summary>Runs a job while answering every message box it shows; returns their texts.</summary>
+        static List<string> Answering(Action job)
+        {
+            var texts = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                    box.Close();
+                }
+            };
+            timer.Start();
+            try { job(); } finally { timer.Stop(); timer.Dispose(); }
+            return texts;
+        }
+
+        static void AmcRow(string expiry, string status = "Payment") =>
+            Database.Execute("INSERT INTO Amc_tbl (serialno, dt, expirydt, status, macid, type) VALUES ('T100', '2024-01-10', @exp, @status, 'M1', 'Active')",
+                ("@exp", expiry), ("@status", status));
+
+        static string AmcState() => string.Join("|", new[] { "serialno", "dt", "expirydt", "status", "type" }
+            .Select(c => Convert.ToString(Database.Scalar("SELECT " + c + " FROM Amc_tbl"))));
+
+        static void LocalRegistration() => Database.Execute("INSERT INTO TrailUserRegistration_tbl (trailid, fullname, businessname, phoneno, address, district, city, businessgstno, software, macid, installdate, trailstatus) " +
+            "VALUES ('T100', 'Ravi', 'Ravi Stores', '9000000001', '1 Main St', 'Madurai', 'Madurai', '', 'AccessoriesManagement', 'M1', '2024-01-10', 'Payment')");
+
+        /// <summary>The billing side, as a test's own database on the stand-in: plans, payee, payment page and queues.</summary>
+        void BillingStandIn(string amcExpiry)
+        {
+            var con = new SqlConnection(db.ConnectionString.Replace("Catalog=SalesShop", "Catalog=Registration"));
+            con.Open();
+            foreach (string sql in new[] {
+                "DROP TABLE IF EXISTS PalnDetails_tbl", "DROP TABLE IF EXISTS PaymentDetails_tbl", "DROP TABLE IF EXISTS LivePaymentURL_tbl", "DROP TABLE IF EXISTS PaymentQueue",
+                "DROP TABLE IF EXISTS PaymentQueueSerilno", "DROP TABLE IF EXISTS PaymentQueueHistory", "DROP TABLE IF EXISTS PaymentUserRegistration_tbl",
+                "CREATE TABLE PalnDetails_tbl(id bigint IDENTITY(1,1), planname nvarchar(max), planamount float, status nvarchar(max), fromdt date, todt date)",
+                "INSERT INTO PalnDetails_tbl VALUES ('Silver', 300, 'Active', '2020-01-01', '2030-12-31')",
+                "INSERT INTO PalnDetails_tbl VALUES ('Gold', 1500, 'Inactive', '2020-01-01', '2030-12-31')",
+                "CREATE TABLE PaymentDetails_tbl(id bigint IDENTITY(1,1), upi nvarchar(max), merchantname nvarchar(max))",
+                "INSERT INTO PaymentDetails_tbl VALUES ('shop@upi', 'Billing Co')",
+                "CREATE TABLE LivePaymentURL_tbl(id bigint IDENTITY(1,1), url nvarchar(max))",
+                "INSERT INTO LivePaymentURL_tbl VALUES ('http://127.0.0.1:9/pay/')",
+                "CREATE TABLE PaymentQueue(id bigint IDENTITY(1,1), cusid nvarchar(max), serialno bigint, name nvarchar(max), companyname nvarchar(max), phoneno nvarchar(max), city nvarchar(max), softplan nvarchar(max), total float, status nvarchar(max), startdate date, mode nvarchar(max))",
+                "CREATE TABLE PaymentQueueSerilno(id bigint IDENTITY(1,1), serialno bigint)",
+                "INSERT INTO PaymentQueueSerilno VALUES (41)",
+                "CREATE TABLE PaymentQueueHistory(id bigint IDENTITY(1,1), cusid nvarchar(max), status nvarchar(max), PaymentStatus nvarchar(max), softplan nvarchar(max), amount float)",
+                "CREATE TABLE PaymentUserRegistration_tbl(id bigint IDENTITY(1,1), cusid nvarchar(max), trailid nvarchar(max), software nvarchar(max), planname nvarchar(max), startdate date, enddate date, status nvarchar(max), amount float, noofusers float, totalamount float, version nvarchar(max))",
+            })
+                new SqlCommand(sql, con).ExecuteNonQuery();
+            var reg = new SqlCommand("INSERT INTO PaymentUserRegistration_tbl (cusid, trailid, software, planname, startdate, enddate, status) VALUES ('T100', 'T100', 'AccessoriesManagement', 'Silver', '2024-01-10', @end, 'Active')", con);
+            reg.Parameters.AddWithValue("@end", amcExpiry);
+            reg.ExecuteNonQuery();
+            UpgradeDataBase.con1 = con;
+        }
+
+        static void History(string paymentStatus) => new SqlCommand(
+            "INSERT INTO PaymentQueueHistory (cusid, status, PaymentStatus, softplan, amount) VALUES ('T100', 'Payment', '" + paymentStatus + "', 'Silver', 900)", UpgradeDataBase.con1).ExecuteNonQuery();
+
+        /// <summary>Opens the upgrade screen as the user menu does, chooses Silver for two extra users and asks to pay.</summary>
+        static UpgradeSetting ChooseSilverAndPay()
+        {
+            var form = new UpgradeSetting("");
+            form.Show();
+            Ui.Get<Guna2ComboBox>(form, "SilverUser_combo").SelectedItem = "2";
+            Ui.Click(form, "Silver_btn_Click");
+            Ui.Click(form, "Login_btn_Click");
+            return form;
+        }
+
+        [Fact]
+        public void ExpiryFormExitButtonsEndTheProgramsForms()
+        {
+            foreach (string button in new[] { "iconButton1_Click", "button2_Click" })
+            {
+                var other = new Form();
+                other.Show();
+                var expiry = new ExpiryUpgradeForm();
+                expiry.Show();
+                Ui.Click(expiry, button);
+                Assert.True(expiry.IsDisposed && other.IsDisposed);
+                Assert.Equal(0, Application.OpenForms.Count);
+            }
+        }
+
+        [Fact]
+        public void ExpiredLicenceIsStoppedAndShowsTheExpiryFormAFutureOneIsLeftAsItWas()
+        {
+            LocalRegistration();
+            AmcRow(DateTime.Today.AddDays(20).ToString("yyyy-MM-dd"), "Trail");
+            string before = AmcState();
+            Answering(() => new ExpiryAndPaymentCheck().ExpiryChecks());
+            // The registration server refuses, so ExpiryUpdate and LinkPaymnetUpdate change nothing.
+            Assert.Equal(before, AmcState());
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is ExpiryUpgradeForm);
+
+            Database.Execute("UPDATE Amc_tbl SET expirydt = @exp", ("@exp", DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd")));
+            Answering(() => new ExpiryAndPaymentCheck().ExpiryChecks());
+            Assert.Equal("Stop", Database.Scalar("SELECT type FROM Amc_tbl"));
+            var expiry = Application.OpenForms.OfType<ExpiryUpgradeForm>().Single();
+            Assert.True(expiry.Visible);
+            expiry.Close();
+        }
+
+        [Fact]
+        public void UpgradeButtonOpensTheUpgradeScreenWhereTheRefusingServerLeavesNoPlanToBuy()
+        {
+            LocalRegistration();
+            AmcRow(DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"));
+            string before = AmcState();
+            var expiry = new ExpiryUpgradeForm();
+            expiry.Show();
+            List<string> messages = Answering(() => Ui.Click(expiry, "Upgrade_btn_Click_1"));
+            var upgrade = Application.OpenForms.OfType<UpgradeSetting>().Single();
+            Assert.True(upgrade.Visible);
+            Assert.False(expiry.Visible);
+            Assert.NotEmpty(messages); // the payee lookup's error, as the code shows it
+
+            Ui.Click(upgrade, "Silver_btn_Click");
+            Assert.Equal("", Ui.Get<Guna2HtmlLabel>(upgrade, "FinalAmount_lbl").Text);
+            Assert.False(Ui.Get<Guna2CustomGradientPanel>(upgrade, "QR_panel").Visible);
+            Assert.Equal(before, AmcState());
+
+            upgrade.Close(); // from the expiry lock, closing the upgrade screen ends the program
+            Assert.Equal(0, Application.OpenForms.Count);
+        }
+
+        [Fact]
+        public void ChoosingAPlanShowsItsPriceAndQueuesAPaymentRequestAnUnpaidOneLeavesTheLicence()
+        {
+            string expiry = DateTime.Today.AddDays(5).ToString("yyyy-MM-dd");
+            LocalRegistration();
+            AmcRow(expiry);
+            BillingStandIn(expiry);
+            string before = AmcState();
+            UpgradeSetting form = null;
+            Assert.Empty(Answering(() => form = ChooseSilverAndPay()));
+
+            Assert.Equal("900", Ui.Get<Guna2HtmlLabel>(form, "FinalAmount_lbl").Text);
+            Assert.Equal("Registered ID : T100", Ui.Get<Guna2HtmlLabel>(form, "TransNote_lbl").Text);
+            Assert.True(Ui.Get<Guna2CustomGradientPanel>(form, "QR_panel").Visible);
+            var queued = new SqlCommand("SELECT cusid, serialno, softplan, total, status FROM PaymentQueue", UpgradeDataBase.con1).ExecuteReader();
+            Assert.True(queued.Read());
+            Assert.Equal("T100|42|Silver|900|Payment", string.Join("|", Enumerable.Range(0, 5).Select(i => Convert.ToString(queued[i]))));
+            queued.Close();
+            var payment = Application.OpenForms.OfType<paymentwebviewform>().Single();
+            Assert.Equal("http://127.0.0.1:9/pay/T100/900/Silver", payment.Controls.OfType<WebView2>().Single().Source.ToString());
+
+            Ui.Call(form, "timer1_Tick", form, EventArgs.Empty); // still nothing from the billing side
+            Assert.True(payment.Visible);
+            History("Failed");
+            List<string> messages = Answering(() => Ui.Call(form, "timer1_Tick", form, EventArgs.Empty));
+            Assert.Equal(new[] { "Your Payment is Failed.." }, messages);
+            Assert.Equal(before, AmcState());
+            Assert.Equal(0, Application.OpenForms.Count);
+        }
+
+        [Fact]
+        public void APaidRequestExtendsTheLicenceByThePlan()
+        {
+            string expiry = DateTime.Today.AddDays(5).ToString("yyyy-MM-dd");
+            LocalRegistration();
+            AmcRow(expiry);
+            Database.Execute("INSERT INTO SoftwareVersion_tbl (software, version) VALUES ('AccessoriesManagement', '2.1')");
+            BillingStandIn(expiry);
+            UpgradeSetting form = null;
+            Answering(() => form = ChooseSilverAndPay());
+            History("Success"); // the test's own call: only it can make the billing side answer paid
+            List<string> messages = Answering(() => Ui.Call(form, "timer1_Tick", form, EventArgs.Empty));
+
+            Assert.Equal(new[] { "Your Payment is Success.. App will restart now.." }, messages);
+            Assert.Equal("Payment|Active", Database.Scalar("SELECT status FROM Amc_tbl") + "|" + Database.Scalar("SELECT type FROM Amc_tbl"));
+            Assert.Equal(DateTime.Today.AddDays(35), Convert.ToDateTime(Database.Scalar("SELECT expirydt FROM Amc_tbl")));
+            Assert.False(form.Visible);
+            form.Dispose();
+        }
+    }
+}
