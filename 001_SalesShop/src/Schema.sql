@@ -21,9 +21,6 @@ CREATE TABLE [dbo].[Amc_tbl](
 	[expirydt] [date] NULL,
 	[status] [nvarchar](max) NULL
 )
-CREATE TABLE [dbo].[Amc_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [nvarchar](max) NULL,[dt] [date] NULL,[expirydt] [date] NULL,[status] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL,[type] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[TrailUserRegistration_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[trailid] [nvarchar](max) NULL,[fullname] [nvarchar](max) NULL,[businessname] [nvarchar](max) NULL,[phoneno] [nvarchar](max) NULL,[address] [nvarchar](max) NULL,[district] [nvarchar](max) NULL,[city] [nvarchar](max) NULL,[businessgstno] [nvarchar](max) NULL,[software] [nvarchar](max) NULL,[macid] [nvarchar](max) NULL,[installdate] [date] NULL,[trailstatus] [nvarchar](max) NULL,[affiliateid] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[BarcodeReset_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -106,14 +103,7 @@ CREATE TABLE [dbo].[ItemNo_tbl](
 	[sno] [bigint] NULL
 )
 GO
-CREATE TABLE [dbo].[KitchenPrinter_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[type] [nvarchar](max) NULL,
-	[name] [nvarchar](max) NULL,
-	[printer] [nvarchar](max) NULL,
-	[count] [nvarchar](max) NULL,
-	[size] [nvarchar](max) NULL
-)
+CREATE TABLE [dbo].[KitchenPrinter_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[type] [nvarchar](max) NULL,[printmode] [nvarchar](max) NULL,[printer] [nvarchar](max) NULL,[count] [nvarchar](max) NULL,[size] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[LogReport_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -136,23 +126,14 @@ CREATE TABLE [dbo].[PayType_tbl](
 	[paytype] [nvarchar](max) NULL
 )
 GO
-CREATE TABLE [dbo].[PcSetting_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[machine] [nvarchar](max) NULL,
-	[pcname] [nvarchar](max) NULL,
-	[code] [nvarchar](max) NULL
-)
+CREATE TABLE [dbo].[PcSetting_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[pcname] [nvarchar](max) NULL,[machine] [nvarchar](max) NULL,[code] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[Permissions_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
 	[status] [nvarchar](max) NULL
 )
 GO
-CREATE TABLE [dbo].[Points_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[points] [float] NULL,
-	[amount] [float] NULL
-)
+CREATE TABLE [dbo].[Points_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[point] [float] NULL,[amount] [float] NULL)
 GO
 CREATE TABLE [dbo].[Print_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -182,10 +163,8 @@ CREATE TABLE [dbo].[PrintInfo_tbl](
 	[gstno] [nvarchar](max) NULL
 )
 GO
-CREATE TABLE [dbo].[ProdNo_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[prodno] [bigint] NULL
-)
+CREATE TABLE [dbo].[ProdNo_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[prodno] [bigint] NULL)
+insert into ProdNo_tbl values(0)
 GO
 CREATE TABLE [dbo].[PurchaseDetails_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -262,10 +241,8 @@ CREATE TABLE [dbo].[PurchaseRound_tbl](
 	[gstmethod] [nvarchar](max) NULL
 )
 GO
-CREATE TABLE [dbo].[PurchaseSerial_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[serialno] [bigint] NULL
-)
+CREATE TABLE [dbo].[PurchaseSerial_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [bigint] NULL)
+insert into PurchaseSerial_tbl values(0)
 GO
 CREATE TABLE [dbo].[pwd_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -275,11 +252,7 @@ CREATE TABLE [dbo].[pwd_tbl](
 )
 INSERT INTO [dbo].[pwd_tbl] ([username], [password], [role]) VALUES (N'admin', N'admin', N'Admin')
 GO
-CREATE TABLE [dbo].[Resetbillnoyear_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[year] [date] NULL,
-	[dt] [date] NULL
-)
+CREATE TABLE [dbo].[Resetbillnoyear_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[year] [date] NULL,[resetdt] [date] NULL)
 GO
 CREATE TABLE [dbo].[RoleSetting_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -367,10 +340,8 @@ CREATE TABLE [dbo].[SalesRound_tbl](
 	[gstmethod] [nvarchar](max) NULL
 )
 GO
-CREATE TABLE [dbo].[SalesSerial_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[serialno] [bigint] NULL
-)
+CREATE TABLE [dbo].[SalesSerial_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [bigint] NULL)
+insert into SalesSerial_tbl values(0)
 GO
 CREATE TABLE [dbo].[SoftwareVersion_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
