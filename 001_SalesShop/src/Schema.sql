@@ -1,16 +1,3 @@
--- Base tables (filled by the data-layer work)
-GO
-CREATE TABLE [dbo].[Income_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[dt] [date] NULL,[cat] [nvarchar](max) NULL,[des] [nvarchar](max) NULL,[amount] [float] NULL)
-GO
-CREATE TABLE [dbo].[InCat_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[cat] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[OutGoCat_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[cat] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[StockAgent_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[agentname] [nvarchar](max) NULL)
-GO
-CREATE TABLE [dbo].[StockDetails_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [bigint] NULL,[dt] [date] NULL,[agentname] [nvarchar](max) NULL,[invoiceno] [nvarchar](max) NULL,[productname] [nvarchar](max) NULL,[qty] [float] NULL,[unitprice] [float] NULL,[amount] [float] NULL)
-GO
-CREATE TABLE [dbo].[DummyPurchase_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[invoiceno] [nvarchar](max) NULL,[agentname] [nvarchar](max) NULL,[dt] [date] NULL,[productname] [nvarchar](max) NULL,[qty] [float] NULL,[rate] [float] NULL,[amount] [float] NULL)
 -- The base tables that the program reads and writes but never creates itself, in their plainest
 -- working form. Program.ApplySchema() runs a block (separated by a line GO) only when its table is
 -- missing; Script.Scripts() and StateScript.StateScripts() run afterwards and add the columns and
@@ -84,6 +71,7 @@ GO
 CREATE TABLE [dbo].[Income_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
 	[dt] [date] NULL,
+	[cat] [nvarchar](max) NULL,
 	[des] [nvarchar](max) NULL,
 	[amount] [float] NULL
 )
@@ -367,7 +355,13 @@ GO
 CREATE TABLE [dbo].[StockDetails_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
 	[serialno] [bigint] NULL,
-	[dt] [date] NULL
+	[dt] [date] NULL,
+	[agentname] [nvarchar](max) NULL,
+	[invoiceno] [nvarchar](max) NULL,
+	[productname] [nvarchar](max) NULL,
+	[qty] [float] NULL,
+	[unitprice] [float] NULL,
+	[amount] [float] NULL
 )
 GO
 CREATE TABLE [dbo].[StockMng_tbl](
@@ -452,4 +446,30 @@ CREATE TABLE [dbo].[TrailUserRegistration_tbl](
 	[status] [nvarchar](max) NULL,
 	[version] [nvarchar](max) NULL,
 	[closedate] [date] NULL
+)
+GO
+CREATE TABLE [dbo].[InCat_tbl](
+	[id] [bigint] IDENTITY(1,1) NOT NULL,
+	[cat] [nvarchar](max) NULL
+)
+GO
+CREATE TABLE [dbo].[OutGoCat_tbl](
+	[id] [bigint] IDENTITY(1,1) NOT NULL,
+	[cat] [nvarchar](max) NULL
+)
+GO
+CREATE TABLE [dbo].[StockAgent_tbl](
+	[id] [bigint] IDENTITY(1,1) NOT NULL,
+	[agentname] [nvarchar](max) NULL
+)
+GO
+CREATE TABLE [dbo].[DummyPurchase_tbl](
+	[id] [bigint] IDENTITY(1,1) NOT NULL,
+	[invoiceno] [nvarchar](max) NULL,
+	[agentname] [nvarchar](max) NULL,
+	[dt] [date] NULL,
+	[productname] [nvarchar](max) NULL,
+	[qty] [float] NULL,
+	[rate] [float] NULL,
+	[amount] [float] NULL
 )

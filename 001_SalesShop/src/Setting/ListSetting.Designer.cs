@@ -74,7 +74,7 @@ namespace SalesShop.Setting
             // Update_btn
             // 
             this.Update_btn.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.Update_btn.Location = new System.Drawing.Point(108, 316);
+            this.Update_btn.Location = new System.Drawing.Point(284, 316);
             this.Update_btn.Name = "Update_btn";
             this.Update_btn.Size = new System.Drawing.Size(80, 30);
             this.Update_btn.TabIndex = 3;
@@ -85,7 +85,7 @@ namespace SalesShop.Setting
             // Delete_btn
             // 
             this.Delete_btn.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.Delete_btn.Location = new System.Drawing.Point(196, 316);
+            this.Delete_btn.Location = new System.Drawing.Point(108, 316);
             this.Delete_btn.Name = "Delete_btn";
             this.Delete_btn.Size = new System.Drawing.Size(80, 30);
             this.Delete_btn.TabIndex = 4;
@@ -95,7 +95,7 @@ namespace SalesShop.Setting
             // Close_btn
             // 
             this.Close_btn.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.Close_btn.Location = new System.Drawing.Point(284, 316);
+            this.Close_btn.Location = new System.Drawing.Point(196, 316);
             this.Close_btn.Name = "Close_btn";
             this.Close_btn.Size = new System.Drawing.Size(80, 30);
             this.Close_btn.TabIndex = 5;
@@ -114,6 +114,7 @@ namespace SalesShop.Setting
             this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.TabIndex = 6;
             this.dataGridView1.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView1_CellClick);
+            this.dataGridView1.DataBindingComplete += new System.Windows.Forms.DataGridViewBindingCompleteEventHandler(this.dataGridView1_DataBindingComplete);
             // 
             // ListSetting
             // 

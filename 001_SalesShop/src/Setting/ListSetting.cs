@@ -83,6 +83,10 @@ namespace SalesShop.Setting
             DataTable dt = new DataTable();
             sda.Fill(dt);
             dataGridView1.DataSource = dt;
+        }
+
+        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
             if (dataGridView1.Columns.Contains("id"))
                 dataGridView1.Columns["id"].Visible = false;
         }

@@ -6,7 +6,7 @@ namespace SalesShop.Setting
     public class PointSetting : ListSetting
     {
         public PointSetting()
-            : base("Point Setting", "Points_tbl", null, true, "points|Points", "amount|For Amount")
+            : base("Point Setting", "Points_tbl", null, true, "point|Points", "amount|For Amount")
         {
         }
     }

@@ -22,7 +22,7 @@ namespace SalesShop.Setting
 
         protected override bool Saving(Dictionary<string, object> row)
         {
-            row["name"] = "";
+            row["printmode"] = "";
             SqlCommand cmd = new SqlCommand("delete from KitchenPrinter_tbl where type=@type", DataBase.con);
             cmd.Parameters.AddWithValue("@type", row["type"]);
             cmd.ExecuteNonQuery();

@@ -10,14 +10,14 @@ namespace SalesShop.Setting
     public class ResetBillNo : ListSetting
     {
         public ResetBillNo()
-            : base("Reset BillNo Setting", "Resetbillnoyear_tbl", "select id, year, dt as ResetOn, Status from Resetbillnoyear_tbl order by id", false,
+            : base("Reset BillNo Setting", "Resetbillnoyear_tbl", "select id, year, resetdt as ResetOn, Status from Resetbillnoyear_tbl order by id", false,
                 "year|Year From|date")
         {
         }
 
         protected override bool Saving(Dictionary<string, object> row)
         {
-            row["dt"] = DateTime.Today.ToString("yyyy-MM-dd");
+            row["resetdt"] = DateTime.Today.ToString("yyyy-MM-dd");
             row["Status"] = "Reseted";
             return true;
         }
