@@ -58,6 +58,7 @@ namespace SalesShop.Tests
         {
             using (var form = new Quotationentry("Admin", "admin"))
             {
+                form.Show();
                 string serial = Ui.Get<TextBox>(form, "SerialNo_txt").Text;
                 Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Ravi";
                 AddItem(form, "Q Pen", "2");
@@ -88,7 +89,7 @@ namespace SalesShop.Tests
         {
             string serial = SaveTwoItemQuotation();
 
-            using (var details = new QuotationDetails(serial, DateTime.Today.ToString("dd-MM-yyyy"), "Ravi", "2", "200", DateTime.Now.ToLongTimeString(), ""))
+            using (var details = new QuotationDetails(serial, DateTime.Today.ToString("yyyy-MM-dd"), "Ravi", "2", "200", DateTime.Now.ToLongTimeString(), ""))
             {
                 var grid = Ui.Get<DataGridView>(details, "dataGridView1");
                 Assert.Equal(new[] { "Q Pen", "Q Book" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
@@ -120,6 +121,7 @@ namespace SalesShop.Tests
         {
             using (var form = new Quotationentry("Admin", "admin"))
             {
+                form.Show();
                 string serial = Ui.Get<TextBox>(form, "SerialNo_txt").Text;
                 Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Ravi";
                 Assert.Equal(new[] { "Warning..!!" }, Answering(() => Ui.Click(form, "Save1_btn_Click")));
