@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using SalesShop.Quotation;
@@ -134,6 +136,26 @@ namespace SalesShop.Tests
                 Assert.Equal(0L, Convert.ToInt64(Database.Scalar("select count(*) from QuotationRound_tbl where SalesSerialno=@s", ("@s", serial))));
                 Assert.Equal(serial, Ui.Get<TextBox>(form, "SerialNo_txt").Text);
             }
+        }
+
+        // Dark pixels of a PDF's first page, rendered by Ghostscript (which the PDF printer brings).
+        internal static int Ink(string pdf)
+        {
+            string png = Path.GetTempFileName();
+            Process.Start("gs", $"-q -dBATCH -dNOPAUSE -sDEVICE=pnggray -r40 -dLastPage=1 -sOutputFile={png} \"{pdf}\"").WaitForExit();
+            using (var page = new Bitmap(png))
+                return Enumerable.Range(0, page.Width * page.Height).Count(i => page.GetPixel(i % page.Width, i / page.Width).GetBrightness() < 0.5f);
+        }
+
+        [Fact]
+        public void SavedQuotationsA4PdfIsNotBlank()
+        {
+            Database.Execute("update KitchenPrinter_tbl set size='A4' where type='Quotation'");
+            const string folder = "C:/Velnomex/Software/PdfFiles/Quotation/";
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            string serial = SaveTwoItemQuotation();
+
+            Assert.True(Ink(folder + "Bill No - " + serial + ".pdf") > 1000);
         }
     }
 }

@@ -278,14 +278,12 @@ namespace SalesShop.Quotation
                 using (PdfDocument document = new PdfDocument())
                 {
                     PdfPage A4Page = document.AddPage();
-                    // RFusionExport writes A4GstPrint to SavePath, and then the PdfSharp document,
-                    // whose only content is the blank page added above, is saved to the same path.
-                    // Because the later write wins, the order of these two calls decides what ends
-                    // up in the file.
+                    // The PdfSharp document, whose only content is the blank page added above, is
+                    // saved first; RFusionExport then writes A4GstPrint over it at the same path.
+                    document.Save(SavePath);
+                    saved = SavedQuotation();
                     var a = new RFusionExport.RFusionExport();
                     a.ToPDF(A4GstPrint, SavePath);
-
-                    document.Save(SavePath);
                 }
             }
             else if (printstatus == "A5")
@@ -306,14 +304,33 @@ namespace SalesShop.Quotation
                 using (PdfDocument document = new PdfDocument())
                 {
                     PdfPage A5Page = document.AddPage();
-                    // Same order as the A4 branch: the export of A5Print is written first, and
-                    // then the PdfSharp document holding one blank page is saved to the same
-                    // SavePath.
+                    // Same order as the A4 branch: the blank page first, then the export of
+                    // A5Print over it.
+                    document.Save(SavePath);
+                    saved = SavedQuotation();
                     var a5 = new RFusionExport.RFusionExport();
                     a5.ToPDF(A5Print, SavePath);
-                    document.Save(SavePath);
                 }
             }
+        }
+
+        // The A4 and A5 pages are the quotation details screen's: they draw the quotation just
+        // saved under this number, as that screen shows it.
+        Report.QuotationDetails saved;
+
+        Report.QuotationDetails SavedQuotation()
+        {
+            return new Report.QuotationDetails(SalesSerialNo, dateTimePicker1.Text, CustomerName1_txt.Text, NoOfItem1_lbl.Text, FinalAmount1_lbl.Text, DateTime.Now.ToLongTimeString(), Contact1_txt.Text);
+        }
+
+        private void A4GstPrint_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            saved.A4GstPrint_PrintPage(sender, e);
+        }
+
+        private void A5Print_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            saved.A5Print_PrintPage(sender, e);
         }
     }
 }

@@ -832,6 +832,8 @@ namespace SalesShop.Quotation
             this.id.Name = "id";
             this.print3inch.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.print3inch_PrintPage);
             this.print4inch.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.print4inch_PrintPage);
+            this.A4GstPrint.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.A4GstPrint_PrintPage);
+            this.A5Print.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.A5Print_PrintPage);
             this.printPreviewDialog1.Document = this.A4GstPrint;
             // 
             // Quotationentry

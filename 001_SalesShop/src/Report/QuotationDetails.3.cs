@@ -1878,7 +1878,7 @@ namespace SalesShop.Report
 
         }
 
-        private void A4GstPrint_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        internal void A4GstPrint_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
             //Customer Details
             customerDetails();
@@ -2450,7 +2450,7 @@ namespace SalesShop.Report
 
 
 
-                e.Graphics.DrawString(serialno1.ToString(), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, new Point(27, positionY));
+                e.Graphics.DrawString(serialno.ToString(), new Font("Cambria", 9, FontStyle.Regular), Brushes.Black, new Point(27, positionY));
 
 
                 string toString = dataGridView1.Rows[m].Cells[0].FormattedValue.ToString();
@@ -2534,7 +2534,7 @@ namespace SalesShop.Report
             pg = 1; serialno = 1;
         }
 
-        private void A5Print_PrintPage(object sender, PrintPageEventArgs e)
+        internal void A5Print_PrintPage(object sender, PrintPageEventArgs e)
         {
             try
             {
