@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using SalesShop.Quotation;
 using SalesShop.Report;
+using SalesShop.Sales;
 using Xunit;
 
 namespace SalesShop.Tests
@@ -27,7 +28,7 @@ namespace SalesShop.Tests
         }
 
         // Runs a handler while a timer closes each message box it shows, and returns their captions.
-        static List<string> Answering(Action act)
+        internal static List<string> Answering(Action act)
         {
             var captions = new List<string>();
             var timer = new Timer { Interval = 50 };
@@ -44,7 +45,7 @@ namespace SalesShop.Tests
             return captions;
         }
 
-        static void Enter(Form form, string handler) => Ui.Call(form, handler, form, new KeyEventArgs(Keys.Return));
+        internal static void Enter(Form form, string handler) => Ui.Call(form, handler, form, new KeyEventArgs(Keys.Return));
 
         static void AddItem(Quotationentry form, string name, string qty)
         {
@@ -156,6 +157,114 @@ namespace SalesShop.Tests
             string serial = SaveTwoItemQuotation();
 
             Assert.True(Ink(folder + "Bill No - " + serial + ".pdf") > 1000);
+        }
+    }
+
+    [Collection("db")]
+    public class QuickSalesTests
+    {
+        public QuickSalesTests(Database db)
+        {
+            if (Convert.ToInt32(Database.Scalar("select count(*) from Item_tbl where name='QS Soap'")) == 0)
+            {
+                Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,cat) values ('QS Soap','9201','3401',45,10,2.5,2.5,0,40,'Bath')");
+                Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,cat) values ('QS Oil','9202','1512',130,5,6,6,0,120,'Food')");
+            }
+            // Row 2 of Permissions_tbl: the shop keeps stock.
+            Database.Execute("delete from Permissions_tbl where id=2");
+            Database.Execute("SET IDENTITY_INSERT Permissions_tbl ON; insert into Permissions_tbl(id,status) values(2,'true'); SET IDENTITY_INSERT Permissions_tbl OFF");
+        }
+
+        static QuickSales Open()
+        {
+            var form = new QuickSales("Admin", "admin");
+            form.Show();
+            return form;
+        }
+
+        // Types the name, picks the suggestion, takes the item's price and enters the quantity.
+        static void AddLine(QuickSales form, string name, string qty)
+        {
+            Ui.Get<ComboBox>(form, "ProdName1_txt").Text = name;
+            var suggestions = Ui.Get<DataGridView>(form, "NewDataGridView1");
+            suggestions.CurrentCell = suggestions.Rows[0].Cells[0];
+            QuotationTests.Enter(form, "NewDataGridView1_KeyDown");
+            QuotationTests.Enter(form, "UnitPrice1_txt_KeyDown");
+            Ui.Get<TextBox>(form, "ShachetQty_txt").Text = qty;
+            QuotationTests.Enter(form, "ShachetQty_txt_KeyDown");
+        }
+
+        static double Stock(string name) => Convert.ToDouble(Database.Scalar("select qty from Item_tbl where name=@n", ("@n", name)));
+
+        [Fact]
+        public void QuickSaleOfTwoProductsSavesItsRowsAndTotalsAndReducesStock()
+        {
+            double soap = Stock("QS Soap"), oil = Stock("QS Oil");
+            using (var form = Open())
+            {
+                AddLine(form, "QS Soap", "3");
+                AddLine(form, "QS Oil", "2");
+                Assert.Equal("360.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
+                Assert.Equal(new[] { "Information..!!" }, QuotationTests.Answering(() => Ui.Click(form, "Save1_btn_Click")));
+                Assert.Equal(0, Ui.Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
+            }
+            string serial = Database.Scalar("select max(serialno) from TempSalesSerial_tbl").ToString();
+            Assert.Equal(360.0, Convert.ToDouble(Database.Scalar("select finalamount from TempSalesRound_tbl where SalesSerialno=@s", ("@s", serial))));
+            Assert.Equal(2L, Convert.ToInt64(Database.Scalar("select count(*) from TempSalesDetails_tbl where SalesSerialno=@s", ("@s", serial))));
+            Assert.Equal(240.0, Convert.ToDouble(Database.Scalar("select amount from TempSalesDetails_tbl where SalesSerialno=@s and prodname='QS Oil'", ("@s", serial))));
+            Assert.Equal("1512", Database.Scalar("select Hsn from TempSalesDetails_tbl where SalesSerialno=@s and prodname='QS Oil'", ("@s", serial)));
+            Assert.Equal(soap - 3, Stock("QS Soap"));
+            Assert.Equal(oil - 2, Stock("QS Oil"));
+        }
+
+        [Fact]
+        public void AnUnknownProductNameAddsNothing()
+        {
+            using (var form = Open())
+            {
+                Ui.Get<ComboBox>(form, "ProdName1_txt").Text = "No Such Thing";
+                Assert.False(Ui.Get<DataGridView>(form, "NewDataGridView1").Visible);
+                QuotationTests.Enter(form, "ProdName1_txt_KeyDown_1");
+                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => QuotationTests.Enter(form, "ShachetQty_txt_KeyDown")));
+                Assert.Equal(0, Ui.Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
+                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => Ui.Click(form, "Save1_btn_Click")));
+            }
+        }
+
+        static Bitmap Page(QuickSales form)
+        {
+            var page = new Bitmap(827, 1169);
+            using (var g = Graphics.FromImage(page))
+            {
+                g.Clear(Color.White);
+                var e = new PrintPageEventArgs(g, new Rectangle(10, 10, 807, 1149), new Rectangle(0, 0, 827, 1169), new PageSettings());
+                Assert.Empty(QuotationTests.Answering(() => Ui.Call(form, "A5NONGSTPRINT_PrintPage", form, e)));
+            }
+            return page;
+        }
+
+        static bool Differ(Bitmap a, Bitmap b, Rectangle area) =>
+            Enumerable.Range(area.Top, area.Height).Any(y => Enumerable.Range(area.Left, area.Width).Any(x => a.GetPixel(x, y) != b.GetPixel(x, y)));
+
+        [Fact]
+        public void A5PrintPageDrawsTheBillNumberAndTotal()
+        {
+            using (var form = Open())
+            {
+                var serial = typeof(QuickSales).GetField("SalesSerialNo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                AddLine(form, "QS Soap", "1");
+                serial.SetValue(form, "7");
+                Bitmap first = Page(form);
+                serial.SetValue(form, "98765");
+                Bitmap renumbered = Page(form);
+                AddLine(form, "QS Oil", "1");
+                Bitmap bigger = Page(form);
+
+                Rectangle billNo = new Rectangle(370, 100, 450, 22), totals = new Rectangle(320, 580, 500, 110);
+                Assert.True(Differ(first, renumbered, billNo), "the bill number is drawn");
+                Assert.False(Differ(first, renumbered, totals));
+                Assert.True(Differ(renumbered, bigger, totals), "the total is drawn");
+            }
         }
     }
 }

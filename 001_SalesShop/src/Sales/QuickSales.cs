@@ -15,6 +15,7 @@ namespace SalesShop.Sales
     using System.Data.SqlClient;
     using QRCoder;
     using System.IO;
+    using static SalesShop.Report.QuotationDetails;
 
     public partial class QuickSales : Form
     {
