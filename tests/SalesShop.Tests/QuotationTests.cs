@@ -182,10 +182,10 @@ namespace SalesShop.Tests
             return form;
         }
 
-        // Types the name, picks the suggestion, takes the item's price and enters the quantity.
-        static void AddLine(QuickSales form, string name, string qty)
+        // Types the start of a name, picks the one suggestion, takes the item's price and enters the quantity.
+        static void AddLine(QuickSales form, string typed, string qty)
         {
-            Ui.Get<ComboBox>(form, "ProdName1_txt").Text = name;
+            Ui.Get<ComboBox>(form, "ProdName1_txt").Text = typed;
             var suggestions = Ui.Get<DataGridView>(form, "NewDataGridView1");
             suggestions.CurrentCell = suggestions.Rows[0].Cells[0];
             QuotationTests.Enter(form, "NewDataGridView1_KeyDown");
@@ -202,8 +202,8 @@ namespace SalesShop.Tests
             double soap = Stock("QS Soap"), oil = Stock("QS Oil");
             using (var form = Open())
             {
-                AddLine(form, "QS Soap", "3");
-                AddLine(form, "QS Oil", "2");
+                AddLine(form, "QS So", "3");
+                AddLine(form, "QS Oi", "2");
                 Assert.Equal("360.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
                 Assert.Equal(new[] { "Information..!!" }, QuotationTests.Answering(() => Ui.Click(form, "Save1_btn_Click")));
                 Assert.Equal(0, Ui.Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
@@ -252,12 +252,12 @@ namespace SalesShop.Tests
             using (var form = Open())
             {
                 var serial = typeof(QuickSales).GetField("SalesSerialNo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-                AddLine(form, "QS Soap", "1");
+                AddLine(form, "QS So", "1");
                 serial.SetValue(form, "7");
                 Bitmap first = Page(form);
                 serial.SetValue(form, "98765");
                 Bitmap renumbered = Page(form);
-                AddLine(form, "QS Oil", "1");
+                AddLine(form, "QS Oi", "1");
                 Bitmap bigger = Page(form);
 
                 Rectangle billNo = new Rectangle(370, 100, 450, 22), totals = new Rectangle(320, 580, 500, 110);

@@ -538,6 +538,8 @@ namespace SalesShop.Sales
 
                     NewDataGridView1.Visible = false;
                     ProdKeyDown();
+                    // Setting the name refills this grid, so the walk over its rows stops here.
+                    break;
                 }
             }
         }
@@ -556,6 +558,7 @@ namespace SalesShop.Sales
 
                         NewDataGridView1.Visible = false;
                         ProdKeyDown();
+                        break;
                     }
 
                 }
