@@ -103,14 +103,7 @@ CREATE TABLE [dbo].[ItemNo_tbl](
 	[sno] [bigint] NULL
 )
 GO
-CREATE TABLE [dbo].[KitchenPrinter_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[type] [nvarchar](max) NULL,
-	[name] [nvarchar](max) NULL,
-	[printer] [nvarchar](max) NULL,
-	[count] [nvarchar](max) NULL,
-	[size] [nvarchar](max) NULL
-)
+CREATE TABLE [dbo].[KitchenPrinter_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[type] [nvarchar](max) NULL,[printmode] [nvarchar](max) NULL,[printer] [nvarchar](max) NULL,[count] [nvarchar](max) NULL,[size] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[LogReport_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -133,23 +126,14 @@ CREATE TABLE [dbo].[PayType_tbl](
 	[paytype] [nvarchar](max) NULL
 )
 GO
-CREATE TABLE [dbo].[PcSetting_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[machine] [nvarchar](max) NULL,
-	[pcname] [nvarchar](max) NULL,
-	[code] [nvarchar](max) NULL
-)
+CREATE TABLE [dbo].[PcSetting_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[pcname] [nvarchar](max) NULL,[machine] [nvarchar](max) NULL,[code] [nvarchar](max) NULL)
 GO
 CREATE TABLE [dbo].[Permissions_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
 	[status] [nvarchar](max) NULL
 )
 GO
-CREATE TABLE [dbo].[Points_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[points] [float] NULL,
-	[amount] [float] NULL
-)
+CREATE TABLE [dbo].[Points_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[point] [float] NULL,[amount] [float] NULL)
 GO
 CREATE TABLE [dbo].[Print_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -179,10 +163,8 @@ CREATE TABLE [dbo].[PrintInfo_tbl](
 	[gstno] [nvarchar](max) NULL
 )
 GO
-CREATE TABLE [dbo].[ProdNo_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[prodno] [bigint] NULL
-)
+CREATE TABLE [dbo].[ProdNo_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[prodno] [bigint] NULL)
+insert into ProdNo_tbl values(0)
 GO
 CREATE TABLE [dbo].[PurchaseDetails_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -259,10 +241,8 @@ CREATE TABLE [dbo].[PurchaseRound_tbl](
 	[gstmethod] [nvarchar](max) NULL
 )
 GO
-CREATE TABLE [dbo].[PurchaseSerial_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[serialno] [bigint] NULL
-)
+CREATE TABLE [dbo].[PurchaseSerial_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [bigint] NULL)
+insert into PurchaseSerial_tbl values(0)
 GO
 CREATE TABLE [dbo].[pwd_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -272,11 +252,7 @@ CREATE TABLE [dbo].[pwd_tbl](
 )
 INSERT INTO [dbo].[pwd_tbl] ([username], [password], [role]) VALUES (N'admin', N'admin', N'Admin')
 GO
-CREATE TABLE [dbo].[Resetbillnoyear_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[year] [date] NULL,
-	[dt] [date] NULL
-)
+CREATE TABLE [dbo].[Resetbillnoyear_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[year] [date] NULL,[resetdt] [date] NULL)
 GO
 CREATE TABLE [dbo].[RoleSetting_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -364,10 +340,8 @@ CREATE TABLE [dbo].[SalesRound_tbl](
 	[gstmethod] [nvarchar](max) NULL
 )
 GO
-CREATE TABLE [dbo].[SalesSerial_tbl](
-	[id] [bigint] IDENTITY(1,1) NOT NULL,
-	[serialno] [bigint] NULL
-)
+CREATE TABLE [dbo].[SalesSerial_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[serialno] [bigint] NULL)
+insert into SalesSerial_tbl values(0)
 GO
 CREATE TABLE [dbo].[SoftwareVersion_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
