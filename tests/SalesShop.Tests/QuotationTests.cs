@@ -62,6 +62,7 @@ namespace SalesShop.Tests
             using (var form = new Quotationentry("Admin", "admin"))
             {
                 form.Show();
+                Application.DoEvents();
                 string serial = Ui.Get<TextBox>(form, "SerialNo_txt").Text;
                 Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Ravi";
                 AddItem(form, "Q Pen", "2");
@@ -125,6 +126,7 @@ namespace SalesShop.Tests
             using (var form = new Quotationentry("Admin", "admin"))
             {
                 form.Show();
+                Application.DoEvents();
                 string serial = Ui.Get<TextBox>(form, "SerialNo_txt").Text;
                 Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Ravi";
                 Assert.Equal(new[] { "Warning..!!" }, Answering(() => Ui.Click(form, "Save1_btn_Click")));
@@ -179,6 +181,7 @@ namespace SalesShop.Tests
         {
             var form = new QuickSales("Admin", "admin");
             form.Show();
+            Application.DoEvents(); // takes a quit message an earlier test's Application.Exit left queued
             return form;
         }
 
