@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using SalesShop.Quotation;
 using SalesShop.Report;
+using SalesShop.Sales;
 using Xunit;
 
 namespace SalesShop.Tests
@@ -25,7 +28,7 @@ namespace SalesShop.Tests
         }
 
         // Runs a handler while a timer closes each message box it shows, and returns their captions.
-        static List<string> Answering(Action act)
+        internal static List<string> Answering(Action act)
         {
             var captions = new List<string>();
             var timer = new Timer { Interval = 50 };
@@ -42,7 +45,7 @@ namespace SalesShop.Tests
             return captions;
         }
 
-        static void Enter(Form form, string handler) => Ui.Call(form, handler, form, new KeyEventArgs(Keys.Return));
+        internal static void Enter(Form form, string handler) => Ui.Call(form, handler, form, new KeyEventArgs(Keys.Return));
 
         static void AddItem(Quotationentry form, string name, string qty)
         {
@@ -58,6 +61,8 @@ namespace SalesShop.Tests
         {
             using (var form = new Quotationentry("Admin", "admin"))
             {
+                form.Show();
+                Application.DoEvents();
                 string serial = Ui.Get<TextBox>(form, "SerialNo_txt").Text;
                 Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Ravi";
                 AddItem(form, "Q Pen", "2");
@@ -88,7 +93,7 @@ namespace SalesShop.Tests
         {
             string serial = SaveTwoItemQuotation();
 
-            using (var details = new QuotationDetails(serial, DateTime.Today.ToString("dd-MM-yyyy"), "Ravi", "2", "200", DateTime.Now.ToLongTimeString(), ""))
+            using (var details = new QuotationDetails(serial, DateTime.Today.ToString("yyyy-MM-dd"), "Ravi", "2", "200", DateTime.Now.ToLongTimeString(), ""))
             {
                 var grid = Ui.Get<DataGridView>(details, "dataGridView1");
                 Assert.Equal(new[] { "Q Pen", "Q Book" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value.ToString()));
@@ -120,6 +125,8 @@ namespace SalesShop.Tests
         {
             using (var form = new Quotationentry("Admin", "admin"))
             {
+                form.Show();
+                Application.DoEvents();
                 string serial = Ui.Get<TextBox>(form, "SerialNo_txt").Text;
                 Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Ravi";
                 Assert.Equal(new[] { "Warning..!!" }, Answering(() => Ui.Click(form, "Save1_btn_Click")));
@@ -131,6 +138,135 @@ namespace SalesShop.Tests
 
                 Assert.Equal(0L, Convert.ToInt64(Database.Scalar("select count(*) from QuotationRound_tbl where SalesSerialno=@s", ("@s", serial))));
                 Assert.Equal(serial, Ui.Get<TextBox>(form, "SerialNo_txt").Text);
+            }
+        }
+
+        // Dark pixels of a PDF's first page, rendered by Ghostscript (which the PDF printer brings).
+        internal static int Ink(string pdf)
+        {
+            string png = Path.GetTempFileName();
+            Process.Start("gs", $"-q -dBATCH -dNOPAUSE -sDEVICE=pnggray -r40 -dLastPage=1 -sOutputFile={png} \"{pdf}\"").WaitForExit();
+            using (var page = new Bitmap(png))
+                return Enumerable.Range(0, page.Width * page.Height).Count(i => page.GetPixel(i % page.Width, i / page.Width).GetBrightness() < 0.5f);
+        }
+
+        [Fact]
+        public void SavedQuotationsA4PdfIsNotBlank()
+        {
+            Database.Execute("update KitchenPrinter_tbl set size='A4' where type='Quotation'");
+            const string folder = "C:/Velnomex/Software/PdfFiles/Quotation/";
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            string serial = SaveTwoItemQuotation();
+
+            Assert.True(Ink(folder + "Bill No - " + serial + ".pdf") > 1000);
+        }
+    }
+
+    [Collection("db")]
+    public class QuickSalesTests
+    {
+        public QuickSalesTests(Database db)
+        {
+            if (Convert.ToInt32(Database.Scalar("select count(*) from Item_tbl where name='QS Soap'")) == 0)
+            {
+                Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,cat) values ('QS Soap','9201','3401',45,10,2.5,2.5,0,40,'Bath')");
+                Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,cat) values ('QS Oil','9202','1512',130,5,6,6,0,120,'Food')");
+            }
+            // Row 2 of Permissions_tbl: the shop keeps stock.
+            Database.Execute("delete from Permissions_tbl where id=2");
+            Database.Execute("SET IDENTITY_INSERT Permissions_tbl ON; insert into Permissions_tbl(id,status) values(2,'true'); SET IDENTITY_INSERT Permissions_tbl OFF");
+        }
+
+        static QuickSales Open()
+        {
+            var form = new QuickSales("Admin", "admin");
+            form.Show();
+            Application.DoEvents(); // takes a quit message an earlier test's Application.Exit left queued
+            return form;
+        }
+
+        // Types the start of a name, picks the one suggestion, takes the item's price and enters the quantity.
+        static void AddLine(QuickSales form, string typed, string qty)
+        {
+            Ui.Get<ComboBox>(form, "ProdName1_txt").Text = typed;
+            var suggestions = Ui.Get<DataGridView>(form, "NewDataGridView1");
+            suggestions.CurrentCell = suggestions.Rows[0].Cells[0];
+            QuotationTests.Enter(form, "NewDataGridView1_KeyDown");
+            QuotationTests.Enter(form, "UnitPrice1_txt_KeyDown");
+            Ui.Get<TextBox>(form, "ShachetQty_txt").Text = qty;
+            QuotationTests.Enter(form, "ShachetQty_txt_KeyDown");
+        }
+
+        static double Stock(string name) => Convert.ToDouble(Database.Scalar("select qty from Item_tbl where name=@n", ("@n", name)));
+
+        [Fact]
+        public void QuickSaleOfTwoProductsSavesItsRowsAndTotalsAndReducesStock()
+        {
+            double soap = Stock("QS Soap"), oil = Stock("QS Oil");
+            using (var form = Open())
+            {
+                AddLine(form, "QS So", "3");
+                AddLine(form, "QS Oi", "2");
+                Assert.Equal("360.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
+                Assert.Equal(new[] { "Information..!!" }, QuotationTests.Answering(() => Ui.Click(form, "Save1_btn_Click")));
+                Assert.Equal(0, Ui.Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
+            }
+            string serial = Database.Scalar("select max(serialno) from TempSalesSerial_tbl").ToString();
+            Assert.Equal(360.0, Convert.ToDouble(Database.Scalar("select finalamount from TempSalesRound_tbl where SalesSerialno=@s", ("@s", serial))));
+            Assert.Equal(2L, Convert.ToInt64(Database.Scalar("select count(*) from TempSalesDetails_tbl where SalesSerialno=@s", ("@s", serial))));
+            Assert.Equal(240.0, Convert.ToDouble(Database.Scalar("select amount from TempSalesDetails_tbl where SalesSerialno=@s and prodname='QS Oil'", ("@s", serial))));
+            Assert.Equal("1512", Database.Scalar("select Hsn from TempSalesDetails_tbl where SalesSerialno=@s and prodname='QS Oil'", ("@s", serial)));
+            Assert.Equal(soap - 3, Stock("QS Soap"));
+            Assert.Equal(oil - 2, Stock("QS Oil"));
+        }
+
+        [Fact]
+        public void AnUnknownProductNameAddsNothing()
+        {
+            using (var form = Open())
+            {
+                Ui.Get<ComboBox>(form, "ProdName1_txt").Text = "No Such Thing";
+                Assert.False(Ui.Get<DataGridView>(form, "NewDataGridView1").Visible);
+                QuotationTests.Enter(form, "ProdName1_txt_KeyDown_1");
+                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => QuotationTests.Enter(form, "ShachetQty_txt_KeyDown")));
+                Assert.Equal(0, Ui.Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
+                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => Ui.Click(form, "Save1_btn_Click")));
+            }
+        }
+
+        static Bitmap Page(QuickSales form)
+        {
+            var page = new Bitmap(827, 1169);
+            using (var g = Graphics.FromImage(page))
+            {
+                g.Clear(Color.White);
+                var e = new PrintPageEventArgs(g, new Rectangle(10, 10, 807, 1149), new Rectangle(0, 0, 827, 1169), new PageSettings());
+                Assert.Empty(QuotationTests.Answering(() => Ui.Call(form, "A5NONGSTPRINT_PrintPage", form, e)));
+            }
+            return page;
+        }
+
+        static bool Differ(Bitmap a, Bitmap b, Rectangle area) =>
+            Enumerable.Range(area.Top, area.Height).Any(y => Enumerable.Range(area.Left, area.Width).Any(x => a.GetPixel(x, y) != b.GetPixel(x, y)));
+
+        [Fact]
+        public void A5PrintPageDrawsTheBillNumberAndTotal()
+        {
+            using (var form = Open())
+            {
+                var serial = typeof(QuickSales).GetField("SalesSerialNo", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+                AddLine(form, "QS So", "1");
+                serial.SetValue(form, "7");
+                Bitmap first = Page(form);
+                serial.SetValue(form, "98765");
+                Bitmap renumbered = Page(form);
+                AddLine(form, "QS Oi", "1");
+                Bitmap bigger = Page(form);
+
+                Rectangle billNo = new Rectangle(370, 100, 450, 22), totals = new Rectangle(320, 580, 500, 110);
+                Assert.True(Differ(first, renumbered, billNo), "the bill number is drawn");
+                Assert.False(Differ(first, renumbered, totals));
+                Assert.True(Differ(renumbered, bigger, totals), "the total is drawn");
             }
         }
     }

@@ -15,6 +15,7 @@ namespace SalesShop.Sales
     using System.Data.SqlClient;
     using QRCoder;
     using System.IO;
+    using static SalesShop.Report.QuotationDetails;
 
     public partial class QuickSales : Form
     {
@@ -537,6 +538,8 @@ namespace SalesShop.Sales
 
                     NewDataGridView1.Visible = false;
                     ProdKeyDown();
+                    // Setting the name refills this grid, so the walk over its rows stops here.
+                    break;
                 }
             }
         }
@@ -555,6 +558,7 @@ namespace SalesShop.Sales
 
                         NewDataGridView1.Visible = false;
                         ProdKeyDown();
+                        break;
                     }
 
                 }
