@@ -9,6 +9,24 @@ namespace SalesShop
     static class Program
     {
         /// <summary>
+        /// The start: opens the database, brings its tables up to date, runs the licence checks and
+        /// shows the sign-in, or the upgrade screen alone where the licence has expired.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            new DataBase().db();
+            ApplySchema();
+            new Script().Scripts();
+            new StateScript().StateScripts();
+            new ExpiryAndPaymentCheck().ExpiryChecks();
+            Form expiry = Application.OpenForms["ExpiryUpgradeForm"];
+            Application.Run(expiry ?? new LoginFrm());
+        }
+
+        /// <summary>
         /// Creates each base table of Schema.sql that the database does not hold yet. The file is a
         /// list of blocks separated by lines reading GO; a block starts with the CREATE TABLE of its
         /// table and may go on with the rows a fresh install needs.

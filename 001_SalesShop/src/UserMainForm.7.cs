@@ -211,5 +211,209 @@ namespace SalesShop
             WhatsappWeb web = new WhatsappWeb(ConfigurationManager.AppSettings["WhatsAppWebUrl"]);
             web.Show();
         }
+
+        private void AddStockEntry_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new AddStock());
+        }
+
+        private void AddstockAgent_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new AddStockAgent());
+        }
+
+        private void Backuppath_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new BackupPath());
+        }
+
+        private void DaySheetReport_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new DaySheet());
+        }
+
+        private void ExpenseEntry_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new ExpenseEntry());
+        }
+
+        private void IncomeEntry_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new IncomeEntry());
+        }
+
+        private void Migration_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new Migration());
+        }
+
+        private void Overallledger_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new OverAllLedger());
+        }
+
+        private void PcSetting_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new PcSetting());
+        }
+
+        private void Pointset_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new PointSetting());
+        }
+
+        private void ProductDetailreport_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new ProductwiseDetails());
+        }
+
+        private void Productreport_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new ProductwiseSales());
+        }
+
+        private void PurchaseLedger_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new PurchaseLedger());
+        }
+
+        private void ReportStock_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new StockReport());
+        }
+
+        private void Resetdet_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new ResetBillNo());
+        }
+
+        private void SalesAudingReport_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new SalesAuditingReport());
+        }
+
+        private void SalesLedger_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new SalesLedger());
+        }
+
+        private void SupplierOverallLedger_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new SupplierOverallLedger());
+        }
+
+        private void barcodeview_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new BarcodeView());
+        }
+
+        private void lowstockreport_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new LowStock());
+        }
+
+        private void nonsalesproduct_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new NonSalesProduct());
+        }
+
+        private void purchaseReturn_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new PurchaseReturnReport());
+        }
+
+        private void purchasereport_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new PurchaseAuditingReport());
+        }
+
+        private const string SalesByDay = "select convert(varchar,dt,105) as date, sum(finalamount) as amount from SalesRound_tbl where dt >= @from group by dt order by dt";
+
+        private void Last7Days_btn_Click(object sender, EventArgs e)
+        {
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new Graph("Last 7 Days Sales", SalesByDay, DateTime.Today.AddDays(-7)));
+        }
+
+        private void Last1Month_btn_Click(object sender, EventArgs e)
+        {
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new Graph("Last Month Sales", SalesByDay, DateTime.Today.AddMonths(-1)));
+        }
+
+        private void Last1Year_btn_Click(object sender, EventArgs e)
+        {
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new Graph("Yearly Sales", SalesByDay, DateTime.Today.AddYears(-1)));
+        }
+
+        private void OthersGraph_btn_Click(object sender, EventArgs e)
+        {
+            ActivateSubButton(sender, RGBColors.color1);
+            openChildForm(new Graph("Purchase", "select convert(varchar,dt,105) as date, sum(amount) as amount from PurchaseRound_tbl where dt >= @from group by dt order by dt", DateTime.Today.AddMonths(-1)));
+        }
+
+        /// <summary>
+        /// The help panel's icons: each takes the user to the technical partner's website that
+        /// CompanyDetails_tbl holds, the only address of theirs the program keeps.
+        /// </summary>
+        private void OpenCompanyWebsite()
+        {
+            if (CompanyWebsite_txt.Text != "")
+                System.Diagnostics.Process.Start(CompanyWebsite_txt.Text);
+        }
+
+        private void iconPictureBox3_Click(object sender, EventArgs e) { OpenCompanyWebsite(); }
+        private void iconPictureBox4_Click(object sender, EventArgs e) { OpenCompanyWebsite(); }
+        private void iconPictureBox5_Click(object sender, EventArgs e) { OpenCompanyWebsite(); }
+        private void iconPictureBox6_Click(object sender, EventArgs e) { OpenCompanyWebsite(); }
+        private void iconPictureBox7_Click(object sender, EventArgs e) { OpenCompanyWebsite(); }
+        private void iconPictureBox8_Click(object sender, EventArgs e) { OpenCompanyWebsite(); }
     }
 }

@@ -32,7 +32,7 @@ namespace SalesShop.Tests
 
         /// <summary>The registration server's setting in the program's App.config (where nothing listens).</summary>
         static readonly string Registration = ConfigurationManager.OpenMappedExeConfiguration(
-            new ExeConfigurationFileMap { ExeConfigFilename = Path.Combine(Path.GetDirectoryName(typeof(DataBase).Assembly.Location), "SalesShop.dll.config") },
+            new ExeConfigurationFileMap { ExeConfigFilename = typeof(DataBase).Assembly.Location + ".config" },
             ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["Registration"].ConnectionString;
 
         /// <summary>Runs a job while answering every message box it shows; returns their texts.</summary>
