@@ -144,7 +144,7 @@ static class Tsql
                 if (first == "INSERT" && !Seen("VALUES") && !Seen("SELECT")) return false;
                 if (first == "WITH" && !Seen("SELECT")) return false;
                 return true;
-            case "INSERT": case "UPDATE": case "DELETE": return prev is not ("ON" or "FOR" or "OF" or "AFTER" or "INSTEAD");
+            case "INSERT": case "UPDATE": case "DELETE": return first == "SET" || prev is not ("ON" or "FOR" or "OF" or "AFTER" or "INSTEAD");
             case "SET": return !(first == "UPDATE" && !Seen("SET")) && prev is not ("DELETE" or "UPDATE");
             case "DROP": return next is "TABLE" or "VIEW" or "INDEX" or "PROCEDURE" or "PROC" or "DATABASE" or "FUNCTION" or "TRIGGER";
             case "ALTER": return next is "TABLE" or "VIEW" or "PROCEDURE" or "PROC" or "DATABASE" or "FUNCTION" or "INDEX" or "TRIGGER";

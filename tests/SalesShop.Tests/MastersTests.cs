@@ -12,7 +12,8 @@ namespace SalesShop.Tests
     [Collection("db")]
     public class MastersTests
     {
-        public MastersTests(Database db) { }
+        readonly Database db;
+        public MastersTests(Database db) { this.db = db; }
 
         // Runs a handler and closes the message box it shows from a timer, as a person would press
         // Enter; returns the box's caption ("Warning..!!", "Information..!!") or null for none.
@@ -34,12 +35,11 @@ namespace SalesShop.Tests
         static void Text(Form f, string field, string value) => Ui.Get<Control>(f, field).Text = value;
         static string Save(Form f) => Answer(() => Ui.Click(f, "Save_btn_Click"));
 
-        static List<string> Column(string sql, params (string, object)[] p)
+        // One column of every row a query returns, read by name as the program reads it.
+        static List<string> Column(string sql, string column)
         {
-            var cmd = new SqlCommand(sql, DataBase.con);
-            foreach (var (n, v) in p) cmd.Parameters.AddWithValue(n, v);
             var list = new List<string>();
-            using (var r = cmd.ExecuteReader()) while (r.Read()) list.Add(r[0].ToString());
+            using (var r = new SqlCommand(sql, DataBase.con).ExecuteReader()) while (r.Read()) list.Add(r[column].ToString());
             return list;
         }
 
@@ -55,7 +55,7 @@ namespace SalesShop.Tests
                 Text(f, "Category_txt", "  ");
                 Assert.Equal("Warning..!!", Save(f));
             }
-            var categories = Column("select*from Category_tbl order by cat asc");
+            var categories = Column("select*from Category_tbl order by cat asc", "cat");
             Assert.Single(categories, "Mobiles");
             Assert.DoesNotContain(categories, c => c.Trim() == "");
             Assert.Equal(1, Convert.ToInt32(Database.Scalar("select count(*) from LogReport_tbl where formname='CategorySetting' and action like '%Mobiles%'")));
@@ -74,7 +74,7 @@ namespace SalesShop.Tests
                 Text(f, "OpeningBalance_txt", "150.5");
                 Assert.Equal("Information..!!", Save(f));
 
-                Assert.Contains("Sri Traders", Column("select*from AgentInfo_tbl order by agentname asc"));
+                Assert.Contains("Sri Traders", Column("select*from AgentInfo_tbl order by agentname asc", "agentname"));
                 var grid = new DataTable();
                 var sda = new SqlDataAdapter("select agentname as AgentName,agentid as AgentId,mobile as Contact from AgentInfo_tbl where agentname = @agentname", DataBase.con);
                 sda.SelectCommand.Parameters.AddWithValue("@agentname", "Sri Traders");
@@ -87,7 +87,7 @@ namespace SalesShop.Tests
                 Text(f, "Mobile_txt", "9000000002");
                 Assert.Equal("Information..!!", Save(f));
             }
-            Assert.Equal(new[] { "9000000002" }, Column("select mobile from AgentInfo_tbl where agentname='Sri Traders'"));
+            Assert.Equal(new[] { "9000000002" }, Column("select mobile from AgentInfo_tbl where agentname='Sri Traders'", "mobile"));
             Assert.Equal(150.5, Convert.ToDouble(Database.Scalar("select openingbalance from AgentInfo_tbl where agentname='Sri Traders'")));
         }
 
@@ -156,9 +156,9 @@ namespace SalesShop.Tests
                     new object[] { r["name"], r["barcode"], r["cat"], r["hsn"], Convert.ToDouble(r["mrp"]), Convert.ToDouble(r["sgstperc"]), Convert.ToDouble(r["cgstperc"]), Convert.ToDouble(r["wholesaleamount"]), r["qty"].ToString() });
                 Assert.Equal(300m, Convert.ToDecimal(r["puramount"]));
                 Assert.Equal(450m, Convert.ToDecimal(r["rtsaleamount"]));
-                Assert.Equal(Column("select top 1 sno from ItemNo_tbl order by id desc").Single(), r["itemid"].ToString());
+                Assert.Equal(Column("select top 1 sno from ItemNo_tbl order by id desc", "sno").Single(), r["itemid"].ToString());
             }
-            Assert.DoesNotContain("USB Cable", Column("select distinct name from Item_tbl "));
+            Assert.DoesNotContain("USB Cable", Column("select distinct name from Item_tbl ", "name"));
         }
 
         [Fact]
@@ -197,22 +197,38 @@ namespace SalesShop.Tests
         [Fact]
         public void SchemaAndScriptsSetUpAnEmptyDatabaseAndASecondRunChangesNothing()
         {
-            Assert.Equal(748, Convert.ToInt32(Database.Scalar("select count(*) from Statedistrictname_tbl")));
-            Assert.Equal("1.0.0.36", Database.Scalar("select version from SoftwareVersion_tbl"));
-            Assert.Equal("Admin", Database.Scalar("select role from pwd_tbl where username='admin' and password='admin'"));
-            Assert.Equal(0, Convert.ToInt32(Database.Scalar("select count(*) from Amc_tbl")));
-            // The code's positional inserts (insert into X values(...)) fit the columns after the scripts.
-            var values = new Dictionary<string, int> { ["Item_tbl"] = 20, ["PurchaseDetails_tbl"] = 26, ["StockMng_tbl"] = 25, ["SalesDetails_tbl"] = 25,
-                ["PrintInfo_tbl"] = 10, ["LogReport_tbl"] = 4, ["GstDetails_tbl"] = 4, ["KitchenPrinter_tbl"] = 5, ["Resetbillnoyear_tbl"] = 3, ["salesPrintersetting_tbl"] = 2 };
-            foreach (var t in values)
-                Assert.Equal(t.Key + " " + (t.Value + 1), t.Key + " " + Database.Scalar("select count(*) from INFORMATION_SCHEMA.COLUMNS where table_name=@t", ("@t", t.Key)));
-            var before = Snapshot();
-            foreach (var table in before.Where(s => !s.Contains("=")).Select(s => s.Split('.')[0]).Distinct())
-                new SqlCommand("select * from " + table, DataBase.con).ExecuteReader().Close();
-            Program.ApplySchema();
-            new Script().Scripts();
-            new StateScript().StateScripts();
-            Assert.Equal(before, Snapshot());
+            // A database of its own, so that what other tests change does not count.
+            var shared = DataBase.con;
+            DataBase.con = new SqlConnection(db.ConnectionString.Replace("Initial Catalog=SalesShop", "Initial Catalog=MastersEmpty"));
+            try
+            {
+                new DataBase().db();
+                Program.ApplySchema();
+                new Script().Scripts();
+                new StateScript().StateScripts();
+                Assert.Equal(748, Convert.ToInt32(Database.Scalar("select count(*) from Statedistrictname_tbl")));
+                Assert.Equal("1.0.0.36", Database.Scalar("select version from SoftwareVersion_tbl"));
+                Assert.Equal("Admin", Database.Scalar("select role from pwd_tbl where username='admin' and password='admin'"));
+                Assert.Equal(0, Convert.ToInt32(Database.Scalar("select count(*) from Amc_tbl")));
+                // The code's positional inserts (insert into X values(...)) fit the columns after the scripts.
+                var values = new Dictionary<string, int> { ["Item_tbl"] = 20, ["PurchaseDetails_tbl"] = 26, ["StockMng_tbl"] = 25, ["SalesDetails_tbl"] = 25,
+                    ["PrintInfo_tbl"] = 10, ["LogReport_tbl"] = 4, ["GstDetails_tbl"] = 4, ["KitchenPrinter_tbl"] = 5, ["Resetbillnoyear_tbl"] = 3, ["salesPrintersetting_tbl"] = 2 };
+                foreach (var t in values)
+                    Assert.Equal(t.Key + " " + (t.Value + 1), t.Key + " " + Database.Scalar("select count(*) from INFORMATION_SCHEMA.COLUMNS where table_name=@t", ("@t", t.Key)));
+                var before = Snapshot();
+                Assert.Contains("Statedistrictname_tbl=748", before);
+                foreach (var table in before.Where(s => !s.Contains("=")).Select(s => s.Split('.')[0]).Distinct())
+                    new SqlCommand("select * from " + table, DataBase.con).ExecuteReader().Close();
+                Program.ApplySchema();
+                new Script().Scripts();
+                new StateScript().StateScripts();
+                Assert.Equal(before, Snapshot());
+            }
+            finally
+            {
+                DataBase.con.Close();
+                DataBase.con = shared;
+            }
         }
     }
 }
