@@ -17,19 +17,7 @@ namespace SalesShop.Tests
 
         // Runs a handler and closes the message box it shows from a timer, as a person would press
         // Enter; returns the box's caption ("Warning..!!", "Information..!!") or null for none.
-        static string Answer(Action handler)
-        {
-            string caption = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal && f.GetType().Name.Contains("MessageBox")) { caption = f.Text; f.Close(); break; }
-            };
-            timer.Start();
-            try { handler(); } finally { timer.Stop(); timer.Dispose(); }
-            return caption;
-        }
+        static string Answer(Action handler) => Ui.Answering(handler).Select(b => b.Caption).FirstOrDefault();
 
         static T Open<T>(T form) where T : Form { form.Show(); Application.DoEvents(); return form; }
         static void Text(Form f, string field, string value) => Ui.Get<Control>(f, field).Text = value;

@@ -28,22 +28,7 @@ namespace SalesShop.Tests
         }
 
         // Runs a handler while a timer closes each message box it shows, and returns their captions.
-        internal static List<string> Answering(Action act)
-        {
-            var captions = new List<string>();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                {
-                    captions.Add(f.Text);
-                    f.Close();
-                }
-            };
-            timer.Start();
-            try { act(); } finally { timer.Stop(); }
-            return captions;
-        }
+        internal static List<string> Answering(Action act) => Ui.Answering(act).Select(b => b.Caption).ToList();
 
         internal static void Enter(Form form, string handler) => Ui.Call(form, handler, form, new KeyEventArgs(Keys.Return));
 

@@ -63,15 +63,6 @@ namespace SalesShop.Tests
             return true;
         }
 
-        // Answers the message boxes a handler shows (Enter takes the default button: Yes, OK).
-        static void AnsweringMessageBoxes(Action action)
-        {
-            var timer = new Timer { Interval = 400 };
-            timer.Tick += (s, e) => SendKeys.Send("{ENTER}");
-            timer.Start();
-            try { action(); } finally { timer.Stop(); }
-        }
-
         [Fact]
         public void DatewiseSalesListsTheDaysBillsWithTaxSplitAndAnEmptyDayShowsZero()
         {
@@ -112,7 +103,7 @@ namespace SalesShop.Tests
                 var grid = Ui.Get<DataGridView>(form, "dataGridView1");
                 grid.CurrentCell = grid.Rows[0].Cells[0];
                 Ui.Call(form, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(0, 0));
-                AnsweringMessageBoxes(() => Ui.Click(form, "Delete_btn_Click"));
+                Ui.Answering(() => Ui.Click(form, "Delete_btn_Click"));
 
                 Assert.Equal(0L, Convert.ToInt64(Database.Scalar("select count(*) from SalesRound_tbl where serialno='1'")));
                 Assert.Equal(0L, Convert.ToInt64(Database.Scalar("select count(*) from SalesDetails_tbl where serialno='1'")));

@@ -35,20 +35,8 @@ namespace SalesShop.Tests
 
         // Runs a handler, closing the message box it shows as a person pressing Enter would, and
         // returns the box's caption (null for none).
-        static string Click(Form form, string handler)
-        {
-            string caption = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.Modal && f.GetType().Name.Contains("MessageBox")) { caption = f.Text; f.Close(); break; }
-            };
-            timer.Start();
-            try { ((MethodInfo)Member(form, handler)).Invoke(form, new object[] { form, EventArgs.Empty }); }
-            finally { timer.Stop(); timer.Dispose(); }
-            return caption;
-        }
+        static string Click(Form form, string handler) =>
+            Ui.Answering(() => ((MethodInfo)Member(form, handler)).Invoke(form, new object[] { form, EventArgs.Empty })).Select(b => b.Caption).FirstOrDefault();
 
         static T Open<T>(T form) where T : Form { form.Show(); Application.DoEvents(); return form; }
 

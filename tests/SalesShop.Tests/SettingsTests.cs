@@ -36,22 +36,7 @@ namespace SalesShop.Tests
             ConfigurationUserLevel.None).ConnectionStrings.ConnectionStrings["Registration"].ConnectionString;
 
         /// <summary>Runs a job while answering every message box it shows; returns their texts.</summary>
-        static List<string> Answering(Action job)
-        {
-            var texts = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.Close();
-                }
-            };
-            timer.Start();
-            try { job(); } finally { timer.Stop(); timer.Dispose(); }
-            return texts;
-        }
+        static List<string> Answering(Action job) => Ui.Answering(job).Select(b => b.Text).ToList();
 
         static void AmcRow(string expiry, string status = "Payment") =>
             Database.Execute("INSERT INTO Amc_tbl (serialno, dt, expirydt, status, macid, type) VALUES ('T100', '2024-01-10', @exp, @status, 'M1', 'Active')",

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -17,5 +18,26 @@ namespace SalesShop.Tests
             form.GetType().GetMethods(All).First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(form, args);
 
         public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
+
+        /// <summary>
+        /// Runs a job while answering every message box it shows with the box's default button
+        /// (OK, Yes), as a person pressing Enter would; returns each box's caption and text.
+        /// </summary>
+        public static List<(string Caption, string Text)> Answering(Action job)
+        {
+            var seen = new List<(string, string)>();
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    seen.Add((box.Text, (string)box.GetType().GetField("msgbox_text", All).GetValue(box)));
+                    if (box.AcceptButton != null) box.AcceptButton.PerformClick(); else box.Close();
+                }
+            };
+            timer.Start();
+            try { job(); } finally { timer.Stop(); timer.Dispose(); }
+            return seen;
+        }
     }
 }
