@@ -11,6 +11,7 @@ using System.Linq.Expressions;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using System.Windows.Forms.VisualStyles;
 
 namespace SalesShop

@@ -23,7 +23,6 @@ namespace SalesShop.Report
             System.Windows.Forms.DataVisualization.Charting.Series series1 = new System.Windows.Forms.DataVisualization.Charting.Series();
             this.Title_lbl = new Guna.UI2.WinForms.Guna2HtmlLabel();
             this.Graph_chart = new System.Windows.Forms.DataVisualization.Charting.Chart();
-            ((System.ComponentModel.ISupportInitialize)(this.Graph_chart)).BeginInit();
             this.SuspendLayout();
             // 
             // Title_lbl
@@ -54,7 +53,6 @@ namespace SalesShop.Report
             this.Controls.Add(this.Title_lbl);
             this.Name = "Graph";
             this.Text = "Graph";
-            ((System.ComponentModel.ISupportInitialize)(this.Graph_chart)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
