@@ -1,0 +1,105 @@
+using System;
+using System.Windows.Forms;
+using SalesShop.Purchase;
+using Xunit;
+
+namespace SalesShop.Tests
+{
+    [Collection("db")]
+    public class PurchaseTests
+    {
+        public PurchaseTests(Database db)
+        {
+            foreach (string table in new[] { "PurchaseRound_tbl", "PurchaseDetails_tbl", "StockMng_tbl", "Item_tbl", "AgentInfo_tbl", "TempPurchaseDetails_tbl",
+                "PurchasePayment_tbl", "ReturnPurchaseRound_tbl", "ReturnPurchaseDetails_tbl", "GstDetails_tbl" })
+                Database.Execute("delete from " + table);
+            Database.Execute("insert into GstDetails_tbl(name,status,gst) values('Purchase','Gst','Excluding')");
+            Database.Execute("insert into AgentInfo_tbl(agentname,agentid,mobile) values('Ravi Traders','A1','9000000001')");
+            Database.Execute("insert into Item_tbl(name,barcode,itemcode,hsn,mrp,puramount,qty,sgstperc,cgstperc,cessperc,rtsaleamount,cat,status,itemid) values('PEN','B1','P1','9608',150,100,10,9,9,0,130,'STATIONERY','GST',1)");
+            Database.Execute("insert into Item_tbl(name,barcode,itemcode,hsn,mrp,puramount,qty,sgstperc,cgstperc,cessperc,rtsaleamount,cat,status,itemid) values('INK','B2','P2','3215',60,40,4,2.5,2.5,0,50,'STATIONERY','GST',2)");
+        }
+
+        static T Get<T>(Form form, string name) => Ui.Get<T>(form, name);
+        static void Set(Form form, string name, string text) => Ui.Get<Control>(form, name).Text = text;
+        static void Enter(Form form, string handler) => Ui.Call(form, handler, form, new KeyEventArgs(Keys.Return));
+        static double Number(string sql) => Convert.ToDouble(Database.Scalar(sql));
+
+        // Closes the message boxes a handler shows, as a person pressing OK.
+        static void Answering(Action action)
+        {
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                    if (f.GetType().Name.Contains("MessageBox")) { f.Close(); return; }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+        }
+
+        // One line as a person types it: product id, quantity, then the tax line and Add.
+        static void Line(Form form, string code, string qty)
+        {
+            Set(form, "ProdId1_txt", code);
+            Enter(form, "ProdId1_txt_KeyDown");
+            Set(form, "ShachetQty_txt", qty);
+            Enter(form, "ShachetQty_txt_KeyDown");
+            Enter(form, "CurCessPerc_txt_KeyDown");
+            Ui.Click(form, "Add_btn_Click");
+        }
+
+        static void Supplier(Form form)
+        {
+            var agent = Get<ComboBox>(form, "AgentName_combo");
+            agent.SelectedIndex = agent.Items.IndexOf("Ravi Traders");
+            var grid = Get<DataGridView>(form, "dataGridView2");
+            grid.Rows[0].Cells[0].Selected = true;
+            Enter(form, "dataGridView2_KeyDown");
+        }
+
+        // Pen 5 x 100 at 9 + 9 and Ink 3 x 40 at 2.5 + 2.5, saved from the entry screen.
+        static void Purchase()
+        {
+            using (var form = new PurchaseEntryGst("Admin", "admin"))
+            {
+                form.Show();
+                Supplier(form);
+                Line(form, "P1", "5");
+                Line(form, "P2", "3");
+                Answering(() => Ui.Click(form, "Save_btn_Click"));
+            }
+        }
+
+        [Fact]
+        public void APurchaseAtTwoRatesSavesItsLinesAndTaxSplitAndAddsToStock()
+        {
+            Purchase();
+            Assert.Equal(45, Number("select sgstamount from PurchaseDetails_tbl where productname='PEN'"));
+            Assert.Equal(3, Number("select cgstamount from PurchaseDetails_tbl where productname='INK'"));
+            Assert.Equal(45, Number("select sgst9 from PurchaseRound_tbl where serialno=1"));
+            Assert.Equal(3, Number("select cgst25 from PurchaseRound_tbl where serialno=1"));
+            Assert.Equal(48, Number("select totsgst from PurchaseRound_tbl where serialno=1"));
+            Assert.Equal(716, Number("select amount from PurchaseRound_tbl where serialno=1"));
+            Assert.Equal(15, Number("select qty from Item_tbl where name='PEN'"));
+            Assert.Equal(7, Number("select qty from Item_tbl where name='INK'"));
+            Assert.Equal(5, Number("select curstock from StockMng_tbl where prodname='PEN'"));
+        }
+
+        [Fact]
+        public void APurchaseWithoutSupplierOrWithoutLinesIsRefusedAndSavesNothing()
+        {
+            using (var form = new PurchaseEntryGst("Admin", "admin"))
+            {
+                form.Show();
+                Line(form, "P1", "5");
+                Answering(() => Ui.Click(form, "Save_btn_Click"));
+                Ui.Click(form, "Clear_btn_Click");
+                Supplier(form);
+                Answering(() => Ui.Click(form, "Save_btn_Click"));
+            }
+            Assert.Equal(0, Number("select count(*) from PurchaseRound_tbl"));
+            Assert.Equal(0, Number("select count(*) from PurchaseDetails_tbl"));
+            Assert.Equal(10, Number("select qty from Item_tbl where name='PEN'"));
+        }
+    }
+}
