@@ -13,6 +13,11 @@ namespace SalesShop.Tests
             foreach (string table in new[] { "PurchaseRound_tbl", "PurchaseDetails_tbl", "StockMng_tbl", "Item_tbl", "AgentInfo_tbl", "TempPurchaseDetails_tbl",
                 "PurchasePayment_tbl", "ReturnPurchaseRound_tbl", "ReturnPurchaseDetails_tbl", "GstDetails_tbl" })
                 Database.Execute("delete from " + table);
+            foreach (string serial in new[] { "PurchaseSerial_tbl", "ReturnPurchaseSerial_tbl" })
+            {
+                Database.Execute("delete from " + serial);
+                Database.Execute("insert into " + serial + "(serialno) values(0)");
+            }
             Database.Execute("insert into GstDetails_tbl(name,status,gst) values('Purchase','Gst','Excluding')");
             Database.Execute("insert into AgentInfo_tbl(agentname,agentid,mobile) values('Ravi Traders','A1','9000000001')");
             Database.Execute("insert into Item_tbl(name,barcode,itemcode,hsn,mrp,puramount,qty,sgstperc,cgstperc,cessperc,rtsaleamount,cat,status,itemid) values('PEN','B1','P1','9608',150,100,10,9,9,0,130,'STATIONERY','GST',1)");
@@ -100,6 +105,36 @@ namespace SalesShop.Tests
             Assert.Equal(0, Number("select count(*) from PurchaseRound_tbl"));
             Assert.Equal(0, Number("select count(*) from PurchaseDetails_tbl"));
             Assert.Equal(10, Number("select qty from Item_tbl where name='PEN'"));
+        }
+
+        [Fact]
+        public void ReturningAnItemTakesItOutOfStockAndSavesTheReturnUnderItsOwnSerial()
+        {
+            Purchase();
+            using (var form = new purchasereturn("Admin", "admin"))
+            {
+                form.Show();
+                Assert.Equal("1", Get<Control>(form, "SerialNo_txt").Text);
+                var agent = Get<ComboBox>(form, "AgentName_combo");
+                agent.SelectedIndex = agent.Items.IndexOf("Ravi Traders");
+                var product = Get<ComboBox>(form, "ProductName_combo");
+                product.SelectedIndex = product.Items.IndexOf("PEN");
+                var batches = Get<DataGridView>(form, "DataGridView3");
+                batches.Rows[0].Selected = true;
+                batches.Rows[0].Cells[0].Selected = true;
+                Enter(form, "guna2DataGridView1_KeyDown");
+                Set(form, "ShachetQty_txt", "2");
+                Enter(form, "ShachetQty_txt_KeyDown");
+                Enter(form, "DisAmt_txt_KeyDown");
+                Ui.Click(form, "Add_btn_Click");
+                Answering(() => Ui.Click(form, "Save_btn_Click"));
+                Assert.Equal("2", Get<Control>(form, "SerialNo_txt").Text);
+            }
+            Assert.Equal(2, Number("select qty from ReturnPurchaseDetails_tbl where serialno=1 and productname='PEN'"));
+            Assert.Equal(1, Number("select count(*) from ReturnPurchaseRound_tbl where serialno=1"));
+            Assert.Equal(13, Number("select qty from Item_tbl where name='PEN'"));
+            Assert.Equal(3, Number("select curstock from StockMng_tbl where prodname='PEN'"));
+            Assert.Equal(1, Number("select count(*) from PurchaseRound_tbl"));
         }
     }
 }
