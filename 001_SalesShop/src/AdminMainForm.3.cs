@@ -66,6 +66,10 @@ namespace SalesShop
             IncomeGraph();
             ExpenseGraph();
             get();
+        }
+
+        private void AdminMainForm_Shown(object sender, EventArgs e)
+        {
             notification();
         }
 

@@ -2221,6 +2221,7 @@ namespace SalesShop
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Admin";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Shown += new System.EventHandler(this.AdminMainForm_Shown);
             this.panelMenu.ResumeLayout(false);
             this.panelMenu.PerformLayout();
             this.FileMenu.ResumeLayout(false);

@@ -82,6 +82,9 @@ namespace Guna.UI2.WinForms
 
     public class Guna2TextBox : TextBox
     {
+        // The Guna2 text box draws its own background and takes a transparent one; a WinForms
+        // text box refuses it, so a transparent colour leaves the background as it is.
+        public override Color BackColor { get => base.BackColor; set { if (value.A == 255) base.BackColor = value; } }
         public string PlaceholderText { get; set; }
         public string DefaultText { get => Text; set => Text = value; }
         public Color FillColor { get => BackColor; set => BackColor = value; }

@@ -2,6 +2,7 @@
 // stubs that throw): a chart control with the members SalesShop uses. DataBind reads the bound
 // table's X and Y columns into each series' points, and the control draws them as plain columns.
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Collections.ObjectModel;
 using System.Data;
 using System.Drawing;
@@ -54,8 +55,10 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Series this[string name] => this.First(s => s.Name == name);
     }
 
-    public class Chart : Control
+    public class Chart : Control, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public Collection<ChartArea> ChartAreas { get; } = new Collection<ChartArea>();
         public Collection<Legend> Legends { get; } = new Collection<Legend>();
         public SeriesCollection Series { get; } = new SeriesCollection();

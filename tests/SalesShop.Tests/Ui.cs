@@ -11,11 +11,16 @@ namespace SalesShop.Tests
     {
         const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
 
+        static IEnumerable<Type> Types(object form)
+        {
+            for (Type t = form.GetType(); t != null; t = t.BaseType) yield return t;
+        }
+
         public static T Get<T>(object form, string name) =>
-            (T)form.GetType().GetField(name, All).GetValue(form);
+            (T)Types(form).Select(t => t.GetField(name, All)).First(f => f != null).GetValue(form);
 
         public static void Call(object form, string method, params object[] args) =>
-            form.GetType().GetMethods(All).First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(form, args);
+            Types(form).SelectMany(t => t.GetMethods(All)).First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(form, args);
 
         public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
