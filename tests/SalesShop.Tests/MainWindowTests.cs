@@ -13,7 +13,8 @@ namespace SalesShop.Tests
         {
             foreach (string table in new[] { "Amc_tbl", "UserManagement_tbl", "Income_tbl", "TrailUserRegistration_tbl" })
                 Database.Execute("DELETE FROM " + table);
-            Database.Execute("DELETE FROM pwd_tbl WHERE username <> 'admin'");
+            Database.Execute("DELETE FROM pwd_tbl");
+            Database.Execute("insert into pwd_tbl values('admin','admin','Admin')");
             Licence(30);
             Application.DoEvents();
         }

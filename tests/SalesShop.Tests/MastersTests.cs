@@ -152,6 +152,8 @@ namespace SalesShop.Tests
         [Fact]
         public void GstSettingIsFoundByItsNameAndWritesWhatThePurchaseFormReads()
         {
+            Database.Execute("DELETE FROM GstDetails_tbl");
+            Database.Execute("DELETE FROM TaxSettings_tbl");
             using (var f = Open(new gstsetting("Admin", "admin")))
             {
                 Assert.Same(f, Application.OpenForms["gstsetting"]);
