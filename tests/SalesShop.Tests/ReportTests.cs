@@ -20,7 +20,7 @@ namespace SalesShop.Tests
         }
 
         // A bill as the sales screen saves it: its round row and one detail row a product.
-        static void Bill(string serial, string date, double cgstperc, params (string name, double qty, double taxable)[] items)
+        internal static void Bill(string serial, string date, double cgstperc, params (string name, double qty, double taxable)[] items)
         {
             double tax = items.Sum(i => i.taxable) * cgstperc / 100, total = items.Sum(i => i.taxable) + 2 * tax;
             string col = cgstperc == 2.5 ? "25" : cgstperc.ToString();
