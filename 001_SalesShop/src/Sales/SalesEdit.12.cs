@@ -74,7 +74,7 @@ namespace SalesShop.Sales
             {
                 // Every row must have non-null qty, first-column, id and barcode values, or
                 // ToString throws here.
-                string supqty = row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value.ToString();
+                string supqty = row.Cells[SaleBill1_Grid.Columns["Qty"].Index].Value.ToString();
                 string proname = row.Cells[SaleBill1_Grid.Columns[0].Index].Value.ToString();
                 string detsId = row.Cells[SaleBill1_Grid.Columns["id"].Index].Value.ToString();
                 string barcode = row.Cells[SaleBill1_Grid.Columns["barcode"].Index].Value.ToString();
@@ -122,20 +122,20 @@ namespace SalesShop.Sales
                         MessageBox.Show("Kindly check your " + proname + " product stock value, This product current stock value is :  " + Stock, "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                         if (totalstock < 0)
                         {
-                            row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value = "0";
+                            row.Cells[SaleBill1_Grid.Columns["Qty"].Index].Value = "0";
                         }
                         else
                         {
-                            row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value = (Stock);
+                            row.Cells[SaleBill1_Grid.Columns["Qty"].Index].Value = (Stock);
                         }
 
                     }
                     // The quantity is read back from the cell after any correction so that every
                     // amount below uses the quantity actually kept.
-                    decimal gettotqty1 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value);
-                    row.Cells[SaleBill1_Grid.Columns["qty"].Index].Value = gettotqty1.ToString();
+                    decimal gettotqty1 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Qty"].Index].Value);
+                    row.Cells[SaleBill1_Grid.Columns["Qty"].Index].Value = gettotqty1.ToString();
 
-                    decimal tot = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * gettotqty1);
+                    decimal tot = (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Price"].Index].Value) * gettotqty1);
                     decimal DisAmt = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["DisAmnt"].Index].Value);
                     decimal taxperc1 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value);
                     decimal taxperc2 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
@@ -155,7 +155,7 @@ namespace SalesShop.Sales
                     decimal cftax = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - ((Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) * 100) / (100 + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value)));
                     decimal amountcal = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value) - (Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstamount"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstamount"].Index].Value));
 
-                    gettot = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["price"].Index].Value) * gettotqty1;
+                    gettot = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["Price"].Index].Value) * gettotqty1;
                     // The branch depends on gstmethod. "Including" treats the discounted amount as
                     // already containing tax, "Excluding" adds tax on top, and any other value
                     // records no tax at all.
@@ -168,7 +168,7 @@ namespace SalesShop.Sales
                         decimal DiscPer2 = DiscPer1 / Convert.ToDecimal(gettot);
                         row.Cells[SaleBill1_Grid.Columns["curdis"].Index].Value = DiscPer2.ToString("0.00");
                         decimal taxAmt = gettot - Convert.ToDecimal(DisAmt);
-                        row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = taxAmt;
+                        row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value = taxAmt;
                         decimal sgstAmt1 = Convert.ToDecimal(taxAmt) * Convert.ToDecimal(taxperc2);
                         // Tax portion of a tax-inclusive amount is amount × rate / (100 + total
                         // rate). With 1180 at 9% + 9%, SGST = 1180 × 9 / 118 = 90.
@@ -227,7 +227,7 @@ namespace SalesShop.Sales
                         // The line amount is the taxable value plus the taxes, so 1000 + 90 + 90 =
                         // 1180 with no cess.
                         decimal totfinal = Convert.ToDecimal(taxAmt) + sgstAmt2 + cgstAmt2 + igstAmt2;
-                        row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = totfinal.ToString("0.00");
+                        row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value = totfinal.ToString("0.00");
                     }
                     else
                     {
@@ -235,7 +235,7 @@ namespace SalesShop.Sales
                         decimal DiscPer2 = DiscPer1 / Convert.ToDecimal(gettot);
                         row.Cells[SaleBill1_Grid.Columns["curdis"].Index].Value = DiscPer2.ToString("0.00");
                         decimal taxAmt = gettot - Convert.ToDecimal(DisAmt);
-                        row.Cells[SaleBill1_Grid.Columns["amount"].Index].Value = taxAmt;
+                        row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value = taxAmt;
                         decimal sgstAmt1 = Convert.ToDecimal(taxAmt) * Convert.ToDecimal(taxperc2);
                         decimal sgstAmt2 = sgstAmt1 / 100;
                         // The tax amounts are still worked out in this branch, but the cells are

@@ -265,16 +265,17 @@ namespace SalesShop.Sales
             // 
             this.dateTimePicker1.Location = new System.Drawing.Point(280, 8);
             this.dateTimePicker1.Name = "dateTimePicker1";
-            this.dateTimePicker1.Size = new System.Drawing.Size(120, 26);
+            this.dateTimePicker1.Size = new System.Drawing.Size(140, 26);
             this.dateTimePicker1.TabIndex = 4;
-            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker1.CustomFormat = "MM/dd/yyyy HH:mm:ss";
+            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dateTimePicker1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dateTimePicker1_KeyDown);
             // 
             // TimeBill_txt
             // 
-            this.TimeBill_txt.Location = new System.Drawing.Point(405, 8);
+            this.TimeBill_txt.Location = new System.Drawing.Point(425, 8);
             this.TimeBill_txt.Name = "TimeBill_txt";
-            this.TimeBill_txt.Size = new System.Drawing.Size(90, 26);
+            this.TimeBill_txt.Size = new System.Drawing.Size(75, 26);
             this.TimeBill_txt.TabIndex = 5;
             // 
             // label37

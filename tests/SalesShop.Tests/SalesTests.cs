@@ -1,0 +1,200 @@
+using System;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using SalesShop.Sales;
+using Xunit;
+
+namespace SalesShop.Tests
+{
+    [Collection("db")]
+    public class SalesTests
+    {
+        public SalesTests(Database db)
+        {
+            foreach (string table in new[] { "SalesRound_tbl", "SalesDetails_tbl", "SalesPayment_tbl", "Item_tbl", "StockMng_tbl", "Permissions_tbl", "GstDetails_tbl", "Income_tbl" })
+                Database.Execute("delete from " + table);
+            // Row id 2 of Permissions_tbl lets bill lines be added and stock be reduced.
+            Database.Execute("SET IDENTITY_INSERT Permissions_tbl ON");
+            Database.Execute("insert into Permissions_tbl(id,status) values(2,'true')");
+            Database.Execute("SET IDENTITY_INSERT Permissions_tbl OFF");
+            Database.Execute("insert into GstDetails_tbl(name,status,gst) values('Sales','Gst','Excluding')");
+            Product("Pen", "101", 100, 9, 10);
+            Product("Ink", "102", 50, 2.5, 10);
+        }
+
+        // A product as the masters and purchase screens leave it: its item row and one stock batch.
+        static void Product(string name, string barcode, double price, double halfRate, double stock)
+        {
+            Database.Execute("insert into Item_tbl(name,barcode,itemcode,qty,sgstperc,cgstperc,cessperc,status,itemid) values(@n,@b,@b,@q,@r,@r,0,'GST',@b)",
+                ("@n", name), ("@b", barcode), ("@q", stock), ("@r", halfRate));
+            Database.Execute("insert into StockMng_tbl(prodname,barcode,puramount,salesamount,wholesaleamount,mrp,qty,curstock,cgstperc,sgstperc,cessperc,hsn,itemid) values(@n,@b,1,@p,@p,@p,@q,@q,@r,@r,0,'9608',@b)",
+                ("@n", name), ("@b", barcode), ("@p", price), ("@q", stock), ("@r", halfRate));
+        }
+
+        static T Get<T>(Form form, string name) => Ui.Get<T>(form, name);
+        static void Key(Form form, string handler, Keys key) => Ui.Call(form, handler, form, new KeyEventArgs(key));
+
+        // Answers the message boxes a handler shows by pressing each box's default button, as Enter
+        // does (SendKeys finds no focused window here, as no window manager runs).
+        static void AnsweringMessageBoxes(Action action)
+        {
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open.GetType().Name == "MessageBoxForm")
+                    {
+                        if (open.AcceptButton != null) open.AcceptButton.PerformClick();
+                        else open.Close();
+                        break;
+                    }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+        }
+
+        // One bill line the way the cashier enters it: code, Enter, quantity, Enter, discount, Enter, Add.
+        static void Line(Form form, string barcode, int qty)
+        {
+            Get<Control>(form, "ProdId1_txt").Text = barcode;
+            Key(form, "ProdId1_txt_KeyDown", Keys.Return);
+            Get<Control>(form, "ShachetQty_txt").Text = qty.ToString();
+            Key(form, "ShachetQty_txt_KeyDown", Keys.Return);
+            Key(form, "CurDis_txt_KeyDown", Keys.Return);
+            Ui.Click(form, "Add1_btn_Click");
+        }
+
+        // The screens are shown, as the main window opens them: the date picker has its text only then.
+        static T Shown<T>(T form) where T : Form { form.Show(); return form; }
+        static SalesEntryNew NewSale() => Shown(new SalesEntryNew("Admin", "Admin", "admin", "", "", "", "", ""));
+
+        static double Num(string sql, params (string, object)[] p) => Convert.ToDouble(Database.Scalar(sql, p));
+
+        // Saves 2 Pens at 100 (9% + 9%) and 3 Inks at 50 (2.5% + 2.5%), prices before tax.
+        static string SaveTwoItemBill()
+        {
+            string serial = null;
+            AnsweringMessageBoxes(() =>
+            {
+                using (var form = NewSale())
+                {
+                    serial = Get<Control>(form, "SerialNo_txt").Text;
+                    Get<Control>(form, "CustomerName1_txt").Text = "Ravi";
+                    Line(form, "101", 2);
+                    Line(form, "102", 3);
+                    Ui.Click(form, "Save1_btn_Click");
+                }
+            });
+            return serial;
+        }
+
+        [Fact]
+        public void NewBillSavesItsLinesWithTaxSplitByRateAndReducesStock()
+        {
+            string serial = SaveTwoItemBill();
+
+            double penTaxable = 2 * 100, penHalf = penTaxable * 9 / 100;
+            double inkTaxable = 3 * 50, inkHalf = inkTaxable * 2.5 / 100;
+            double total = penTaxable + inkTaxable + 2 * (penHalf + inkHalf);
+            Assert.Equal(1, Num("select count(*) from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
+            Assert.Equal(total, Num("select finalamount from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)), 2);
+            Assert.Equal(penTaxable + inkTaxable, Num("select taxable from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)), 2);
+            Assert.Equal(penHalf, Num("select cgst9 from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)), 2);
+            Assert.Equal(inkHalf, Num("select sgst25 from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)), 2);
+            Assert.Equal(penHalf + inkHalf, Num("select totsgst from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)), 2);
+            Assert.Equal(penHalf, Num("select cgstamount from SalesDetails_tbl where SalesSerialno=@s and prodname='Pen'", ("@s", serial)), 2);
+            Assert.Equal(inkTaxable, Num("select taxable from SalesDetails_tbl where SalesSerialno=@s and prodname='Ink'", ("@s", serial)), 2);
+            Assert.Equal(8, Num("select curstock from StockMng_tbl where barcode='101'"));
+            Assert.Equal(7, Num("select qty from Item_tbl where name='Ink'"));
+            // The next bill takes the next number.
+            using (var form = NewSale())
+                Assert.Equal((int.Parse(serial) + 1).ToString(), Get<Control>(form, "SerialNo_txt").Text);
+        }
+
+        [Fact]
+        public void BillWithoutItemsIsRefusedAndSavesNothing()
+        {
+            using (var form = NewSale())
+            {
+                Get<Control>(form, "CustomerName1_txt").Text = "Ravi";
+                AnsweringMessageBoxes(() => Ui.Click(form, "Save1_btn_Click"));
+            }
+            Assert.Equal(0, Num("select count(*) from SalesRound_tbl"));
+            Assert.Equal(0, Num("select count(*) from SalesDetails_tbl"));
+        }
+
+        [Fact]
+        public void EditLoadsTheBillBySerialAndSavesAChangedQuantityWithItsTotals()
+        {
+            string serial = SaveTwoItemBill();
+            int loaded = 0;
+            AnsweringMessageBoxes(() =>
+            {
+                using (var form = Shown(new SalesEdit("Admin", "admin")))
+                {
+                    Get<Control>(form, "SerialNo_txt").Text = serial;
+                    Key(form, "SerialNo_txt_KeyDown", Keys.Return);
+                    var grid = Get<DataGridView>(form, "SaleBill1_Grid");
+                    loaded = grid.Rows.Count;
+                    foreach (DataGridViewRow row in grid.Rows)
+                        if (row.Cells["ProductName"].Value.ToString() == "Pen")
+                        {
+                            row.Cells["qty"].Value = "5";
+                            Ui.Call(form, "SaleBill1_Grid_CellEndEdit", grid, new DataGridViewCellEventArgs(row.Cells["qty"].ColumnIndex, row.Index));
+                        }
+                    Ui.Click(form, "Save1_btn_Click");
+                }
+            });
+            Assert.Equal(2, loaded);
+            double penTaxable = 5 * 100, inkTaxable = 3 * 50;
+            double total = penTaxable * 1.18 + inkTaxable * 1.05;
+            Assert.Equal(5, Num("select qty from SalesDetails_tbl where SalesSerialno=@s and prodname='Pen'", ("@s", serial)));
+            Assert.Equal(penTaxable * 0.09, Num("select cgstamount from SalesDetails_tbl where SalesSerialno=@s and prodname='Pen'", ("@s", serial)), 2);
+            Assert.Equal(total, Num("select finalamount from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)), 2);
+            Assert.Equal(penTaxable + inkTaxable, Num("select taxable from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)), 2);
+            // Stock follows the difference: 10 - 2 at the sale, 3 more at the edit.
+            Assert.Equal(5, Num("select curstock from StockMng_tbl where barcode='101'"));
+        }
+
+        [Fact]
+        public void BillPrintPageDrawsTheBillNumberAndTotal()
+        {
+            AnsweringMessageBoxes(() =>
+            {
+                using (var form = NewSale())
+                {
+                    Line(form, "101", 2);
+                    Bitmap first = Page(form);
+                    Get<Control>(form, "SerialNo_txt").Text = "77";
+                    Bitmap otherNumber = Page(form);
+                    Get<Control>(form, "SerialNo_txt").Text = "1";
+                    Line(form, "102", 1);
+                    Bitmap otherTotal = Page(form);
+                    Assert.False(Same(first, otherNumber));
+                    Assert.False(Same(first, otherTotal));
+                }
+            });
+        }
+
+        // The 3-inch bill page drawn as the print job would draw it, onto a bitmap.
+        static Bitmap Page(Form form)
+        {
+            var bmp = new Bitmap(300, 1200);
+            using (var g = Graphics.FromImage(bmp))
+            {
+                g.Clear(Color.White);
+                Ui.Call(form, "print3inch_PrintPage", form, new PrintPageEventArgs(g, new Rectangle(0, 0, 300, 1200), new Rectangle(0, 0, 300, 1200), new PageSettings()));
+            }
+            return bmp;
+        }
+
+        static bool Same(Bitmap a, Bitmap b)
+        {
+            for (int x = 0; x < a.Width; x++)
+                for (int y = 0; y < a.Height; y++)
+                    if (a.GetPixel(x, y) != b.GetPixel(x, y)) return false;
+            return true;
+        }
+    }
+}
