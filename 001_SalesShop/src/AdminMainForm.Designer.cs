@@ -358,7 +358,7 @@ namespace SalesShop
             this.File_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
             this.File_btn.IconSize = 20;
             this.File_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.File_btn.Padding = new System.Windows.Forms.Padding(10, 0, 20, 0);
+            this.File_btn.Padding = new System.Windows.Forms.Padding(30, 5, 10, 0);
             this.File_btn.Size = new System.Drawing.Size(233, 40);
             this.File_btn.Text = "File";
             this.File_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -434,7 +434,7 @@ namespace SalesShop
             this.Purchase_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
             this.Purchase_btn.IconSize = 20;
             this.Purchase_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Purchase_btn.Padding = new System.Windows.Forms.Padding(10, 0, 20, 0);
+            this.Purchase_btn.Padding = new System.Windows.Forms.Padding(30, 5, 10, 0);
             this.Purchase_btn.Size = new System.Drawing.Size(233, 40);
             this.Purchase_btn.Text = "Purchase";
             this.Purchase_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -634,7 +634,7 @@ namespace SalesShop
             this.Sales_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
             this.Sales_btn.IconSize = 20;
             this.Sales_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Sales_btn.Padding = new System.Windows.Forms.Padding(10, 0, 20, 0);
+            this.Sales_btn.Padding = new System.Windows.Forms.Padding(30, 5, 10, 0);
             this.Sales_btn.Size = new System.Drawing.Size(233, 40);
             this.Sales_btn.Text = "Sales";
             this.Sales_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -756,7 +756,7 @@ namespace SalesShop
             this.Order_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
             this.Order_btn.IconSize = 20;
             this.Order_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Order_btn.Padding = new System.Windows.Forms.Padding(10, 0, 20, 0);
+            this.Order_btn.Padding = new System.Windows.Forms.Padding(30, 5, 10, 0);
             this.Order_btn.Size = new System.Drawing.Size(233, 40);
             this.Order_btn.Text = "Order";
             this.Order_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -778,7 +778,7 @@ namespace SalesShop
             this.Setting_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
             this.Setting_btn.IconSize = 20;
             this.Setting_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Setting_btn.Padding = new System.Windows.Forms.Padding(10, 0, 20, 0);
+            this.Setting_btn.Padding = new System.Windows.Forms.Padding(30, 5, 10, 0);
             this.Setting_btn.Size = new System.Drawing.Size(233, 40);
             this.Setting_btn.Text = "Settings";
             this.Setting_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1015,7 +1015,7 @@ namespace SalesShop
             this.Report_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
             this.Report_btn.IconSize = 20;
             this.Report_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Report_btn.Padding = new System.Windows.Forms.Padding(10, 0, 20, 0);
+            this.Report_btn.Padding = new System.Windows.Forms.Padding(30, 5, 10, 0);
             this.Report_btn.Size = new System.Drawing.Size(233, 40);
             this.Report_btn.Text = "Reports";
             this.Report_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1271,7 +1271,7 @@ namespace SalesShop
             this.Daysheet_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
             this.Daysheet_btn.IconSize = 20;
             this.Daysheet_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Daysheet_btn.Padding = new System.Windows.Forms.Padding(10, 0, 20, 0);
+            this.Daysheet_btn.Padding = new System.Windows.Forms.Padding(30, 5, 10, 0);
             this.Daysheet_btn.Size = new System.Drawing.Size(233, 40);
             this.Daysheet_btn.Text = "Daysheet";
             this.Daysheet_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1347,7 +1347,7 @@ namespace SalesShop
             this.LogOut_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
             this.LogOut_btn.IconSize = 20;
             this.LogOut_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.LogOut_btn.Padding = new System.Windows.Forms.Padding(10, 0, 20, 0);
+            this.LogOut_btn.Padding = new System.Windows.Forms.Padding(30, 5, 10, 0);
             this.LogOut_btn.Size = new System.Drawing.Size(233, 40);
             this.LogOut_btn.Text = "Log Out";
             this.LogOut_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1369,7 +1369,7 @@ namespace SalesShop
             this.Exit_btn.IconFont = FontAwesome.Sharp.IconFont.Auto;
             this.Exit_btn.IconSize = 20;
             this.Exit_btn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.Exit_btn.Padding = new System.Windows.Forms.Padding(10, 0, 20, 0);
+            this.Exit_btn.Padding = new System.Windows.Forms.Padding(30, 5, 10, 0);
             this.Exit_btn.Size = new System.Drawing.Size(233, 40);
             this.Exit_btn.Text = "Exit";
             this.Exit_btn.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;

@@ -9,9 +9,16 @@ namespace FontAwesome.Sharp
 
     public class IconButton<TEnum> : Button
     {
+        private int iconSize;
         public TEnum IconChar { get; set; }
         public Color IconColor { get; set; }
-        public int IconSize { get; set; }
+
+        // The glyph is not drawn: a blank image of the icon's size keeps its place in the layout.
+        public int IconSize
+        {
+            get => iconSize;
+            set { iconSize = value; Image = value > 0 ? new Bitmap(value, value) : null; }
+        }
     }
 
     public class IconButton : IconButton<IconChar>
