@@ -1492,44 +1492,44 @@ namespace SalesShop.Sales
             // 
             // Save1_btn
             // 
-            this.Save1_btn.Location = new System.Drawing.Point(825, 630);
+            this.Save1_btn.Location = new System.Drawing.Point(910, 630);
             this.Save1_btn.Name = "Save1_btn";
-            this.Save1_btn.Size = new System.Drawing.Size(100, 40);
+            this.Save1_btn.Size = new System.Drawing.Size(84, 40);
             this.Save1_btn.TabIndex = 144;
             this.Save1_btn.Text = "Save";
             this.Save1_btn.Click += new System.EventHandler(this.Save1_btn_Click);
             // 
             // Tempsave_btn
             // 
-            this.Tempsave_btn.Location = new System.Drawing.Point(930, 630);
+            this.Tempsave_btn.Location = new System.Drawing.Point(998, 630);
             this.Tempsave_btn.Name = "Tempsave_btn";
-            this.Tempsave_btn.Size = new System.Drawing.Size(100, 40);
+            this.Tempsave_btn.Size = new System.Drawing.Size(84, 40);
             this.Tempsave_btn.TabIndex = 145;
             this.Tempsave_btn.Text = "Hold";
             // 
             // Print_txt
             // 
-            this.Print_txt.Location = new System.Drawing.Point(1035, 630);
+            this.Print_txt.Location = new System.Drawing.Point(1086, 630);
             this.Print_txt.Name = "Print_txt";
-            this.Print_txt.Size = new System.Drawing.Size(100, 40);
+            this.Print_txt.Size = new System.Drawing.Size(84, 40);
             this.Print_txt.TabIndex = 146;
             this.Print_txt.Text = "Print";
             this.Print_txt.Click += new System.EventHandler(this.Print_txt_Click);
             // 
             // Cancel1_btn
             // 
-            this.Cancel1_btn.Location = new System.Drawing.Point(1140, 630);
+            this.Cancel1_btn.Location = new System.Drawing.Point(1174, 630);
             this.Cancel1_btn.Name = "Cancel1_btn";
-            this.Cancel1_btn.Size = new System.Drawing.Size(100, 40);
+            this.Cancel1_btn.Size = new System.Drawing.Size(84, 40);
             this.Cancel1_btn.TabIndex = 147;
             this.Cancel1_btn.Text = "Clear";
             this.Cancel1_btn.Click += new System.EventHandler(this.Cancel1_btn_Click);
             // 
             // Close_btn
             // 
-            this.Close_btn.Location = new System.Drawing.Point(1245, 630);
+            this.Close_btn.Location = new System.Drawing.Point(1262, 630);
             this.Close_btn.Name = "Close_btn";
-            this.Close_btn.Size = new System.Drawing.Size(100, 40);
+            this.Close_btn.Size = new System.Drawing.Size(84, 40);
             this.Close_btn.TabIndex = 148;
             this.Close_btn.Text = "Close";
             this.Close_btn.Click += new System.EventHandler(this.Close_btn_Click);
@@ -1679,8 +1679,7 @@ namespace SalesShop.Sales
             // 
             // SalesEntryNew
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1350, 680);
             this.Controls.Add(this.dataGridView7);
             this.Controls.Add(this.panel12);
