@@ -133,6 +133,10 @@ CREATE TABLE [dbo].[Permissions_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
 	[status] [nvarchar](max) NULL
 )
+-- Row 2 is the stock check that the bill screens read before adding a line ('true' lets a line
+-- in when the stock holds it); nothing in the program writes these rows.
+INSERT INTO [dbo].[Permissions_tbl] ([status]) VALUES (N'false')
+INSERT INTO [dbo].[Permissions_tbl] ([status]) VALUES (N'true')
 GO
 CREATE TABLE [dbo].[Points_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[point] [float] NULL,[amount] [float] NULL)
 GO
