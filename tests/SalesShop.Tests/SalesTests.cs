@@ -35,25 +35,6 @@ namespace SalesShop.Tests
         static T Get<T>(Form form, string name) => Ui.Get<T>(form, name);
         static void Key(Form form, string handler, Keys key) => Ui.Call(form, handler, form, new KeyEventArgs(key));
 
-        // Answers the message boxes a handler shows by pressing each box's default button, as Enter
-        // does (SendKeys finds no focused window here, as no window manager runs).
-        static void AnsweringMessageBoxes(Action action)
-        {
-            var timer = new Timer { Interval = 300 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form open in Application.OpenForms)
-                    if (open.GetType().Name == "MessageBoxForm")
-                    {
-                        if (open.AcceptButton != null) open.AcceptButton.PerformClick();
-                        else open.Close();
-                        break;
-                    }
-            };
-            timer.Start();
-            try { action(); } finally { timer.Stop(); }
-        }
-
         // One bill line the way the cashier enters it: code, Enter, quantity, Enter, discount, Enter, Add.
         static void Line(Form form, string barcode, int qty)
         {
@@ -75,7 +56,7 @@ namespace SalesShop.Tests
         static string SaveTwoItemBill()
         {
             string serial = null;
-            AnsweringMessageBoxes(() =>
+            Ui.Answering(() =>
             {
                 using (var form = NewSale())
                 {
@@ -118,7 +99,7 @@ namespace SalesShop.Tests
             using (var form = NewSale())
             {
                 Get<Control>(form, "CustomerName1_txt").Text = "Ravi";
-                AnsweringMessageBoxes(() => Ui.Click(form, "Save1_btn_Click"));
+                Ui.Answering(() => Ui.Click(form, "Save1_btn_Click"));
             }
             Assert.Equal(0, Num("select count(*) from SalesRound_tbl"));
             Assert.Equal(0, Num("select count(*) from SalesDetails_tbl"));
@@ -129,7 +110,7 @@ namespace SalesShop.Tests
         {
             string serial = SaveTwoItemBill();
             int loaded = 0;
-            AnsweringMessageBoxes(() =>
+            Ui.Answering(() =>
             {
                 using (var form = Shown(new SalesEdit("Admin", "admin")))
                 {
@@ -160,7 +141,7 @@ namespace SalesShop.Tests
         [Fact]
         public void BillPrintPageDrawsTheBillNumberAndTotal()
         {
-            AnsweringMessageBoxes(() =>
+            Ui.Answering(() =>
             {
                 using (var form = NewSale())
                 {
