@@ -297,6 +297,9 @@ CREATE TABLE [dbo].[salesPrintersetting_tbl](
 	[type] [nvarchar](max) NULL,
 	[Status] [nvarchar](max) NULL
 )
+-- The bill screens print a saved bill only while the 'Sales' row says Yes (Settings > Print
+-- Details switches it); nothing in the program creates the row.
+INSERT INTO [dbo].[salesPrintersetting_tbl] ([type], [Status]) VALUES (N'Sales', N'Yes')
 GO
 CREATE TABLE [dbo].[SalesRound_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
