@@ -2,7 +2,7 @@
 # Builds SalesShop and runs its tests on a clean checkout; installs what it needs first.
 set -euo pipefail
 cd "$(dirname "$0")"
-packages="mono-complete xvfb xauth cups printer-driver-cups-pdf libcups2-dev poppler-utils"
+packages="mono-complete xvfb xauth cups printer-driver-cups-pdf libcups2-dev poppler-utils fonts-crosextra-carlito fonts-crosextra-caladea"
 if ! dpkg -s $packages >/dev/null 2>&1; then
   apt-get update
   DEBIAN_FRONTEND=noninteractive apt-get install -y $packages
