@@ -122,7 +122,7 @@ namespace SalesShop.Setting
             this.guna2HtmlLabel30.Location = new System.Drawing.Point(52, 265);
             this.guna2HtmlLabel30.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.guna2HtmlLabel30.Name = "guna2HtmlLabel30";
-            this.guna2HtmlLabel30.Size = new System.Drawing.Size(123, 32);
+            this.guna2HtmlLabel30.Size = new System.Drawing.Size(140, 32);
             this.guna2HtmlLabel30.TabIndex = 9;
             this.guna2HtmlLabel30.TabStop = false;
             this.guna2HtmlLabel30.Text = "Description 2";
@@ -135,7 +135,7 @@ namespace SalesShop.Setting
             this.guna2HtmlLabel31.Location = new System.Drawing.Point(49, 129);
             this.guna2HtmlLabel31.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.guna2HtmlLabel31.Name = "guna2HtmlLabel31";
-            this.guna2HtmlLabel31.Size = new System.Drawing.Size(120, 32);
+            this.guna2HtmlLabel31.Size = new System.Drawing.Size(140, 32);
             this.guna2HtmlLabel31.TabIndex = 7;
             this.guna2HtmlLabel31.TabStop = false;
             this.guna2HtmlLabel31.Text = "Description 1";
@@ -413,7 +413,7 @@ namespace SalesShop.Setting
             this.guna2HtmlLabel33.Location = new System.Drawing.Point(53, 235);
             this.guna2HtmlLabel33.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.guna2HtmlLabel33.Name = "guna2HtmlLabel33";
-            this.guna2HtmlLabel33.Size = new System.Drawing.Size(105, 32);
+            this.guna2HtmlLabel33.Size = new System.Drawing.Size(120, 32);
             this.guna2HtmlLabel33.TabIndex = 13;
             this.guna2HtmlLabel33.TabStop = false;
             this.guna2HtmlLabel33.Text = "Account No ";
@@ -603,7 +603,7 @@ namespace SalesShop.Setting
             this.guna2HtmlLabel41.BackColor = System.Drawing.Color.Transparent;
             this.guna2HtmlLabel41.Font = new System.Drawing.Font("Sitka Display", 20.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.guna2HtmlLabel41.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.guna2HtmlLabel41.Location = new System.Drawing.Point(557, 60);
+            this.guna2HtmlLabel41.Location = new System.Drawing.Point(557, 100);
             this.guna2HtmlLabel41.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
             this.guna2HtmlLabel41.Name = "guna2HtmlLabel41";
             this.guna2HtmlLabel41.Size = new System.Drawing.Size(266, 51);
@@ -1411,6 +1411,7 @@ namespace SalesShop.Setting
             this.PrintContent_rdo.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
             this.PrintContent_rdo.Text = "Print Content";
             this.PrintContent_rdo.Location = new System.Drawing.Point(790, 94);
+            this.PrintContent_rdo.Anchor = System.Windows.Forms.AnchorStyles.None;
             this.PrintContent_rdo.Name = "PrintContent_rdo";
             this.PrintContent_rdo.Size = new System.Drawing.Size(160, 26);
             this.PrintContent_rdo.TabIndex = 45;
@@ -1552,6 +1553,7 @@ namespace SalesShop.Setting
             this.Dynamicsetuptab.Location = new System.Drawing.Point(4, 44);
             this.Dynamicsetuptab.Name = "Dynamicsetuptab";
             this.Dynamicsetuptab.Size = new System.Drawing.Size(1484, 914);
+            this.Dynamicsetuptab.AutoScroll = true;
             this.Dynamicsetuptab.TabIndex = 56;
             // 
             // guna2CustomGradientPanel2
@@ -1591,7 +1593,7 @@ namespace SalesShop.Setting
             this.guna2HtmlLabel3.Text = "Print Adjustment (X axis)";
             this.guna2HtmlLabel3.Location = new System.Drawing.Point(200, 20);
             this.guna2HtmlLabel3.Name = "guna2HtmlLabel3";
-            this.guna2HtmlLabel3.Size = new System.Drawing.Size(260, 32);
+            this.guna2HtmlLabel3.Size = new System.Drawing.Size(290, 32);
             this.guna2HtmlLabel3.TabIndex = 58;
             this.guna2HtmlLabel3.Click += new System.EventHandler(this.guna2HtmlLabel3_Click);
             // 
@@ -1930,8 +1932,7 @@ namespace SalesShop.Setting
             // 
             // PrintInformation
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(1492, 962);
             this.Controls.Add(this.tabControl1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
