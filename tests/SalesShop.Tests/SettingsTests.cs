@@ -196,5 +196,78 @@ namespace SalesShop.Tests
             Assert.False(form.Visible);
             form.Dispose();
         }
+        [Fact]
+        public void SavedPrintDetailsAndTheChosenSizesOffsetsAreWhatTheSalesScreenPrintsWith()
+        {
+            Database.Execute("DELETE FROM KitchenPrinter_tbl WHERE type = 'Sales'");
+            Database.Execute("insert into KitchenPrinter_tbl values('Sales','Print','PDF','1','4Inch')"); // the sales print size, set by PrintSetting
+            foreach (string size in new[] { "3Inch", "4Inch" }) // nothing in the program writes these rows
+                Database.Execute("insert into PrintAdjustment_tbl (status, shopxaxis, areaxaxis, area2xaxis, cityxaxis, contactxaxis, gstxaxis) values (@s, @x, 0, 0, 0, 0, 0)", ("@s", size), ("@x", size == "3Inch" ? 3 : 4));
+            var form = new PrintInformation("Admin", "admin");
+            form.Show();
+            foreach (var (box, text) in new[] { ("ShopName_txt", "Ravi Stores"), ("Area_txt", "1 Main St"), ("City_txt", "Madurai"), ("Pincode_txt", "625001"), ("Contact_txt", "9000000001"), ("Shopname1fontsize_txt", "14") })
+                Ui.Get<Control>(form, box).Text = text;
+            Assert.Equal(new[] { "Successfully saved your printer information details.." }, Answering(() => Ui.Click(form, "ShopAddressUpdate_btn_Click")));
+
+            Ui.Get<RadioButton>(form, "RadioButton_4Inch").Checked = true; // the size radios choose which row's offsets are edited
+            Assert.Equal("4", Ui.Get<Control>(form, "ShopX_txt").Text);
+            Ui.Get<Control>(form, "ShopX_txt").Text = "12";
+            Answering(() => Ui.Click(form, "SizeUpdate_btn_Click"));
+            form.Close();
+
+            var sale = new SalesShop.Sales.SalesEntryNew("Admin", "Admin", "admin", "", "", "", "", "");
+            Assert.Equal("Ravi Stores|14|12", Ui.Get<string>(sale, "shopname") + "|" + Ui.Get<string>(sale, "shopnamefontsize") + "|" + Ui.Get<int>(sale, "shopxaxis"));
+            sale.Dispose();
+            Assert.Equal(3.0, Database.Scalar("select shopxaxis from PrintAdjustment_tbl where status = '3Inch'"));
+            Assert.Equal("4Inch", Database.Scalar("select size from KitchenPrinter_tbl where type = 'Sales'")); // the screen never writes the print size
+        }
+
+        [Fact]
+        public void TickedSubMenusShowOnTheUsersMenuAnUntickedOneIsHiddenAndWithNoRoleNothingIsSaved()
+        {
+            Database.Execute("DELETE FROM UserManagement_tbl");
+            Database.Execute("insert into RoleSetting_tbl (role) values ('Sales')");
+            Database.Execute("insert into pwd_tbl values('clerk','c1','Sales')");
+            AmcRow(DateTime.Today.AddDays(30).ToString("yyyy-MM-dd"));
+            var form = new AdminUserControl("Admin", "admin");
+            form.Show();
+            Ui.Get<RadioButton>(form, "radioButton3").Checked = true; // the Sales module's sub-menus
+            var list = Ui.Get<CheckedListBox>(form, "checkedListBox1");
+            void Tick(params string[] subs) { for (int i = 0; i < list.Items.Count; i++) list.SetItemChecked(i, subs.Contains(list.Items[i].ToString())); }
+            Tick("SalesEntry");
+            Assert.Equal(new[] { "Kidnly choose Product Type.." }, Answering(() => Ui.Click(form, "Save_btn_Click")));
+            Assert.Equal(0, Convert.ToInt32(Database.Scalar("select count(*) from UserManagement_tbl")));
+
+            Ui.Get<ComboBox>(form, "Role_combo").SelectedItem = "Sales";
+            Ui.Get<ComboBox>(form, "UserName_combo").SelectedItem = "clerk";
+            string Menu()
+            {
+                UserMainForm main = null;
+                Ui.Answering(() => { main = new UserMainForm("Sales", "clerk"); main.Show(); Ui.Call(main, "Sales_btn_Click", Ui.Get<Control>(main, "Sales_btn"), EventArgs.Empty); });
+                string shown = Ui.Get<Control>(main, "NewSales_btn").Visible + "|" + Ui.Get<Control>(main, "TempSales_btn").Visible;
+                main.Close();
+                return shown;
+            }
+            Tick("SalesEntry", "TempSales");
+            Answering(() => Ui.Click(form, "Save_btn_Click"));
+            Assert.Equal("True|True", Menu());
+            Tick("SalesEntry");
+            Answering(() => Ui.Click(form, "Save_btn_Click"));
+            Assert.Equal("False", Database.Scalar("select status from UserManagement_tbl where username = 'clerk' and submenu = 'TempSales'"));
+            Assert.Equal("True|False", Menu());
+            form.Close();
+        }
+        [Fact]
+        public void EmptyPrintContentClearsTheContentTheBillsRead()
+        {
+            Database.Execute("DELETE FROM PrintContent_tbl");
+            Database.Execute("insert into PrintContent_tbl values('Thank you', 'Bottom', 'Center')"); // a fresh install has no row; nothing inserts one
+            var form = new PrintInformation("Admin", "admin");
+            Assert.Equal("Thank you", Ui.Get<Control>(form, "content_txt").Text);
+            Ui.Get<Control>(form, "content_txt").Text = "";
+            Assert.Equal(new[] { "Successfully Updated..." }, Answering(() => Ui.Click(form, "content_btn_Click")));
+            Assert.Equal("||", string.Join("|", new[] { "printcontent", "contenttopbottom", "contentleftcenter" }.Select(c => Convert.ToString(Database.Scalar("select " + c + " from PrintContent_tbl")))));
+            form.Dispose();
+        }
     }
 }

@@ -490,7 +490,7 @@ namespace SalesShop.Setting
         {
             if (content_txt.Text == "")
             {
-                string ValLogin = "UPDATE salesPrintersetting_tbl SET printcontent = NULL,contenttopbottom = NULL,contentleftcenter = NULL";
+                string ValLogin = "UPDATE PrintContent_tbl SET printcontent = NULL,contenttopbottom = NULL,contentleftcenter = NULL";
                 SqlCommand ValLoginComm = new SqlCommand(ValLogin, DataBase.con);
                 ValLoginComm.ExecuteNonQuery();
                 get();
