@@ -90,6 +90,42 @@ namespace SalesShop.Tests
             Assert.Equal(5, Number("select curstock from StockMng_tbl where prodname='PEN'"));
         }
 
+        // Pen's quantity changed from 5 to 8 and a new line of 2 Ink added on the edit screen.
+        [Fact]
+        public void EditingASavedPurchaseMovesItsRowsAndStockByTheDifference()
+        {
+            Purchase();
+            using (var form = new PurchaseEditfrm("Admin", "admin"))
+            {
+                form.Show();
+                Set(form, "RecordNo_txt", "1");
+                Assert.Empty(Ui.Answering(() => Enter(form, "RecordNo_txt_KeyDown")));
+                var grid = Get<DataGridView>(form, "dataGridView1");
+                Assert.Equal("PEN", grid.Rows[0].Cells[0].Value);
+                grid.Rows[0].Cells[0].Selected = true;
+                Ui.Call(form, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+                Set(form, "ShachetQty_txt", "8");
+                Enter(form, "ShachetQty_txt_KeyDown");
+                Enter(form, "CurCessPerc_txt_KeyDown");
+                Ui.Click(form, "Add_btn_Click");
+                Line(form, "P2", "2");
+                Assert.Equal(new[] { ("Information..!!", "Updated Successfully...") }, Ui.Answering(() => Ui.Click(form, "Save_btn_Click")));
+            }
+            Assert.Equal(8, Number("select qty from PurchaseDetails_tbl where productname='PEN'"));
+            Assert.Equal(72, Number("select sgstamount from PurchaseDetails_tbl where productname='PEN'"));
+            Assert.Equal(72, Number("select sgst9 from PurchaseRound_tbl where serialno=1"));
+            Assert.Equal(1154, Number("select amount from PurchaseRound_tbl where serialno=1"));
+            Assert.Equal(18, Number("select qty from Item_tbl where name='PEN'"));
+            Assert.Equal(9, Number("select qty from Item_tbl where name='INK'"));
+            Assert.Equal(8, Number("select curstock from StockMng_tbl where prodname='PEN'"));
+            // The new line's positional inserts land in their own columns.
+            Assert.Equal(2, Number("select itemid from PurchaseDetails_tbl where productname='INK' and qty=2"));
+            Assert.Equal("STATIONERY", Database.Scalar("select cat from PurchaseDetails_tbl where productname='INK' and qty=2"));
+            Assert.Equal(40, Number("select puramount from StockMng_tbl where prodname='INK' and qty=2"));
+            Assert.Equal("3215", Database.Scalar("select hsn from StockMng_tbl where prodname='INK' and qty=2"));
+            Assert.Equal(2, Number("select itemid from StockMng_tbl where prodname='INK' and qty=2"));
+        }
+
         [Fact]
         public void APurchaseWithoutSupplierOrWithoutLinesIsRefusedAndSavesNothing()
         {

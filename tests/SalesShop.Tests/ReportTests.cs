@@ -198,9 +198,9 @@ namespace SalesShop.Tests
         [Fact]
         public void AgentReportShowsAProductsStockAndItsLabelPagePrintsOneLabelAtATime()
         {
-            Database.Execute("insert into StockMng_tbl(serialno,agentname,dt,invoiceno,prodname,puramount,salesamount,qty,curstock,barcode,itemcode,printstatus) " +
+            Database.Execute("insert into StockMng_tbl(serialno,agentname,dt,invoiceno,prodname,puramount,mrp,qty,curstock,barcode,itemcode,printstatus) " +
                 "values(5,'Agent A','2024-03-05','INV5','Pen',8,12.5,2,2,'24031','P1','NotPrint')");
-            Database.Execute("insert into StockMng_tbl(serialno,agentname,dt,invoiceno,prodname,puramount,salesamount,qty,curstock,barcode,itemcode,printstatus) " +
+            Database.Execute("insert into StockMng_tbl(serialno,agentname,dt,invoiceno,prodname,puramount,mrp,qty,curstock,barcode,itemcode,printstatus) " +
                 "values(6,'Agent A','2024-03-06','INV6','Pen',8,12.5,9,9,'24032','P1','NotPrint')");
             using (var form = new AgentReportDetails())
             {

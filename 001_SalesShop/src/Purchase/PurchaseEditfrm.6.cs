@@ -553,6 +553,7 @@ namespace SalesShop.Purchase
                         {
                             ProductName_combo.Text = dr1["name"].ToString();
                             ProdId1_txt.Text = dr1["itemcode"].ToString();
+                            ItemNo_txt.Text = dr1["itemid"].ToString();
                             BarCode_txt.Text = dr1["barcode"].ToString();
                             Category_Combo.Text = dr1["cat"].ToString();
                             HSN_txt.Text = dr1["hsn"].ToString();
@@ -585,6 +586,7 @@ namespace SalesShop.Purchase
                             {
                                 ProductName_combo.Text = dr2["name"].ToString();
                                 ProdId1_txt.Text = dr2["itemcode"].ToString();
+                                ItemNo_txt.Text = dr2["itemid"].ToString();
                                 BarCode_txt.Text = dr2["barcode"].ToString();
                                 Category_Combo.Text = dr2["cat"].ToString();
                                 HSN_txt.Text = dr2["hsn"].ToString();
@@ -615,6 +617,7 @@ namespace SalesShop.Purchase
                                 {
                                     ProductName_combo.Text = dr3["name"].ToString();
                                     ProdId1_txt.Text = dr3["itemcode"].ToString();
+                                    ItemNo_txt.Text = dr3["itemid"].ToString();
                                     BarCode_txt.Text = dr3["barcode"].ToString();
                                     Category_Combo.Text = dr3["cat"].ToString();
                                     HSN_txt.Text = dr3["hsn"].ToString();

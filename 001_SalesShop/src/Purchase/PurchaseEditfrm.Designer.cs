@@ -265,7 +265,8 @@ namespace SalesShop.Purchase
             this.dateTimePicker1.Name = "dateTimePicker1";
             this.dateTimePicker1.Size = new System.Drawing.Size(110, 27);
             this.dateTimePicker1.TabIndex = 3;
-            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dateTimePicker1.CustomFormat = "MM/dd/yyyy HH:mm:ss";
+            this.dateTimePicker1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             // 
             // guna2HtmlLabel4
             // 
