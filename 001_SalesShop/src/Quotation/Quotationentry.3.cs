@@ -314,13 +314,24 @@ namespace SalesShop.Quotation
             }
         }
 
-        // The A4 and A5 pages are the quotation details screen's: they draw the quotation just
-        // saved under this number, as that screen shows it.
+        // The printed pages are the quotation details screen's: they draw the quotation just
+        // saved under this number, as that screen shows it. (The 3- and 4-inch PDFs are drawn by
+        // the XGraphics pages above.)
         Report.QuotationDetails saved;
 
         Report.QuotationDetails SavedQuotation()
         {
             return new Report.QuotationDetails(SalesSerialNo, dateTimePicker1.Text, CustomerName1_txt.Text, NoOfItem1_lbl.Text, FinalAmount1_lbl.Text, DateTime.Now.ToLongTimeString(), Contact1_txt.Text);
+        }
+
+        private void print3inch_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            saved.print3inch_PrintPage(sender, e);
+        }
+
+        private void print4inch_PrintPage(object sender, PrintPageEventArgs e)
+        {
+            saved.Print4inch_PrintPage(sender, e);
         }
 
         private void A4GstPrint_PrintPage(object sender, PrintPageEventArgs e)

@@ -26,7 +26,7 @@ namespace SalesShop.Report
         private string paymenttype = "", RoundOff1_txt = "", Subtotal = "";
         private string UPI = "", MerchantName = "", qrstatus = "", qramtstatus = "";
 
-        private void print3inch_PrintPage(object sender, PrintPageEventArgs e)
+        internal void print3inch_PrintPage(object sender, PrintPageEventArgs e)
         {
             shopinfo();
 
@@ -935,7 +935,7 @@ namespace SalesShop.Report
             a = 1;
         }
 
-        private void Print4inch_PrintPage(object sender, PrintPageEventArgs e)
+        internal void Print4inch_PrintPage(object sender, PrintPageEventArgs e)
         {
     
             int count = 1;
