@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using SalesShop.Report;
 using SalesShop.Sales;
@@ -18,25 +17,12 @@ namespace SalesShop.Tests
 
         static readonly string Today = DateTime.Today.ToString("yyyy-MM-dd");
 
-        // The screens' controls and handlers live on their shared list forms, so they are looked
-        // up through the base types.
-        static MemberInfo Member(object form, string name)
-        {
-            for (Type t = form.GetType(); t != null; t = t.BaseType)
-            {
-                MemberInfo m = (MemberInfo)t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
-                    ?? t.GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-                if (m != null) return m;
-            }
-            return null;
-        }
-
-        static T Get<T>(object form, string name) => (T)((FieldInfo)Member(form, name)).GetValue(form);
+        static T Get<T>(object form, string name) => Ui.Get<T>(form, name);
 
         // Runs a handler, closing the message box it shows as a person pressing Enter would, and
         // returns the box's caption (null for none).
         static string Click(Form form, string handler) =>
-            Ui.Answering(() => ((MethodInfo)Member(form, handler)).Invoke(form, new object[] { form, EventArgs.Empty })).Select(b => b.Caption).FirstOrDefault();
+            Ui.Answering(() => Ui.Click(form, handler)).Select(b => b.Caption).FirstOrDefault();
 
         static T Open<T>(T form) where T : Form { form.Show(); Application.DoEvents(); return form; }
 
