@@ -445,6 +445,8 @@ sealed class Engine : IDisposable, ISchema
         var pt = t[eq + 1];
         string path = pt.K == K.Param ? ps.GetValueOrDefault(pt.T.ToLowerInvariant())?.Value as string : pt.T;
         if (string.IsNullOrEmpty(path)) throw new SqlErr(3201, "Cannot open backup device ''.");
+        // SQL Server runs on Windows, where a backslash separates folders as a slash does.
+        path = path.Replace('\\', '/');
         bool current = db.Equals(Database, StringComparison.OrdinalIgnoreCase);
         if (backup)
         {
