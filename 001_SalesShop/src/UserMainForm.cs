@@ -354,11 +354,10 @@ namespace SalesShop
         private string agent = "";
         private string ProductDetail = "";
         /// <summary>
-        /// |DataDirectory| is resolved by ADO.NET to the application's data directory.
-        /// MultipleActiveResultSets lets several readers stay open on one connection at the same
-        /// time.
+        /// The shop's database that the logout backup copies: the program's own connection
+        /// setting, the one DataBase.con opens.
         /// </summary>
-        private string connect = @"Data Source=(LocalDB)\MSSQLLocalDB;AttachDbFilename=|DataDirectory|\AccessoriesManagement.mdf;Integrated Security=True;MultipleActiveResultSets=True;";
+        private string connect = System.Configuration.ConfigurationManager.ConnectionStrings["SalesShop"]?.ConnectionString;
         private int ReportStockshift = 0;
         private int StockReport = 0;
         private int AuditingReport = 0;

@@ -9,8 +9,11 @@ namespace SalesShop.Tests
     [Collection("db")]
     public class MainWindowTests : IDisposable
     {
+        readonly Database db;
+
         public MainWindowTests(Database db)
         {
+            this.db = db;
             foreach (string table in new[] { "Amc_tbl", "UserManagement_tbl", "Income_tbl", "TrailUserRegistration_tbl" })
                 Database.Execute("DELETE FROM " + table);
             Database.Execute("DELETE FROM pwd_tbl");
@@ -149,6 +152,25 @@ namespace SalesShop.Tests
             Ui.Get<Control>(main, "Contact_txt").Text = "9000000002";
             Ui.Answering(() => Ui.Click(main, "ShopInfoUpdate_btn_Click"));
             Assert.Equal("New Shop", Database.Scalar("select top 1 shopname from PrintInfo_tbl"));
+        }
+
+        [Fact]
+        public void LoggingOutBacksTheDatabaseUpIntoTheStoredBackupFolder()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "salesshop-backup-" + Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(folder);
+            Database.Execute("DELETE FROM DatabasePath_tbl");
+            Database.Execute("insert into DatabasePath_tbl values(@path)", ("@path", folder));
+            var main = Open(() => new UserMainForm("Admin", "admin"));
+            // The program's setting names the shop's database; here it is the test's stand-in.
+            main.GetType().GetField("connect", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(main, db.ConnectionString);
+
+            Ui.Answering(() =>
+            {
+                Ui.Click(main, "Yesclose_btn_Click");
+                for (int i = 0; i < 100 && System.IO.Directory.GetFiles(folder, "*.bak").Length == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
+            });
+            Assert.Single(System.IO.Directory.GetFiles(folder, "*AccessoriesManagement.bak"));
         }
 
         [Fact]
