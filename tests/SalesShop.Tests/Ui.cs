@@ -25,6 +25,21 @@ namespace SalesShop.Tests
         public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
         /// <summary>
+        /// Raises an event of a control or component as the control itself does (its protected
+        /// On{Event}), so that exactly the handlers its designer attached run, and none if unwired.
+        /// </summary>
+        public static void Raise(object sender, string evt, EventArgs e) =>
+            Types(sender).SelectMany(t => t.GetMethods(All))
+                .First(m => m.Name == "On" + evt && m.GetParameters().Length == 1 && m.GetParameters()[0].ParameterType.IsInstanceOfType(e))
+                .Invoke(sender, new object[] { e });
+
+        /// <summary>Presses a control of a form (button, icon, picture) by its field name.</summary>
+        public static void Press(object form, string control) => Raise(Get<object>(form, control), "Click", EventArgs.Empty);
+
+        /// <summary>Presses a key in a control of a form, as its KeyDown handlers see it.</summary>
+        public static void Key(object form, string control, Keys key) => Raise(Get<object>(form, control), "KeyDown", new KeyEventArgs(key));
+
+        /// <summary>
         /// Runs a job while answering every message box it shows with the box's default button
         /// (OK, Yes), as a person pressing Enter would; returns each box's caption and text.
         /// </summary>
