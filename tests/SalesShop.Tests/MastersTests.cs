@@ -21,7 +21,7 @@ namespace SalesShop.Tests
 
         static T Open<T>(T form) where T : Form { form.Show(); Application.DoEvents(); return form; }
         static void Text(Form f, string field, string value) => Ui.Get<Control>(f, field).Text = value;
-        static string Save(Form f) => Answer(() => Ui.Click(f, "Save_btn_Click"));
+        static string Save(Form f) => Answer(() => Ui.Press(f, "Save_btn"));
 
         // One column of every row a query returns, read by name as the program reads it.
         static List<string> Column(string sql, string column)
@@ -71,7 +71,7 @@ namespace SalesShop.Tests
 
                 var rows = Ui.Get<DataGridView>(f, "dataGridView1");
                 int row = rows.Rows.Cast<DataGridViewRow>().Single(r => r.Cells["AgentName"].Value.ToString() == "Sri Traders").Index;
-                Ui.Call(f, "dataGridView1_CellDoubleClick", rows, new DataGridViewCellEventArgs(0, row));
+                Ui.Raise(rows, "CellDoubleClick", new DataGridViewCellEventArgs(0, row));
                 Text(f, "Mobile_txt", "9000000002");
                 Assert.Equal("Information..!!", Save(f));
             }

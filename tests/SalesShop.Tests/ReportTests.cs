@@ -71,7 +71,7 @@ namespace SalesShop.Tests
             using (var form = new OldBillReport())
             {
                 Dates(form, new DateTime(2024, 3, 5), new DateTime(2024, 3, 5));
-                Ui.Click(form, "Search_btn_Click");
+                Ui.Press(form, "Search_btn");
                 Assert.Equal(1, Ui.Get<DataGridView>(form, "dataGridView1").Rows.Count);
                 Assert.Equal("1", Text(form, "Count_txt"));
                 Assert.Equal("150.00", Text(form, "TotTaxable_txt"));
@@ -81,7 +81,7 @@ namespace SalesShop.Tests
                 Assert.Equal("177.00", Text(form, "Total_txt"));
 
                 Dates(form, new DateTime(2024, 3, 7), new DateTime(2024, 3, 8));
-                Ui.Click(form, "Search_btn_Click");
+                Ui.Press(form, "Search_btn");
                 Assert.Equal(0, Ui.Get<DataGridView>(form, "dataGridView1").Rows.Count);
                 Assert.Equal("0", Text(form, "Count_txt"));
                 Assert.Equal("0.00", Text(form, "Total_txt"));
@@ -99,11 +99,11 @@ namespace SalesShop.Tests
             {
                 form.Show();
                 Dates(form, new DateTime(2024, 3, 5), new DateTime(2024, 3, 5));
-                Ui.Click(form, "Search_btn_Click");
+                Ui.Press(form, "Search_btn");
                 var grid = Ui.Get<DataGridView>(form, "dataGridView1");
                 grid.CurrentCell = grid.Rows[0].Cells[0];
-                Ui.Call(form, "dataGridView1_CellClick", grid, new DataGridViewCellEventArgs(0, 0));
-                Ui.Answering(() => Ui.Click(form, "Delete_btn_Click"));
+                Ui.Raise(grid, "CellClick", new DataGridViewCellEventArgs(0, 0));
+                Ui.Answering(() => Ui.Press(form, "Delete_btn"));
 
                 Assert.Equal(0L, Convert.ToInt64(Database.Scalar("select count(*) from SalesRound_tbl where serialno='1'")));
                 Assert.Equal(0L, Convert.ToInt64(Database.Scalar("select count(*) from SalesDetails_tbl where serialno='1'")));
@@ -122,10 +122,10 @@ namespace SalesShop.Tests
             {
                 report.Show();
                 Dates(report, new DateTime(2024, 3, 5), new DateTime(2024, 3, 5));
-                Ui.Click(report, "Search_btn_Click");
+                Ui.Press(report, "Search_btn");
                 var grid = Ui.Get<DataGridView>(report, "dataGridView1");
                 grid.CurrentCell = grid.Rows[0].Cells[0];
-                Ui.Call(report, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+                Ui.Raise(grid, "CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
                 var details = Application.OpenForms.OfType<OldBillDetails>().Single();
                 try
                 {
@@ -135,7 +135,7 @@ namespace SalesShop.Tests
                     Assert.Equal("13.50", Text(details, "CGSTAmt"));
                     Assert.Equal("13.50", Text(details, "CGST9_txt"));
 
-                    Action<PrintPageEventArgs> page = e => Ui.Call(details, "printDocument1_PrintPage", details, e);
+                    Action<PrintPageEventArgs> page = e => Ui.Raise(Ui.Get<PrintDocument>(details, "printDocument1"), "PrintPage", e);
                     Bitmap first = Page(page);
                     Ui.Get<Control>(details, "BillNo_txt").Text = "8";
                     Bitmap otherBillNo = Page(page);
@@ -162,7 +162,7 @@ namespace SalesShop.Tests
             using (var form = new PurchaseReport())
             {
                 Dates(form, new DateTime(2024, 3, 6), new DateTime(2024, 3, 6));
-                Ui.Click(form, "Search_btn_Click");
+                Ui.Press(form, "Search_btn");
                 var grid = Ui.Get<DataGridView>(form, "dataGridView1");
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal("Agent B", grid.Rows[0].Cells[3].Value);
@@ -171,11 +171,11 @@ namespace SalesShop.Tests
                 Assert.Equal("45.00", Text(form, "CGST_txt"));
                 Assert.Equal("590.00", Text(form, "Total_txt"));
                 var more = new bool[1];
-                Page(e => Ui.Call(form, "printDocument1_PrintPage", form, e), more);
+                Page(e => Ui.Raise(Ui.Get<PrintDocument>(form, "printDocument1"), "PrintPage", e), more);
                 Assert.False(more[0]);
 
                 Dates(form, new DateTime(2024, 3, 1), new DateTime(2024, 3, 2));
-                Ui.Click(form, "Search_btn_Click");
+                Ui.Press(form, "Search_btn");
                 Assert.Equal(0, grid.Rows.Count);
                 Assert.Equal("0.00", Text(form, "Total_txt"));
             }
@@ -189,7 +189,7 @@ namespace SalesShop.Tests
             using (var form = new AddStockReport())
             {
                 Dates(form, new DateTime(2024, 3, 5), new DateTime(2024, 3, 5));
-                Ui.Click(form, "Search_btn_Click");
+                Ui.Press(form, "Search_btn");
                 Assert.Equal(1, Ui.Get<DataGridView>(form, "dataGridView1").Rows.Count);
                 Assert.Equal("236.00", Text(form, "Total_txt"));
             }
@@ -216,7 +216,7 @@ namespace SalesShop.Tests
                 grid.Rows[0].Selected = true;
                 typeof(AgentReportDetails).GetField("printstatus", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(form, "Barcode");
                 var more = new bool[1];
-                Bitmap label = Page(e => Ui.Call(form, "TagSelectPrint_PrintPage", form, e), more);
+                Bitmap label = Page(e => Ui.Raise(Ui.Get<PrintDocument>(form, "TagSelectPrint"), "PrintPage", e), more);
                 Assert.True(more[0]);
                 Assert.Equal("1", Text(form, "Totqty_txt"));
                 Assert.Equal("Print", Database.Scalar("select printstatus from StockMng_tbl where serialno=5"));

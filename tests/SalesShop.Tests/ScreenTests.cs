@@ -19,10 +19,11 @@ namespace SalesShop.Tests
 
         static T Get<T>(object form, string name) => Ui.Get<T>(form, name);
 
-        // Runs a handler, closing the message box it shows as a person pressing Enter would, and
-        // returns the box's caption (null for none).
-        static string Click(Form form, string handler) =>
-            Ui.Answering(() => Ui.Click(form, handler)).Select(b => b.Caption).FirstOrDefault();
+        // Presses a button of the screen (found by its name, as the list screens add theirs),
+        // closing the message box it shows as a person pressing Enter would, and returns the
+        // box's caption (null for none).
+        static string Press(Form form, string button) =>
+            Ui.Answering(() => Ui.Raise(form.Controls.Find(button, true).Single(), "Click", EventArgs.Empty)).Select(b => b.Caption).FirstOrDefault();
 
         static T Open<T>(T form) where T : Form { form.Show(); Application.DoEvents(); return form; }
 
@@ -30,13 +31,13 @@ namespace SalesShop.Tests
         {
             var fields = Get<Dictionary<string, Control>>(form, "fields");
             for (int i = 0; i < values.Length; i += 2) fields[values[i]].Text = values[i + 1];
-            return Click(form, "Save_btn_Click");
+            return Press(form, "Save_btn");
         }
 
         static string Show(ListReport report, string filter = "")
         {
             Get<ComboBox>(report, "Filter_combo").Text = filter;
-            Click(report, "Show_btn_Click");
+            Press(report, "Show_btn");
             return Get<Label>(report, "Total_lbl").Text;
         }
 
@@ -135,7 +136,7 @@ namespace SalesShop.Tests
             using (var r = Open(new BarcodeGenNew("Admin", "admin")))
             {
                 Show(r);
-                Click(r, "Generate_btn_Click");
+                Press(r, "Generate_btn");
             }
             Assert.Equal(DateTime.Now.ToString("yyMM") + "42", Database.Scalar("select barcode from Item_tbl where name='Pen'"));
         }
