@@ -176,10 +176,10 @@ namespace SalesShop.Tests
             Ui.Get<ComboBox>(form, "ProdName1_txt").Text = typed;
             var suggestions = Ui.Get<DataGridView>(form, "NewDataGridView1");
             suggestions.CurrentCell = suggestions.Rows[0].Cells[0];
-            QuotationTests.Enter(form, "NewDataGridView1_KeyDown");
-            QuotationTests.Enter(form, "UnitPrice1_txt_KeyDown");
+            Ui.Key(form, "NewDataGridView1", Keys.Return);
+            Ui.Key(form, "UnitPrice1_txt", Keys.Return);
             Ui.Get<TextBox>(form, "ShachetQty_txt").Text = qty;
-            QuotationTests.Enter(form, "ShachetQty_txt_KeyDown");
+            Ui.Key(form, "ShachetQty_txt", Keys.Return);
         }
 
         static double Stock(string name) => Convert.ToDouble(Database.Scalar("select qty from Item_tbl where name=@n", ("@n", name)));
@@ -193,7 +193,7 @@ namespace SalesShop.Tests
                 AddLine(form, "QS So", "3");
                 AddLine(form, "QS Oi", "2");
                 Assert.Equal("360.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
-                Assert.Equal(new[] { "Information..!!" }, QuotationTests.Answering(() => Ui.Click(form, "Save1_btn_Click")));
+                Assert.Equal(new[] { "Information..!!" }, QuotationTests.Answering(() => Ui.Press(form, "Save1_btn")));
                 Assert.Equal(0, Ui.Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
             }
             string serial = Database.Scalar("select max(serialno) from TempSalesSerial_tbl").ToString();
@@ -212,10 +212,10 @@ namespace SalesShop.Tests
             {
                 Ui.Get<ComboBox>(form, "ProdName1_txt").Text = "No Such Thing";
                 Assert.False(Ui.Get<DataGridView>(form, "NewDataGridView1").Visible);
-                QuotationTests.Enter(form, "ProdName1_txt_KeyDown_1");
-                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => QuotationTests.Enter(form, "ShachetQty_txt_KeyDown")));
+                Ui.Key(form, "ProdName1_txt", Keys.Return);
+                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => Ui.Key(form, "ShachetQty_txt", Keys.Return)));
                 Assert.Equal(0, Ui.Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
-                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => Ui.Click(form, "Save1_btn_Click")));
+                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => Ui.Press(form, "Save1_btn")));
             }
         }
 
@@ -226,7 +226,7 @@ namespace SalesShop.Tests
             {
                 g.Clear(Color.White);
                 var e = new PrintPageEventArgs(g, new Rectangle(10, 10, 807, 1149), new Rectangle(0, 0, 827, 1169), new PageSettings());
-                Assert.Empty(QuotationTests.Answering(() => Ui.Call(form, "A5NONGSTPRINT_PrintPage", form, e)));
+                Assert.Empty(QuotationTests.Answering(() => Ui.Raise(Ui.Get<PrintDocument>(form, "A5NONGSTPRINT"), "PrintPage", e)));
             }
             return page;
         }

@@ -33,17 +33,16 @@ namespace SalesShop.Tests
         }
 
         static T Get<T>(Form form, string name) => Ui.Get<T>(form, name);
-        static void Key(Form form, string handler, Keys key) => Ui.Call(form, handler, form, new KeyEventArgs(key));
 
         // One bill line the way the cashier enters it: code, Enter, quantity, Enter, discount, Enter, Add.
         static void Line(Form form, string barcode, int qty)
         {
             Get<Control>(form, "ProdId1_txt").Text = barcode;
-            Key(form, "ProdId1_txt_KeyDown", Keys.Return);
+            Ui.Key(form, "ProdId1_txt", Keys.Return);
             Get<Control>(form, "ShachetQty_txt").Text = qty.ToString();
-            Key(form, "ShachetQty_txt_KeyDown", Keys.Return);
-            Key(form, "CurDis_txt_KeyDown", Keys.Return);
-            Ui.Click(form, "Add1_btn_Click");
+            Ui.Key(form, "ShachetQty_txt", Keys.Return);
+            Ui.Key(form, "CurDis_txt", Keys.Return);
+            Ui.Press(form, "Add1_btn");
         }
 
         // The screens are shown, as the main window opens them: the date picker has its text only then.
@@ -64,7 +63,7 @@ namespace SalesShop.Tests
                     Get<Control>(form, "CustomerName1_txt").Text = "Ravi";
                     Line(form, "101", 2);
                     Line(form, "102", 3);
-                    Ui.Click(form, "Save1_btn_Click");
+                    Ui.Press(form, "Save1_btn");
                 }
             });
             return serial;
@@ -99,7 +98,7 @@ namespace SalesShop.Tests
             using (var form = NewSale())
             {
                 Get<Control>(form, "CustomerName1_txt").Text = "Ravi";
-                Ui.Answering(() => Ui.Click(form, "Save1_btn_Click"));
+                Ui.Answering(() => Ui.Press(form, "Save1_btn"));
             }
             Assert.Equal(0, Num("select count(*) from SalesRound_tbl"));
             Assert.Equal(0, Num("select count(*) from SalesDetails_tbl"));
@@ -115,16 +114,16 @@ namespace SalesShop.Tests
                 using (var form = Shown(new SalesEdit("Admin", "admin")))
                 {
                     Get<Control>(form, "SerialNo_txt").Text = serial;
-                    Key(form, "SerialNo_txt_KeyDown", Keys.Return);
+                    Ui.Key(form, "SerialNo_txt", Keys.Return);
                     var grid = Get<DataGridView>(form, "SaleBill1_Grid");
                     loaded = grid.Rows.Count;
                     foreach (DataGridViewRow row in grid.Rows)
                         if (row.Cells["ProductName"].Value.ToString() == "Pen")
                         {
                             row.Cells["qty"].Value = "5";
-                            Ui.Call(form, "SaleBill1_Grid_CellEndEdit", grid, new DataGridViewCellEventArgs(row.Cells["qty"].ColumnIndex, row.Index));
+                            Ui.Raise(grid, "CellEndEdit", new DataGridViewCellEventArgs(row.Cells["qty"].ColumnIndex, row.Index));
                         }
-                    Ui.Click(form, "Save1_btn_Click");
+                    Ui.Press(form, "Save1_btn");
                 }
             });
             Assert.Equal(2, loaded);
@@ -165,7 +164,7 @@ namespace SalesShop.Tests
             using (var g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.White);
-                Ui.Call(form, "print3inch_PrintPage", form, new PrintPageEventArgs(g, new Rectangle(0, 0, 300, 1200), new Rectangle(0, 0, 300, 1200), new PageSettings()));
+                Ui.Raise(Get<PrintDocument>(form, "print3inch"), "PrintPage", new PrintPageEventArgs(g, new Rectangle(0, 0, 300, 1200), new Rectangle(0, 0, 300, 1200), new PageSettings()));
             }
             return bmp;
         }
