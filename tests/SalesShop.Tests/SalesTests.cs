@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Windows.Forms;
 using SalesShop.Sales;
 using Xunit;
@@ -90,6 +91,35 @@ namespace SalesShop.Tests
             // The next bill takes the next number.
             using (var form = NewSale())
                 Assert.Equal((int.Parse(serial) + 1).ToString(), Get<Control>(form, "SerialNo_txt").Text);
+        }
+
+        [Fact]
+        public void CustomerPickedFromTheContactSuggestionsIsBilledAndTheFirstBillIsCash()
+        {
+            Database.Execute("delete from CustomerDetails_tbl");
+            Database.Execute("insert into CustomerDetails_tbl(cusid,name,mobile,points,visits,address) values('C7','Kumar','9876500000',0,0,'Main St')");
+            string serial = null;
+            var boxes = Ui.Answering(() =>
+            {
+                using (var form = NewSale())
+                {
+                    serial = Get<Control>(form, "SerialNo_txt").Text;
+                    Get<Control>(form, "Contact1_txt").Text = "98765";
+                    var suggestions = Get<DataGridView>(form, "dataGridView7");
+                    suggestions.CurrentCell = suggestions.Rows[0].Cells[0];
+                    Ui.Key(form, "dataGridView7", Keys.Return);
+                    Assert.Equal("Kumar", Get<Control>(form, "CustomerName1_txt").Text);
+                    Line(form, "101", 1);
+                    Ui.Press(form, "Save1_btn");
+                    // The cleared bill keeps none of the saved bill's tax.
+                    Assert.Equal("0", Get<Control>(form, "CGSTTot_txt").Text);
+                    Assert.Equal("0.00", Get<Control>(form, "SGST9_txt").Text);
+                }
+            });
+            Assert.Equal(new[] { "Information..!!" }, boxes.Select(b => b.Caption));
+            Assert.Equal("C7", Database.Scalar("select cuscard from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
+            Assert.Equal("9876500000", Database.Scalar("select Contact from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
+            Assert.Equal("CASH", Database.Scalar("select cashtype from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
         }
 
         [Fact]

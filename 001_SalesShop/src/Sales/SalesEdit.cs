@@ -90,6 +90,9 @@ namespace SalesShop.Sales
                         // to entering items.
                         dataGridView7.Visible = false;
                         ProdName1_txt.Focus();
+                        // Setting the contact refills this grid, so the walk over its rows stops
+                        // here.
+                        break;
                     }
                 }
 
@@ -131,6 +134,7 @@ namespace SalesShop.Sales
 
                             dataGridView7.Visible = false;
                             ProdName1_txt.Focus();
+                            break;
                         }
                     }
                 }

@@ -72,6 +72,9 @@ namespace SalesShop.Sales
                         // to entering items.
                         dataGridView7.Visible = false;
                         ProdName1_txt.Focus();
+                        // Setting the contact refills this grid, so the walk over its rows stops
+                        // here.
+                        break;
                     }
                 }
 
@@ -113,6 +116,7 @@ namespace SalesShop.Sales
 
                             dataGridView7.Visible = false;
                             ProdName1_txt.Focus();
+                            break;
                         }
                     }
                 }
@@ -1303,6 +1307,12 @@ namespace SalesShop.Sales
             Cursor.Current = Cursors.WaitCursor;
 
             this.SaleBill1_Grid.Rows.Clear();
+
+            // The per-rate and total tax boxes are worked out again from the emptied grid, so the
+            // cleared bill keeps none of the last bill's tax.
+            CGSTCAL();
+
+            TotIgst_txt.Text = "0";
 
             this.SubTotal1_txt.Text = "";
 

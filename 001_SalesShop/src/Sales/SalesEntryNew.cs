@@ -400,6 +400,9 @@ namespace SalesShop.Sales
             this.salesstatus = salesstatus;
             CustomerName1_txt.Text = cusname;
             Contact1_txt.Text = contact;
+            // A new bill starts as cash, as the cleared bill does; a held sale's own payment type
+            // replaces it.
+            PaymentType_txt.Text = "CASH";
             // The held sale must load before the later setup calls run, so it is loaded here.
             // Hiding Tempsave_btn keeps a reloaded sale from being held a second time from this
             // screen.
