@@ -157,6 +157,9 @@ namespace SalesShop.Tests
                 Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,cat) values ('QS Soap','9201','3401',45,10,2.5,2.5,0,40,'Bath')");
                 Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,cat) values ('QS Oil','9202','1512',130,5,6,6,0,120,'Food')");
             }
+            // QS Soap's stock lot, as a purchase leaves it.
+            Database.Execute("delete from StockMng_tbl where barcode='92010'");
+            Database.Execute("insert into StockMng_tbl(prodname,barcode,puramount,salesamount,wholesaleamount,mrp,qty,curstock,cgstperc,sgstperc,cessperc,itemid) values('QS Soap','92010',30,40,40,45,10,10,2.5,2.5,0,'9201')");
             // Row 2 of Permissions_tbl: the shop keeps stock.
             Database.Execute("delete from Permissions_tbl where id=2");
             Database.Execute("SET IDENTITY_INSERT Permissions_tbl ON; insert into Permissions_tbl(id,status) values(2,'true'); SET IDENTITY_INSERT Permissions_tbl OFF");
@@ -203,6 +206,17 @@ namespace SalesShop.Tests
             Assert.Equal("1512", Database.Scalar("select Hsn from TempSalesDetails_tbl where SalesSerialno=@s and prodname='QS Oil'", ("@s", serial)));
             Assert.Equal(soap - 3, Stock("QS Soap"));
             Assert.Equal(oil - 2, Stock("QS Oil"));
+            // The new-sale screen shows the lot's stock less the quick sale.
+            Ui.Answering(() =>
+            {
+                using (var bill = new SalesEntryNew("Admin", "Admin", "admin", "", "", "", "", ""))
+                {
+                    bill.Show();
+                    Ui.Get<Control>(bill, "ProdId1_txt").Text = "92010";
+                    Ui.Key(bill, "ProdId1_txt", Keys.Return);
+                    Assert.Equal("7", Ui.Get<Control>(bill, "Stock_lbl").Text);
+                }
+            });
         }
 
         [Fact]

@@ -192,7 +192,7 @@ namespace SalesShop.Sales
         /// <summary>
         /// Saves the quick sale under the next temp-sales number: one TempSalesRound_tbl row with
         /// the totals and one TempSalesDetails_tbl row a line, takes the quantities off the item
-        /// stock where the shop keeps stock (Permissions_tbl row 2 "true"), prints the A5 bill when
+        /// and its stock lot where the shop keeps stock (Permissions_tbl row 2 "true"), prints the A5 bill when
         /// sales printing is on, and starts the next sale. As in the sales bill, an unpaid balance
         /// needs a customer name.
         /// </summary>
@@ -258,7 +258,10 @@ namespace SalesShop.Sales
 
                             if (keepstock)
                             {
-                                SqlCommand cmd5 = new SqlCommand("update item_tbl set qty=isnull(qty,0)-@qty where name=@name", DataBase.con);
+                                // The item's stock, and the stock lot the sales screens sell from:
+                                // as the new-sale screen picks a lot for an item, the newest lot
+                                // of that name with stock left.
+                                SqlCommand cmd5 = new SqlCommand("update item_tbl set qty=isnull(qty,0)-@qty where name=@name update StockMng_tbl set curstock=curstock-@qty where barcode=(select top 1 barcode from StockMng_tbl where prodname=@name and curstock!=0 order by id desc)", DataBase.con);
                                 cmd5.Parameters.AddWithValue("@qty", Convert.ToDouble(qty));
                                 cmd5.Parameters.AddWithValue("@name", prodname);
                                 cmd5.ExecuteNonQuery();
