@@ -13,7 +13,7 @@ namespace SalesShop.Tests
     {
         public SalesTests(Database db)
         {
-            foreach (string table in new[] { "SalesRound_tbl", "SalesDetails_tbl", "SalesPayment_tbl", "Item_tbl", "StockMng_tbl", "Permissions_tbl", "GstDetails_tbl", "Income_tbl" })
+            foreach (string table in new[] { "SalesRound_tbl", "SalesDetails_tbl", "SalesPayment_tbl", "Item_tbl", "StockMng_tbl", "Permissions_tbl", "GstDetails_tbl", "Income_tbl", "TempSalesRound_tbl", "TempSalesDetails_tbl" })
                 Database.Execute("delete from " + table);
             // Row id 2 of Permissions_tbl lets bill lines be added and stock be reduced.
             Database.Execute("SET IDENTITY_INSERT Permissions_tbl ON");
@@ -120,6 +120,38 @@ namespace SalesShop.Tests
             Assert.Equal("C7", Database.Scalar("select cuscard from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
             Assert.Equal("9876500000", Database.Scalar("select Contact from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
             Assert.Equal("CASH", Database.Scalar("select cashtype from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
+        }
+
+        [Fact]
+        public void HeldBillIsListedOnTempSalesAndBroughtBackToBeSaved()
+        {
+            Ui.Answering(() =>
+            {
+                using (var form = NewSale())
+                {
+                    Get<Control>(form, "CustomerName1_txt").Text = "Hema";
+                    Line(form, "101", 2);
+                    Ui.Press(form, "Tempsave_btn");
+                    Assert.Equal(0, Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
+                }
+            });
+            Assert.Equal(0, Num("select count(*) from SalesRound_tbl"));
+            Assert.Equal(10, Num("select curstock from StockMng_tbl where barcode='101'"));
+            using (var quick = Shown(new QuickSales("Admin", "admin")))
+            {
+                var held = Get<DataGridView>(quick, "TempSales_Grid");
+                Assert.Equal("Hema", held.Rows[0].Cells["cusname"].Value);
+                Ui.Raise(held, "CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+            }
+            using (var bill = Application.OpenForms.OfType<SalesEntryNew>().Last())
+            {
+                Assert.Equal("Hema", Get<Control>(bill, "CustomerName1_txt").Text);
+                Assert.Equal("2", Get<DataGridView>(bill, "SaleBill1_Grid").Rows[0].Cells["Qty"].Value);
+                Assert.Equal(new[] { "Information..!!" }, Ui.Answering(() => Ui.Press(bill, "Save1_btn")).Select(b => b.Caption));
+            }
+            Assert.Equal(236, Num("select finalamount from SalesRound_tbl where cusname='Hema'"), 2);
+            Assert.Equal(8, Num("select curstock from StockMng_tbl where barcode='101'"));
+            Assert.Equal(0, Num("select count(*) from TempSalesRound_tbl"));
         }
 
         [Fact]

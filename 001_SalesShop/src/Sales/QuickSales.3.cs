@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
@@ -8,7 +9,7 @@ namespace SalesShop.Sales
     // The quick (temp) sale's own fields, start, shop details, line add and save, written after
     // their twins in Quotationentry and SalesEntryNew: a quick sale has no GST, its lines are
     // typed or picked by name, and it is kept in the temp-sales tables that SalesEntryNew
-    // reloads as a held sale.
+    // reloads as a held sale; the screen lists those sales and opens one there.
     public partial class QuickSales : Form
     {
         string role;
@@ -60,6 +61,34 @@ namespace SalesShop.Sales
             {
                 ProdName1_txt.Items.Add(dr[0]);
             }
+            tempsales();
+        }
+
+        /// <summary>
+        /// Lists the sales kept in the temp-sales tables, quick sales and bills held on the
+        /// new-sale screen, newest first.
+        /// </summary>
+        void tempsales()
+        {
+            SqlDataAdapter da = new SqlDataAdapter("select serialno,cusname,Contact,cuscard,finalamount from TempSalesRound_tbl order by id desc", DataBase.con);
+            DataTable dt = new DataTable();
+            da.Fill(dt);
+            TempSales_Grid.DataSource = dt;
+        }
+
+        /// <summary>
+        /// A double-click on a listed sale brings it back on the new-sale screen, which reloads it
+        /// from the temp-sales tables by its number, customer and contact.
+        /// </summary>
+        private void TempSales_Grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            DataGridViewRow row = TempSales_Grid.Rows[e.RowIndex];
+            SalesEntryNew held = new SalesEntryNew(role, role, username, row.Cells["serialno"].Value.ToString(), row.Cells["cusname"].Value.ToString(), row.Cells["Contact"].Value.ToString(), row.Cells["cuscard"].Value.ToString(), "Tempsales");
+            held.Show();
         }
 
         /// <summary>
@@ -288,6 +317,7 @@ namespace SalesShop.Sales
                         NoOfItem1_lbl.Text = "0";
                         FinalAmount1_lbl.Text = "0.00";
                         PaidAmount_txt.Text = "0";
+                        tempsales();
                         ProdName1_txt.Focus();
                     }
                     else

@@ -66,8 +66,11 @@ namespace SalesShop.Sales
             this.column15 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cgstperc = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.A5NONGSTPRINT = new System.Drawing.Printing.PrintDocument();
+            this.label14 = new Guna.UI2.WinForms.Guna2HtmlLabel();
+            this.TempSales_Grid = new Guna.UI2.WinForms.Guna2DataGridView();
             ((System.ComponentModel.ISupportInitialize)(this.NewDataGridView1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.SaleBill1_Grid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TempSales_Grid)).BeginInit();
             this.SuspendLayout();
             // 
             // label1
@@ -426,9 +429,29 @@ namespace SalesShop.Sales
             this.A5NONGSTPRINT.DocumentName = "A5NONGSTPRINT";
             this.A5NONGSTPRINT.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.A5NONGSTPRINT_PrintPage);
             // 
+            // label14
+            // 
+            this.label14.Location = new System.Drawing.Point(10, 528);
+            this.label14.Name = "label14";
+            this.label14.Size = new System.Drawing.Size(400, 18);
+            this.label14.Text = "Held Bills (double-click to bring one back)";
+            // 
+            // TempSales_Grid
+            // 
+            this.TempSales_Grid.Location = new System.Drawing.Point(10, 550);
+            this.TempSales_Grid.Name = "TempSales_Grid";
+            this.TempSales_Grid.Size = new System.Drawing.Size(975, 170);
+            this.TempSales_Grid.AllowUserToAddRows = false;
+            this.TempSales_Grid.ReadOnly = true;
+            this.TempSales_Grid.RowHeadersVisible = false;
+            this.TempSales_Grid.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+            this.TempSales_Grid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.TempSales_Grid.TabStop = false;
+            this.TempSales_Grid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.TempSales_Grid_CellDoubleClick);
+            // 
             // QuickSales
             // 
-            this.ClientSize = new System.Drawing.Size(1000, 530);
+            this.ClientSize = new System.Drawing.Size(1000, 730);
             this.Controls.Add(this.NewDataGridView1);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label2);
@@ -458,10 +481,13 @@ namespace SalesShop.Sales
             this.Controls.Add(this.FinalAmount1_lbl);
             this.Controls.Add(this.PaidAmount_txt);
             this.Controls.Add(this.Save1_btn);
+            this.Controls.Add(this.label14);
+            this.Controls.Add(this.TempSales_Grid);
             this.Name = "QuickSales";
             this.Text = "Quick Sales";
             ((System.ComponentModel.ISupportInitialize)(this.NewDataGridView1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.SaleBill1_Grid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TempSales_Grid)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -516,5 +542,7 @@ namespace SalesShop.Sales
         private System.Windows.Forms.DataGridViewTextBoxColumn column15;
         private System.Windows.Forms.DataGridViewTextBoxColumn cgstperc;
         private System.Drawing.Printing.PrintDocument A5NONGSTPRINT;
+        private Guna.UI2.WinForms.Guna2HtmlLabel label14;
+        private Guna.UI2.WinForms.Guna2DataGridView TempSales_Grid;
     }
 }

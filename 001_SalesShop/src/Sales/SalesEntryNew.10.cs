@@ -11,9 +11,9 @@ using PdfSharp.Pdf;
 
 namespace SalesShop.Sales
 {
-    // The new-sale screen's save, delete and PDF export, written after their twins in SalesEdit:
-    // where the edit rewrites a saved bill, a new sale takes the next serial number and inserts
-    // the bill.
+    // The new-sale screen's save, hold, delete and PDF export, written after their twins in
+    // SalesEdit: where the edit rewrites a saved bill, a new sale takes the next serial number and
+    // inserts the bill; a held bill goes into the temp-sales tables instead.
     public partial class SalesEntryNew : Form
     {
         /// <summary>
@@ -378,6 +378,15 @@ namespace SalesShop.Sales
                             }
                         }
 
+                        // A held bill brought back is billed now, so it leaves the temp-sales
+                        // tables.
+                        if (salesstatus == "Tempsales")
+                        {
+                            SqlCommand cmdheld = new SqlCommand("delete from TempSalesRound_tbl where serialno=@serialno delete from TempSalesDetails_tbl where serialno=@serialno", DataBase.con);
+                            cmdheld.Parameters.AddWithValue("@serialno", (object)recno ?? "");
+                            cmdheld.ExecuteNonQuery();
+                        }
+
                         MessageBox.Show("Successfully Saved...", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                         // The next bill starts empty, with the next serial number.
@@ -403,6 +412,94 @@ namespace SalesShop.Sales
             catch (Exception ex)
             {
                 MessageBox.Show("Exception " + ex?.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Holds the bill: keeps it in the temp-sales tables under the next TempSalesSerial_tbl
+        /// number, as the quick sale does, one TempSalesRound_tbl row with the customer and totals
+        /// and one TempSalesDetails_tbl row a line, as getdetails reads them back when the held
+        /// bill is opened from the Temp Sales screen; then clears the screen. Stock is taken when
+        /// the bill is saved.
+        /// </summary>
+        private void Tempsave_btn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (NetAmount1_txt.Text != "" & SaleBill1_Grid.Rows.Count != 0)
+                {
+                    SqlCommand cmdlast = new SqlCommand("select top 1 serialno from TempSalesSerial_tbl order by serialno desc", DataBase.con);
+                    string tempserial = (Convert.ToInt64(cmdlast.ExecuteScalar()) + 1).ToString();
+                    SqlCommand cmdserial = new SqlCommand("insert into TempSalesSerial_tbl values(@serialno)", DataBase.con);
+                    cmdserial.Parameters.AddWithValue("@serialno", tempserial);
+                    cmdserial.ExecuteNonQuery();
+                    string dt = Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd");
+
+                    decimal sumcess = 0;
+                    foreach (DataGridViewRow row in SaleBill1_Grid.Rows)
+                    {
+                        sumcess += Convert.ToDecimal(row.Cells["cessamount"].Value);
+                        string qry1 = "insert into TempSalesDetails_tbl(serialno,cusname,dt,prodname,mrp,unitprc,qty,amount,cgstperc,cgstamount,sgstperc,sgstamount,taxable,cessperc,cessamount,curdis,disamnt,prodid,SalesSerialno) values(@serialno,@cusname,@dt,@prodname,@mrp,@unitprc,@qty,@amount,@cgstperc,@cgstamount,@sgstperc,@sgstamount,@taxable,@cessperc,@cessamount,@curdis,@disamnt,@prodid,@serialno)";
+                        SqlCommand cmd1 = new SqlCommand(qry1, DataBase.con);
+                        cmd1.Parameters.AddWithValue("@serialno", tempserial);
+                        cmd1.Parameters.AddWithValue("@cusname", CustomerName1_txt.Text);
+                        cmd1.Parameters.AddWithValue("@dt", dt);
+                        cmd1.Parameters.AddWithValue("@prodname", row.Cells["ProductName"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@mrp", row.Cells["mrprate"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@unitprc", row.Cells["Price"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@qty", row.Cells["Qty"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@amount", row.Cells["Amount"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@cgstperc", row.Cells["cgstperc"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@cgstamount", row.Cells["cgstamount"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@sgstperc", row.Cells["sgstperc"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@sgstamount", row.Cells["sgstamount"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@taxable", row.Cells["taxable"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@cessperc", row.Cells["cessperc"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@cessamount", row.Cells["cessamount"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@curdis", row.Cells["curdis"].Value.ToString());
+                        cmd1.Parameters.AddWithValue("@disamnt", (row.Cells["DisAmnt"].Value ?? "0").ToString());
+                        cmd1.Parameters.AddWithValue("@prodid", row.Cells["barcode"].Value.ToString());
+                        cmd1.ExecuteNonQuery();
+                    }
+
+                    // As in the save, the cess columns carry the IGST on an IGST bill; getdetails
+                    // turns IGST on again for a total other than 0.
+                    string qry = "insert into TempSalesRound_tbl(serialno,dt,cusname,itemcount,amount,finalamount,paid,remaining,cuscard,cashtype,state,statecode,gstno,transport,totigst,taxable,time,SalesSerialno,Contact,gstmethod,SalesType) values(@serialno,@dt,@cusname,@itemcount,@amount,@finalamount,@paid,@remaining,@cuscard,@cashtype,@state,@statecode,@gstno,@transport,@totigst,@taxable,@time,@serialno,@Contact,@gstmethod,@SalesType)";
+                    SqlCommand cmd = new SqlCommand(qry, DataBase.con);
+                    cmd.Parameters.AddWithValue("@serialno", tempserial);
+                    cmd.Parameters.AddWithValue("@dt", dt);
+                    cmd.Parameters.AddWithValue("@cusname", CustomerName1_txt.Text);
+                    cmd.Parameters.AddWithValue("@itemcount", NoOfItem1_lbl.Text);
+                    cmd.Parameters.AddWithValue("@amount", SubTotal1_txt.Text);
+                    cmd.Parameters.AddWithValue("@finalamount", FinalAmount1_lbl.Text);
+                    cmd.Parameters.AddWithValue("@paid", PaidAmount_txt.Text);
+                    cmd.Parameters.AddWithValue("@remaining", Remaining_txt.Text == "" ? "0" : Remaining_txt.Text);
+                    cmd.Parameters.AddWithValue("@cuscard", CusID1_txt.Text);
+                    cmd.Parameters.AddWithValue("@cashtype", PaymentType_txt.Text);
+                    cmd.Parameters.AddWithValue("@state", State_txt.Text);
+                    cmd.Parameters.AddWithValue("@statecode", StateCode_txt.Text);
+                    cmd.Parameters.AddWithValue("@gstno", GST_txt.Text);
+                    cmd.Parameters.AddWithValue("@transport", ModeOfTransport_txt.Text);
+                    cmd.Parameters.AddWithValue("@totigst", IGST_Check.Checked ? sumcess : 0);
+                    cmd.Parameters.AddWithValue("@taxable", FinalTaxableAmt_txt.Text);
+                    cmd.Parameters.AddWithValue("@time", DateTime.Now);
+                    cmd.Parameters.AddWithValue("@Contact", Contact1_txt.Text);
+                    cmd.Parameters.AddWithValue("@gstmethod", (object)gstmethod ?? "");
+                    cmd.Parameters.AddWithValue("@SalesType", Salestype_txt.Text);
+                    cmd.ExecuteNonQuery();
+
+                    MessageBox.Show("Successfully Saved...", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    Cancel1_btn_Click(sender, e);
+                }
+                else
+                {
+                    MessageBox.Show("Kindly Check Your Informations...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    ProdId1_txt.Focus();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Exception " + ex);
             }
         }
 

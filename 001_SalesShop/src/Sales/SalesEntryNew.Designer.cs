@@ -1506,6 +1506,7 @@ namespace SalesShop.Sales
             this.Tempsave_btn.Size = new System.Drawing.Size(84, 40);
             this.Tempsave_btn.TabIndex = 145;
             this.Tempsave_btn.Text = "Hold";
+            this.Tempsave_btn.Click += new System.EventHandler(this.Tempsave_btn_Click);
             // 
             // Print_txt
             // 
