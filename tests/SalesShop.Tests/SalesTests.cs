@@ -142,12 +142,14 @@ namespace SalesShop.Tests
                 var held = Get<DataGridView>(quick, "TempSales_Grid");
                 Assert.Equal("Hema", held.Rows[0].Cells["cusname"].Value);
                 Ui.Raise(held, "CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
-            }
-            using (var bill = Application.OpenForms.OfType<SalesEntryNew>().Last())
-            {
-                Assert.Equal("Hema", Get<Control>(bill, "CustomerName1_txt").Text);
-                Assert.Equal("2", Get<DataGridView>(bill, "SaleBill1_Grid").Rows[0].Cells["Qty"].Value);
-                Assert.Equal(new[] { "Information..!!" }, Ui.Answering(() => Ui.Press(bill, "Save1_btn")).Select(b => b.Caption));
+                using (var bill = Application.OpenForms.OfType<SalesEntryNew>().Last())
+                {
+                    Assert.Equal("Hema", Get<Control>(bill, "CustomerName1_txt").Text);
+                    Assert.Equal("2", Get<DataGridView>(bill, "SaleBill1_Grid").Rows[0].Cells["Qty"].Value);
+                    Assert.Equal(new[] { "Information..!!" }, Ui.Answering(() => Ui.Press(bill, "Save1_btn")).Select(b => b.Caption));
+                    bill.Close();
+                }
+                Assert.Equal(0, held.Rows.Count);
             }
             Assert.Equal(236, Num("select finalamount from SalesRound_tbl where cusname='Hema'"), 2);
             Assert.Equal(8, Num("select curstock from StockMng_tbl where barcode='101'"));

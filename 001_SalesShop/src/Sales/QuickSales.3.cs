@@ -78,7 +78,8 @@ namespace SalesShop.Sales
 
         /// <summary>
         /// A double-click on a listed sale brings it back on the new-sale screen, which reloads it
-        /// from the temp-sales tables by its number, customer and contact.
+        /// from the temp-sales tables by its number, customer and contact; the list is read again
+        /// when that screen closes, as its save takes the sale off the tables.
         /// </summary>
         private void TempSales_Grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -88,6 +89,7 @@ namespace SalesShop.Sales
             }
             DataGridViewRow row = TempSales_Grid.Rows[e.RowIndex];
             SalesEntryNew held = new SalesEntryNew(role, role, username, row.Cells["serialno"].Value.ToString(), row.Cells["cusname"].Value.ToString(), row.Cells["Contact"].Value.ToString(), row.Cells["cuscard"].Value.ToString(), "Tempsales");
+            held.FormClosed += (s, a) => { if (!IsDisposed) tempsales(); };
             held.Show();
         }
 
