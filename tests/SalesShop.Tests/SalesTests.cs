@@ -97,14 +97,14 @@ namespace SalesShop.Tests
         public void CustomerPickedFromTheContactSuggestionsIsBilledAndTheFirstBillIsCash()
         {
             Database.Execute("delete from CustomerDetails_tbl");
-            Database.Execute("insert into CustomerDetails_tbl(cusid,name,mobile,points,visits,address) values('C7','Kumar','9876500000',0,0,'Main St')");
+            Database.Execute("insert into CustomerDetails_tbl(cusid,name,mobile,points,visits,address) values('C7','Kumar','9123400000',0,0,'Main St')");
             string serial = null;
             var boxes = Ui.Answering(() =>
             {
                 using (var form = NewSale())
                 {
                     serial = Get<Control>(form, "SerialNo_txt").Text;
-                    Get<Control>(form, "Contact1_txt").Text = "98765";
+                    Get<Control>(form, "Contact1_txt").Text = "91234";
                     var suggestions = Get<DataGridView>(form, "dataGridView7");
                     suggestions.CurrentCell = suggestions.Rows[0].Cells[0];
                     Ui.Key(form, "dataGridView7", Keys.Return);
@@ -118,7 +118,7 @@ namespace SalesShop.Tests
             });
             Assert.Equal(new[] { "Information..!!" }, boxes.Select(b => b.Caption));
             Assert.Equal("C7", Database.Scalar("select cuscard from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
-            Assert.Equal("9876500000", Database.Scalar("select Contact from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
+            Assert.Equal("9123400000", Database.Scalar("select Contact from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
             Assert.Equal("CASH", Database.Scalar("select cashtype from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
         }
 
