@@ -223,9 +223,9 @@ namespace SalesShop.Sales
         /// <summary>
         /// Saves the quick sale under the next temp-sales number: one TempSalesRound_tbl row with
         /// the totals and one TempSalesDetails_tbl row a line, takes the quantities off the item
-        /// and its stock lot where the shop keeps stock (Permissions_tbl row 2 "true"), prints the A5 bill when
-        /// sales printing is on, and starts the next sale. As in the sales bill, an unpaid balance
-        /// needs a customer name.
+        /// and its stock lot where the shop keeps stock (Permissions_tbl row 2 "true"), prints the
+        /// A5 bill when sales printing is on, and starts the next sale. As in the sales bill, an
+        /// unpaid balance needs a customer name.
         /// </summary>
         private void Save1_btn_Click(object sender, EventArgs e)
         {
