@@ -157,6 +157,9 @@ namespace SalesShop.Tests
                 Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,cat) values ('QS Soap','9201','3401',45,10,2.5,2.5,0,40,'Bath')");
                 Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,cat) values ('QS Oil','9202','1512',130,5,6,6,0,120,'Food')");
             }
+            // QS Soap's stock lot, as a purchase leaves it.
+            Database.Execute("delete from StockMng_tbl where barcode='92010'");
+            Database.Execute("insert into StockMng_tbl(prodname,barcode,puramount,salesamount,wholesaleamount,mrp,qty,curstock,cgstperc,sgstperc,cessperc,itemid) values('QS Soap','92010',30,40,40,45,10,10,2.5,2.5,0,'9201')");
             // Row 2 of Permissions_tbl: the shop keeps stock.
             Database.Execute("delete from Permissions_tbl where id=2");
             Database.Execute("SET IDENTITY_INSERT Permissions_tbl ON; insert into Permissions_tbl(id,status) values(2,'true'); SET IDENTITY_INSERT Permissions_tbl OFF");
@@ -176,10 +179,10 @@ namespace SalesShop.Tests
             Ui.Get<ComboBox>(form, "ProdName1_txt").Text = typed;
             var suggestions = Ui.Get<DataGridView>(form, "NewDataGridView1");
             suggestions.CurrentCell = suggestions.Rows[0].Cells[0];
-            QuotationTests.Enter(form, "NewDataGridView1_KeyDown");
-            QuotationTests.Enter(form, "UnitPrice1_txt_KeyDown");
+            Ui.Key(form, "NewDataGridView1", Keys.Return);
+            Ui.Key(form, "UnitPrice1_txt", Keys.Return);
             Ui.Get<TextBox>(form, "ShachetQty_txt").Text = qty;
-            QuotationTests.Enter(form, "ShachetQty_txt_KeyDown");
+            Ui.Key(form, "ShachetQty_txt", Keys.Return);
         }
 
         static double Stock(string name) => Convert.ToDouble(Database.Scalar("select qty from Item_tbl where name=@n", ("@n", name)));
@@ -193,7 +196,7 @@ namespace SalesShop.Tests
                 AddLine(form, "QS So", "3");
                 AddLine(form, "QS Oi", "2");
                 Assert.Equal("360.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
-                Assert.Equal(new[] { "Information..!!" }, QuotationTests.Answering(() => Ui.Click(form, "Save1_btn_Click")));
+                Assert.Equal(new[] { "Information..!!" }, QuotationTests.Answering(() => Ui.Press(form, "Save1_btn")));
                 Assert.Equal(0, Ui.Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
             }
             string serial = Database.Scalar("select max(serialno) from TempSalesSerial_tbl").ToString();
@@ -203,6 +206,17 @@ namespace SalesShop.Tests
             Assert.Equal("1512", Database.Scalar("select Hsn from TempSalesDetails_tbl where SalesSerialno=@s and prodname='QS Oil'", ("@s", serial)));
             Assert.Equal(soap - 3, Stock("QS Soap"));
             Assert.Equal(oil - 2, Stock("QS Oil"));
+            // The new-sale screen shows the lot's stock less the quick sale.
+            Ui.Answering(() =>
+            {
+                using (var bill = new SalesEntryNew("Admin", "Admin", "admin", "", "", "", "", ""))
+                {
+                    bill.Show();
+                    Ui.Get<Control>(bill, "ProdId1_txt").Text = "92010";
+                    Ui.Key(bill, "ProdId1_txt", Keys.Return);
+                    Assert.Equal("7", Ui.Get<Control>(bill, "Stock_lbl").Text);
+                }
+            });
         }
 
         [Fact]
@@ -212,10 +226,10 @@ namespace SalesShop.Tests
             {
                 Ui.Get<ComboBox>(form, "ProdName1_txt").Text = "No Such Thing";
                 Assert.False(Ui.Get<DataGridView>(form, "NewDataGridView1").Visible);
-                QuotationTests.Enter(form, "ProdName1_txt_KeyDown_1");
-                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => QuotationTests.Enter(form, "ShachetQty_txt_KeyDown")));
+                Ui.Key(form, "ProdName1_txt", Keys.Return);
+                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => Ui.Key(form, "ShachetQty_txt", Keys.Return)));
                 Assert.Equal(0, Ui.Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
-                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => Ui.Click(form, "Save1_btn_Click")));
+                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => Ui.Press(form, "Save1_btn")));
             }
         }
 
@@ -226,7 +240,7 @@ namespace SalesShop.Tests
             {
                 g.Clear(Color.White);
                 var e = new PrintPageEventArgs(g, new Rectangle(10, 10, 807, 1149), new Rectangle(0, 0, 827, 1169), new PageSettings());
-                Assert.Empty(QuotationTests.Answering(() => Ui.Call(form, "A5NONGSTPRINT_PrintPage", form, e)));
+                Assert.Empty(QuotationTests.Answering(() => Ui.Raise(Ui.Get<PrintDocument>(form, "A5NONGSTPRINT"), "PrintPage", e)));
             }
             return page;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Drawing.Printing;
+using System.Linq;
 using System.Windows.Forms;
 using SalesShop.Sales;
 using Xunit;
@@ -12,7 +13,7 @@ namespace SalesShop.Tests
     {
         public SalesTests(Database db)
         {
-            foreach (string table in new[] { "SalesRound_tbl", "SalesDetails_tbl", "SalesPayment_tbl", "Item_tbl", "StockMng_tbl", "Permissions_tbl", "GstDetails_tbl", "Income_tbl" })
+            foreach (string table in new[] { "SalesRound_tbl", "SalesDetails_tbl", "SalesPayment_tbl", "Item_tbl", "StockMng_tbl", "Permissions_tbl", "GstDetails_tbl", "Income_tbl", "TempSalesRound_tbl", "TempSalesDetails_tbl" })
                 Database.Execute("delete from " + table);
             // Row id 2 of Permissions_tbl lets bill lines be added and stock be reduced.
             Database.Execute("SET IDENTITY_INSERT Permissions_tbl ON");
@@ -33,17 +34,16 @@ namespace SalesShop.Tests
         }
 
         static T Get<T>(Form form, string name) => Ui.Get<T>(form, name);
-        static void Key(Form form, string handler, Keys key) => Ui.Call(form, handler, form, new KeyEventArgs(key));
 
         // One bill line the way the cashier enters it: code, Enter, quantity, Enter, discount, Enter, Add.
         static void Line(Form form, string barcode, int qty)
         {
             Get<Control>(form, "ProdId1_txt").Text = barcode;
-            Key(form, "ProdId1_txt_KeyDown", Keys.Return);
+            Ui.Key(form, "ProdId1_txt", Keys.Return);
             Get<Control>(form, "ShachetQty_txt").Text = qty.ToString();
-            Key(form, "ShachetQty_txt_KeyDown", Keys.Return);
-            Key(form, "CurDis_txt_KeyDown", Keys.Return);
-            Ui.Click(form, "Add1_btn_Click");
+            Ui.Key(form, "ShachetQty_txt", Keys.Return);
+            Ui.Key(form, "CurDis_txt", Keys.Return);
+            Ui.Press(form, "Add1_btn");
         }
 
         // The screens are shown, as the main window opens them: the date picker has its text only then.
@@ -64,7 +64,7 @@ namespace SalesShop.Tests
                     Get<Control>(form, "CustomerName1_txt").Text = "Ravi";
                     Line(form, "101", 2);
                     Line(form, "102", 3);
-                    Ui.Click(form, "Save1_btn_Click");
+                    Ui.Press(form, "Save1_btn");
                 }
             });
             return serial;
@@ -94,12 +94,75 @@ namespace SalesShop.Tests
         }
 
         [Fact]
+        public void CustomerPickedFromTheContactSuggestionsIsBilledAndTheFirstBillIsCash()
+        {
+            Database.Execute("delete from CustomerDetails_tbl");
+            Database.Execute("insert into CustomerDetails_tbl(cusid,name,mobile,points,visits,address) values('C7','Kumar','9123400000',0,0,'Main St')");
+            string serial = null;
+            var boxes = Ui.Answering(() =>
+            {
+                using (var form = NewSale())
+                {
+                    serial = Get<Control>(form, "SerialNo_txt").Text;
+                    Get<Control>(form, "Contact1_txt").Text = "91234";
+                    var suggestions = Get<DataGridView>(form, "dataGridView7");
+                    suggestions.CurrentCell = suggestions.Rows[0].Cells[0];
+                    Ui.Key(form, "dataGridView7", Keys.Return);
+                    Assert.Equal("Kumar", Get<Control>(form, "CustomerName1_txt").Text);
+                    Line(form, "101", 1);
+                    Ui.Press(form, "Save1_btn");
+                    // The cleared bill keeps none of the saved bill's tax.
+                    Assert.Equal("0", Get<Control>(form, "CGSTTot_txt").Text);
+                    Assert.Equal("0.00", Get<Control>(form, "SGST9_txt").Text);
+                }
+            });
+            Assert.Equal(new[] { "Information..!!" }, boxes.Select(b => b.Caption));
+            Assert.Equal("C7", Database.Scalar("select cuscard from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
+            Assert.Equal("9123400000", Database.Scalar("select Contact from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
+            Assert.Equal("CASH", Database.Scalar("select cashtype from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
+        }
+
+        [Fact]
+        public void HeldBillIsListedOnTempSalesAndBroughtBackToBeSaved()
+        {
+            Ui.Answering(() =>
+            {
+                using (var form = NewSale())
+                {
+                    Get<Control>(form, "CustomerName1_txt").Text = "Hema";
+                    Line(form, "101", 2);
+                    Ui.Press(form, "Tempsave_btn");
+                    Assert.Equal(0, Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
+                }
+            });
+            Assert.Equal(0, Num("select count(*) from SalesRound_tbl"));
+            Assert.Equal(10, Num("select curstock from StockMng_tbl where barcode='101'"));
+            using (var quick = Shown(new QuickSales("Admin", "admin")))
+            {
+                var held = Get<DataGridView>(quick, "TempSales_Grid");
+                Assert.Equal("Hema", held.Rows[0].Cells["cusname"].Value);
+                Ui.Raise(held, "CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
+                using (var bill = Application.OpenForms.OfType<SalesEntryNew>().Last())
+                {
+                    Assert.Equal("Hema", Get<Control>(bill, "CustomerName1_txt").Text);
+                    Assert.Equal("2", Get<DataGridView>(bill, "SaleBill1_Grid").Rows[0].Cells["Qty"].Value);
+                    Assert.Equal(new[] { "Information..!!" }, Ui.Answering(() => Ui.Press(bill, "Save1_btn")).Select(b => b.Caption));
+                    bill.Close();
+                }
+                Assert.Equal(0, held.Rows.Count);
+            }
+            Assert.Equal(236, Num("select finalamount from SalesRound_tbl where cusname='Hema'"), 2);
+            Assert.Equal(8, Num("select curstock from StockMng_tbl where barcode='101'"));
+            Assert.Equal(0, Num("select count(*) from TempSalesRound_tbl"));
+        }
+
+        [Fact]
         public void BillWithoutItemsIsRefusedAndSavesNothing()
         {
             using (var form = NewSale())
             {
                 Get<Control>(form, "CustomerName1_txt").Text = "Ravi";
-                Ui.Answering(() => Ui.Click(form, "Save1_btn_Click"));
+                Ui.Answering(() => Ui.Press(form, "Save1_btn"));
             }
             Assert.Equal(0, Num("select count(*) from SalesRound_tbl"));
             Assert.Equal(0, Num("select count(*) from SalesDetails_tbl"));
@@ -115,16 +178,16 @@ namespace SalesShop.Tests
                 using (var form = Shown(new SalesEdit("Admin", "admin")))
                 {
                     Get<Control>(form, "SerialNo_txt").Text = serial;
-                    Key(form, "SerialNo_txt_KeyDown", Keys.Return);
+                    Ui.Key(form, "SerialNo_txt", Keys.Return);
                     var grid = Get<DataGridView>(form, "SaleBill1_Grid");
                     loaded = grid.Rows.Count;
                     foreach (DataGridViewRow row in grid.Rows)
                         if (row.Cells["ProductName"].Value.ToString() == "Pen")
                         {
                             row.Cells["qty"].Value = "5";
-                            Ui.Call(form, "SaleBill1_Grid_CellEndEdit", grid, new DataGridViewCellEventArgs(row.Cells["qty"].ColumnIndex, row.Index));
+                            Ui.Raise(grid, "CellEndEdit", new DataGridViewCellEventArgs(row.Cells["qty"].ColumnIndex, row.Index));
                         }
-                    Ui.Click(form, "Save1_btn_Click");
+                    Ui.Press(form, "Save1_btn");
                 }
             });
             Assert.Equal(2, loaded);
@@ -165,7 +228,7 @@ namespace SalesShop.Tests
             using (var g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.White);
-                Ui.Call(form, "print3inch_PrintPage", form, new PrintPageEventArgs(g, new Rectangle(0, 0, 300, 1200), new Rectangle(0, 0, 300, 1200), new PageSettings()));
+                Ui.Raise(Get<PrintDocument>(form, "print3inch"), "PrintPage", new PrintPageEventArgs(g, new Rectangle(0, 0, 300, 1200), new Rectangle(0, 0, 300, 1200), new PageSettings()));
             }
             return bmp;
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
@@ -8,7 +9,7 @@ namespace SalesShop.Sales
     // The quick (temp) sale's own fields, start, shop details, line add and save, written after
     // their twins in Quotationentry and SalesEntryNew: a quick sale has no GST, its lines are
     // typed or picked by name, and it is kept in the temp-sales tables that SalesEntryNew
-    // reloads as a held sale.
+    // reloads as a held sale; the screen lists those sales and opens one there.
     public partial class QuickSales : Form
     {
         string role;
@@ -60,6 +61,36 @@ namespace SalesShop.Sales
             {
                 ProdName1_txt.Items.Add(dr[0]);
             }
+            tempsales();
+        }
+
+        /// <summary>
+        /// Lists the sales kept in the temp-sales tables, quick sales and bills held on the
+        /// new-sale screen, newest first.
+        /// </summary>
+        void tempsales()
+        {
+            SqlDataAdapter da = new SqlDataAdapter("select serialno,cusname,Contact,cuscard,finalamount from TempSalesRound_tbl order by id desc", DataBase.con);
+            DataTable dt = new DataTable();
+            da.Fill(dt);
+            TempSales_Grid.DataSource = dt;
+        }
+
+        /// <summary>
+        /// A double-click on a listed sale brings it back on the new-sale screen, which reloads it
+        /// from the temp-sales tables by its number, customer and contact; the list is read again
+        /// when that screen closes, as its save takes the sale off the tables.
+        /// </summary>
+        private void TempSales_Grid_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+            DataGridViewRow row = TempSales_Grid.Rows[e.RowIndex];
+            SalesEntryNew held = new SalesEntryNew(role, role, username, row.Cells["serialno"].Value.ToString(), row.Cells["cusname"].Value.ToString(), row.Cells["Contact"].Value.ToString(), row.Cells["cuscard"].Value.ToString(), "Tempsales");
+            held.FormClosed += (s, a) => { if (!IsDisposed) tempsales(); };
+            held.Show();
         }
 
         /// <summary>
@@ -192,9 +223,9 @@ namespace SalesShop.Sales
         /// <summary>
         /// Saves the quick sale under the next temp-sales number: one TempSalesRound_tbl row with
         /// the totals and one TempSalesDetails_tbl row a line, takes the quantities off the item
-        /// stock where the shop keeps stock (Permissions_tbl row 2 "true"), prints the A5 bill when
-        /// sales printing is on, and starts the next sale. As in the sales bill, an unpaid balance
-        /// needs a customer name.
+        /// and its stock lot where the shop keeps stock (Permissions_tbl row 2 "true"), prints the
+        /// A5 bill when sales printing is on, and starts the next sale. As in the sales bill, an
+        /// unpaid balance needs a customer name.
         /// </summary>
         private void Save1_btn_Click(object sender, EventArgs e)
         {
@@ -258,7 +289,10 @@ namespace SalesShop.Sales
 
                             if (keepstock)
                             {
-                                SqlCommand cmd5 = new SqlCommand("update item_tbl set qty=isnull(qty,0)-@qty where name=@name", DataBase.con);
+                                // The item's stock, and the stock lot the sales screens sell from:
+                                // as the new-sale screen picks a lot for an item, the newest lot
+                                // of that name with stock left.
+                                SqlCommand cmd5 = new SqlCommand("update item_tbl set qty=isnull(qty,0)-@qty where name=@name update StockMng_tbl set curstock=curstock-@qty where barcode=(select top 1 barcode from StockMng_tbl where prodname=@name and curstock!=0 order by id desc)", DataBase.con);
                                 cmd5.Parameters.AddWithValue("@qty", Convert.ToDouble(qty));
                                 cmd5.Parameters.AddWithValue("@name", prodname);
                                 cmd5.ExecuteNonQuery();
@@ -285,6 +319,7 @@ namespace SalesShop.Sales
                         NoOfItem1_lbl.Text = "0";
                         FinalAmount1_lbl.Text = "0.00";
                         PaidAmount_txt.Text = "0";
+                        tempsales();
                         ProdName1_txt.Focus();
                     }
                     else
