@@ -17,6 +17,7 @@ namespace SalesShop
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            PrinterPageUnit.Install();
             new DataBase().db();
             ApplySchema();
             new Script().Scripts();
