@@ -12,7 +12,8 @@ namespace SalesShop.Tests
     [Collection("db")]
     public class PrinterTests
     {
-        public PrinterTests(Database db) { }
+        // The printer's pages as the start sets them up.
+        public PrinterTests(Database db) => PrinterPageUnit.Install();
 
         static string Run(string command, string arguments)
         {
@@ -38,28 +39,29 @@ namespace SalesShop.Tests
         }
 
         [Fact]
-        public void ASavedBillPrintsToThePdfPrinterWithItsItemsAndTotal()
+        public void ASavedTwoItemBillPrintsToThePdfPrinterWholeOnThePage()
         {
             foreach (string table in new[] { "SalesRound_tbl", "SalesDetails_tbl", "KitchenPrinter_tbl" })
                 Database.Execute("delete from " + table);
             Database.Execute("insert into KitchenPrinter_tbl values('Sales','Print','PDF','1','A4')");
-            ReportTests.Bill("4711", DateTime.Today.ToString("yyyy-MM-dd"), 9, ("Pen", 2, 100));
+            ReportTests.Bill("4711", DateTime.Today.ToString("yyyy-MM-dd"), 9, ("Pen", 2, 100), ("Ink", 1, 50));
             string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
             DateTime start = DateTime.Now.AddSeconds(-1);
 
-            using (var details = new OldBillDetails("4711", DateTime.Today.ToString("yyyy-MM-dd"), "Ravi", "1", "118", "10:00", "9000000001"))
-                Ui.Answering(() => Ui.Click(details, "Print_btn_Click_1"));
+            using (var details = new OldBillDetails("4711", DateTime.Today.ToString("yyyy-MM-dd"), "Ravi", "2", "177", "10:00", "9000000001"))
+                Ui.Answering(() => Ui.Press(details, "Print_btn"));
 
             string pdf = null;
             for (int i = 0; i < 60 && pdf == null; i++, Thread.Sleep(500))
                 pdf = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf").FirstOrDefault(f => File.GetLastWriteTime(f) >= start) : null;
             Assert.NotNull(pdf);
             string text = Run("pdftotext", $"\"{pdf}\" -");
-            // Mono's printing draws the page larger than the paper, so the bill number at the right
-            // edge falls off it; the customer, the item and the total in words are on it.
+            // Text off the paper is not read: the bill number stands at the page's right edge.
             Assert.Contains("Ravi", text);
             Assert.Contains("Pen", text);
-            Assert.Contains("One Hundred And Eighteen", text);
+            Assert.Contains("Ink", text);
+            Assert.Contains("4711", text);
+            Assert.Contains("One Hundred And Seventy Seven", text);
         }
     }
 }
