@@ -609,7 +609,7 @@ namespace SalesShop.Setting
                     }
                     if (radioButton4.Checked == true)
                     {
-                        string sql1 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Estimate' and submenu=@submenu";
+                        string sql1 = "select * from UserManagement_tbl where role=@role and username=@username and menu='ledger' and submenu=@submenu";
                         SqlCommand cmd = new SqlCommand(sql1, DataBase.con);
                         cmd.Parameters.AddWithValue("@role", Role_combo.Text);
                         cmd.Parameters.AddWithValue("@username", UserName_combo.Text);
@@ -617,7 +617,7 @@ namespace SalesShop.Setting
                         SqlDataReader sdr = cmd.ExecuteReader();
                         if (sdr.Read())
                         {
-                            string sql2 = "Update UserManagement_tbl set status='True' where role=@role and username=@username and menu='Estimate' and submenu=@submenu  ";
+                            string sql2 = "Update UserManagement_tbl set status='True' where role=@role and username=@username and menu='ledger' and submenu=@submenu  ";
                             SqlCommand cnd = new SqlCommand(sql2, DataBase.con);
                             cnd.Parameters.AddWithValue("@role", Role_combo.Text);
                             cnd.Parameters.AddWithValue("@username", UserName_combo.Text);
@@ -628,7 +628,7 @@ namespace SalesShop.Setting
                         {
                             sdr.Close();
                             sdr.Dispose();
-                            string sql3 = "insert into UserManagement_tbl values(@role,@username,'Estimate',@submenu,'True')";
+                            string sql3 = "insert into UserManagement_tbl values(@role,@username,'ledger',@submenu,'True')";
                             SqlCommand cmd0 = new SqlCommand(sql3, DataBase.con);
                             cmd0.Parameters.AddWithValue("@role", Role_combo.Text);
                             cmd0.Parameters.AddWithValue("@username", UserName_combo.Text);
@@ -639,7 +639,7 @@ namespace SalesShop.Setting
                             SqlCommand cmd3 = new SqlCommand(sql8, DataBase.con);
                             cmd3.Parameters.AddWithValue("@log", log);
                             cmd3.Parameters.AddWithValue("@date", System.DateTime.Now.ToString());
-                            cmd3.Parameters.AddWithValue("@detail", "UserManagement: Estimate'" + sql);
+                            cmd3.Parameters.AddWithValue("@detail", "UserManagement: Ledger'" + sql);
                             cmd3.ExecuteNonQuery();
                         }
                     }
@@ -942,7 +942,7 @@ namespace SalesShop.Setting
                         }
                         if (radioButton4.Checked == true)
                         {
-                            string sql6 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Estimate' and submenu=@submenu";
+                            string sql6 = "select * from UserManagement_tbl where role=@role and username=@username and menu='ledger' and submenu=@submenu";
                             SqlCommand cmd = new SqlCommand(sql6, DataBase.con);
                             cmd.Parameters.AddWithValue("@role", Role_combo.Text);
                             cmd.Parameters.AddWithValue("@username", UserName_combo.Text);
@@ -950,7 +950,7 @@ namespace SalesShop.Setting
                             SqlDataReader sdr = cmd.ExecuteReader();
                             if (sdr.Read())
                             {
-                                string sql2 = "Update UserManagement_tbl set status='False' where role=@role and username=@username and menu='Estimate' and submenu=@submenu  ";
+                                string sql2 = "Update UserManagement_tbl set status='False' where role=@role and username=@username and menu='ledger' and submenu=@submenu  ";
                                 SqlCommand cnd = new SqlCommand(sql2, DataBase.con);
                                 cnd.Parameters.AddWithValue("@role", Role_combo.Text);
                                 cnd.Parameters.AddWithValue("@username", UserName_combo.Text);
@@ -961,7 +961,7 @@ namespace SalesShop.Setting
                             {
                                 sdr.Close();
                                 sdr.Dispose();
-                                string sql3 = "insert into UserManagement_tbl values(@role,@username,'Estimate',@submenu,'False')";
+                                string sql3 = "insert into UserManagement_tbl values(@role,@username,'ledger',@submenu,'False')";
                                 SqlCommand cmd0 = new SqlCommand(sql3, DataBase.con);
                                 cmd0.Parameters.AddWithValue("@role", Role_combo.Text);
                                 cmd0.Parameters.AddWithValue("@username", UserName_combo.Text);
@@ -972,7 +972,7 @@ namespace SalesShop.Setting
                                 SqlCommand cmd3 = new SqlCommand(sql8, DataBase.con);
                                 cmd3.Parameters.AddWithValue("@log", log);
                                 cmd3.Parameters.AddWithValue("@date", System.DateTime.Now.ToString());
-                                cmd3.Parameters.AddWithValue("@detail", "UserManagement: Estimate'" + sql1);
+                                cmd3.Parameters.AddWithValue("@detail", "UserManagement: Ledger'" + sql1);
                                 cmd3.ExecuteNonQuery();
                             }
                         }
