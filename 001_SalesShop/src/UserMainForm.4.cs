@@ -402,6 +402,14 @@ namespace SalesShop
                 {
                     PaymentDetailsPurchase_btn.Visible = false;
                 }
+                if (purreturn == "True")
+                {
+                    Returnpurchase_btn.Visible = true;
+                }
+                else
+                {
+                    Returnpurchase_btn.Visible = false;
+                }
                 // The config button is shown when at least one of its sub-items is allowed, so it
                 // never opens an empty submenu. These conditions must stay in step with
                 // PurchaseConfig_btn_Click.
