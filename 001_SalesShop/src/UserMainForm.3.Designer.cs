@@ -732,6 +732,7 @@ namespace SalesShop
             SalesGraph_btn.TextAlign = ContentAlignment.MiddleLeft;
             SalesGraph_btn.TextImageRelation = TextImageRelation.ImageBeforeText;
             SalesGraph_btn.UseVisualStyleBackColor = false;
+            SalesGraph_btn.Click += SalesGraph_btn_Click;
             // 
             // PurchaseLedger_btn
             // 

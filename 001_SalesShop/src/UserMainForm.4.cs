@@ -1065,6 +1065,48 @@ namespace SalesShop
             }
         }
 
+        private void SalesGraph_btn_Click(object sender, EventArgs e)
+        {
+            GraphSalesConfig++;
+
+            if (GraphSalesConfig == 2)
+            {
+                SubOpen();
+            }
+            else
+            {
+                GraphMenu.AutoSize = true;
+                SubGraphSalesMenu.AutoSize = true;
+                if (daygraph == "True")
+                {
+                    Last7Days_btn.Visible = true;
+                }
+                else
+                {
+                    Last7Days_btn.Visible = false;
+                }
+                if (monthgraph == "True")
+                {
+                    Last1Month_btn.Visible = true;
+                }
+                else
+                {
+                    Last1Month_btn.Visible = false;
+                }
+                if (yeargraph == "True")
+                {
+                    Last1Year_btn.Visible = true;
+                }
+                else
+                {
+                    Last1Year_btn.Visible = false;
+                }
+
+                showsubsubmenu(SubGraphSalesMenu);
+                ActivateSubSubButton(sender, RGBColors.color1);
+            }
+        }
+
         private void AddStockreport_btn_Click(object sender, EventArgs e)
         {
             ReportStockshift++;
