@@ -2159,6 +2159,7 @@ namespace SalesShop
             // Submitandclose_btn
             // 
             this.Submitandclose_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.Submitandclose_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
             this.Submitandclose_btn.ForeColor = System.Drawing.Color.White;
             this.Submitandclose_btn.Location = new System.Drawing.Point(340, 228);
             this.Submitandclose_btn.Size = new System.Drawing.Size(150, 32);
@@ -2187,6 +2188,7 @@ namespace SalesShop
             // Yesclose_btn
             // 
             this.Yesclose_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.Yesclose_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
             this.Yesclose_btn.ForeColor = System.Drawing.Color.White;
             this.Yesclose_btn.Location = new System.Drawing.Point(320, 290);
             this.Yesclose_btn.Size = new System.Drawing.Size(80, 32);
@@ -2197,6 +2199,7 @@ namespace SalesShop
             // Noclose_btn
             // 
             this.Noclose_btn.Font = new System.Drawing.Font("Cambria", 11.25F, System.Drawing.FontStyle.Bold);
+            this.Noclose_btn.FillColor = System.Drawing.Color.FromArgb(0, 151, 220);
             this.Noclose_btn.ForeColor = System.Drawing.Color.White;
             this.Noclose_btn.Location = new System.Drawing.Point(410, 290);
             this.Noclose_btn.Size = new System.Drawing.Size(80, 32);

@@ -671,6 +671,7 @@ namespace SalesShop
         {
             Setting_pnl.Visible = false;
             Closing_pnl.Visible = true;
+            Closing_pnl.BringToFront();
             Yesclose_btn.Focus();
         }
 
@@ -852,6 +853,7 @@ namespace SalesShop
         private void Exit_btn_Click(object sender, EventArgs e)
         {
             Closing_pnl.Visible = true;
+            Closing_pnl.BringToFront();
         }
 
 
