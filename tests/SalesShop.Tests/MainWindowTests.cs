@@ -51,17 +51,17 @@ namespace SalesShop.Tests
             int logins = Convert.ToInt32(Database.Scalar("select count(*) from LogReport_tbl where action = 'Login'"));
 
             SignIn(login, "admin", "wrong");
-            Assert.Equal("Invalid user name or password..", Ui.Answering(() => Ui.Click(login, "Login_btn_Click")).Single().Text);
+            Assert.Equal("Invalid user name or password..", Ui.Answering(() => Ui.Press(login, "Login_btn")).Single().Text);
             SignIn(login, "", "");
-            Assert.Equal("Enter the user name and password..", Ui.Answering(() => Ui.Click(login, "Login_btn_Click")).Single().Text);
+            Assert.Equal("Enter the user name and password..", Ui.Answering(() => Ui.Press(login, "Login_btn")).Single().Text);
             Assert.Empty(Application.OpenForms.OfType<AdminMainForm>());
             Assert.Empty(Application.OpenForms.OfType<UserMainForm>());
 
             SignIn(login, "admin", "admin");
-            Ui.Answering(() => Ui.Click(login, "Login_btn_Click"));
+            Ui.Answering(() => Ui.Press(login, "Login_btn"));
             Application.OpenForms.OfType<AdminMainForm>().Single().Close();
             SignIn(login, "clerk", "c1");
-            Ui.Answering(() => Ui.Click(login, "Login_btn_Click"));
+            Ui.Answering(() => Ui.Press(login, "Login_btn"));
             Assert.Single(Application.OpenForms.OfType<UserMainForm>());
             Assert.Equal(logins + 2, Convert.ToInt32(Database.Scalar("select count(*) from LogReport_tbl where action = 'Login'")));
         }
@@ -71,12 +71,16 @@ namespace SalesShop.Tests
         {
             foreach (string sub in new[] { "SalesEntry", "SalesPayment", "TempSales" })
                 Database.Execute("insert into UserManagement_tbl values('Sales','clerk','Sales',@sub,'True')", ("@sub", sub));
+            Database.Execute("insert into UserManagement_tbl values('Sales','clerk','Graph','Last 7 Days Sales','True')");
             var main = Open(() => new UserMainForm("Sales", "clerk"));
             Assert.True(Ui.Get<Control>(main, "Sales_btn").Visible);
             Assert.False(Ui.Get<Control>(main, "Purchase_btn").Visible);
-            Ui.Answering(() => Ui.Call(main, "Sales_btn_Click", Ui.Get<Control>(main, "Sales_btn"), EventArgs.Empty));
+            Ui.Answering(() => Ui.Press(main, "Sales_btn"));
             Assert.True(Ui.Get<Control>(main, "NewSales_btn").Visible);
             Assert.False(Ui.Get<Control>(main, "SalesConfig_btn").Visible);
+            Ui.Press(main, "Graph_btn");
+            Ui.Press(main, "SalesGraph_btn"); // Graph > Sales opens its sub-menu with the graphs the user may see
+            Assert.Equal("True|True|False", string.Join("|", new[] { "SubGraphSalesMenu", "Last7Days_btn", "Last1Month_btn" }.Select(c => Ui.Get<Control>(main, c).Visible)));
 
             string[] walk =
             {
@@ -104,8 +108,7 @@ namespace SalesShop.Tests
             foreach (string step in walk)
             {
                 string button = step.Split('=')[0], screen = step.Split('=')[1];
-                string handler = main.GetType().GetMethod(button + "_Click", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic) != null ? button + "_Click" : button + "_ClickAsync";
-                Ui.Answering(() => Ui.Call(main, handler, Ui.Get<Control>(main, button), EventArgs.Empty));
+                Ui.Answering(() => Ui.Press(main, button));
                 Form opened = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == screen);
                 Assert.True(opened != null, step);
                 if (!opened.TopLevel) continue;
@@ -131,7 +134,7 @@ namespace SalesShop.Tests
             });
 
             Database.Execute("INSERT INTO TrailUserRegistration_tbl (trailid, businessname, phoneno, software) VALUES ('T1', 'Shop', '9000000001', 'SalesShop')");
-            Ui.Click(main, "Happy_picture_Click");
+            Ui.Press(main, "Happy_picture");
             Assert.Equal("Happy ", Database.Scalar("select top 1 ratings from Customerfeedback_tbl order by id desc"));
         }
 
@@ -142,7 +145,7 @@ namespace SalesShop.Tests
             {
                 var fields = Ui.Get<System.Collections.Generic.Dictionary<string, Control>>(entry, "fields");
                 fields["cat"].Text = "Rent"; fields["des"].Text = "Shop rent"; fields["amount"].Text = "150";
-                Ui.Answering(() => Ui.Click(entry, "Save_btn_Click"));
+                Ui.Answering(() => Ui.Press(entry, "Save_btn"));
             }
             var main = Open(() => new UserMainForm("Admin", "admin"));
             Assert.Equal("1", Ui.Get<Control>(main, "Income_lbl").Text);
@@ -150,7 +153,7 @@ namespace SalesShop.Tests
             Ui.Get<Control>(main, "ShopName_txt").Text = "New Shop";
             Ui.Get<Control>(main, "GST_txt").Text = "33ABCDE1234F1Z5";
             Ui.Get<Control>(main, "Contact_txt").Text = "9000000002";
-            Ui.Answering(() => Ui.Click(main, "ShopInfoUpdate_btn_Click"));
+            Ui.Answering(() => Ui.Press(main, "ShopInfoUpdate_btn"));
             Assert.Equal("New Shop", Database.Scalar("select top 1 shopname from PrintInfo_tbl"));
         }
 
@@ -167,7 +170,7 @@ namespace SalesShop.Tests
 
             Ui.Answering(() =>
             {
-                Ui.Click(main, "Yesclose_btn_Click");
+                Ui.Press(main, "Yesclose_btn");
                 for (int i = 0; i < 100 && System.IO.Directory.GetFiles(folder, "*.bak").Length == 0; i++) { Application.DoEvents(); System.Threading.Thread.Sleep(50); }
             });
             Assert.Single(System.IO.Directory.GetFiles(folder, "*AccessoriesManagement.bak"));
@@ -183,7 +186,7 @@ namespace SalesShop.Tests
             Assert.Single(Application.OpenForms.OfType<ExpiryUpgradeForm>());
 
             var user = Open(() => new UserMainForm("Admin", "admin"));
-            Ui.Answering(() => Ui.Call(user, "Sales_btn_Click", Ui.Get<Control>(user, "Sales_btn"), EventArgs.Empty));
+            Ui.Answering(() => Ui.Press(user, "Sales_btn"));
             Assert.False(user.Visible);
             Assert.Equal(2, Application.OpenForms.OfType<ExpiryUpgradeForm>().Count());
         }

@@ -235,26 +235,35 @@ namespace SalesShop.Tests
             var list = Ui.Get<CheckedListBox>(form, "checkedListBox1");
             void Tick(params string[] subs) { for (int i = 0; i < list.Items.Count; i++) list.SetItemChecked(i, subs.Contains(list.Items[i].ToString())); }
             Tick("SalesEntry");
-            Assert.Equal(new[] { "Kidnly choose Product Type.." }, Answering(() => Ui.Click(form, "Save_btn_Click")));
+            Assert.Equal(new[] { "Kidnly choose Product Type.." }, Answering(() => Ui.Press(form, "Save_btn")));
             Assert.Equal(0, Convert.ToInt32(Database.Scalar("select count(*) from UserManagement_tbl")));
 
             Ui.Get<ComboBox>(form, "Role_combo").SelectedItem = "Sales";
             Ui.Get<ComboBox>(form, "UserName_combo").SelectedItem = "clerk";
-            string Menu()
+            string Menu(string menu = "Sales_btn", params string[] items)
             {
                 UserMainForm main = null;
-                Ui.Answering(() => { main = new UserMainForm("Sales", "clerk"); main.Show(); Ui.Call(main, "Sales_btn_Click", Ui.Get<Control>(main, "Sales_btn"), EventArgs.Empty); });
-                string shown = Ui.Get<Control>(main, "NewSales_btn").Visible + "|" + Ui.Get<Control>(main, "TempSales_btn").Visible;
+                Ui.Answering(() => { main = new UserMainForm("Sales", "clerk"); main.Show(); Ui.Press(main, menu); });
+                string shown = string.Join("|", (items.Length > 0 ? items : new[] { "NewSales_btn", "TempSales_btn" }).Select(c => Ui.Get<Control>(main, c).Visible));
                 main.Close();
                 return shown;
             }
             Tick("SalesEntry", "TempSales");
-            Answering(() => Ui.Click(form, "Save_btn_Click"));
+            Answering(() => Ui.Press(form, "Save_btn"));
             Assert.Equal("True|True", Menu());
             Tick("SalesEntry");
-            Answering(() => Ui.Click(form, "Save_btn_Click"));
+            Answering(() => Ui.Press(form, "Save_btn"));
             Assert.Equal("False", Database.Scalar("select status from UserManagement_tbl where username = 'clerk' and submenu = 'TempSales'"));
             Assert.Equal("True|False", Menu());
+
+            Ui.Get<RadioButton>(form, "radioButton4").Checked = true; // Ledger: saved under the menu name the user window reads
+            Tick("Sales Ledger");
+            Answering(() => Ui.Press(form, "Save_btn"));
+            Assert.Equal("True|True|False", Menu("LedgerReport_btn", "LedgerReport_btn", "SalesLedger_btn", "PurchaseLedger_btn"));
+            Ui.Get<RadioButton>(form, "radioButton2").Checked = true; // Purchase, without the Purchase Return right
+            Tick("PurchaseEntry");
+            Answering(() => Ui.Press(form, "Save_btn"));
+            Assert.Equal("True|False", Menu("Purchase_btn", "NewPurchase_btn", "Returnpurchase_btn"));
             form.Close();
         }
         [Fact]
