@@ -402,6 +402,14 @@ namespace SalesShop
                 {
                     PaymentDetailsPurchase_btn.Visible = false;
                 }
+                if (purreturn == "True")
+                {
+                    Returnpurchase_btn.Visible = true;
+                }
+                else
+                {
+                    Returnpurchase_btn.Visible = false;
+                }
                 // The config button is shown when at least one of its sub-items is allowed, so it
                 // never opens an empty submenu. These conditions must stay in step with
                 // PurchaseConfig_btn_Click.
@@ -1053,6 +1061,48 @@ namespace SalesShop
                 }
 
                 showsubsubmenu(SubStockReportMenu);
+                ActivateSubSubButton(sender, RGBColors.color1);
+            }
+        }
+
+        private void SalesGraph_btn_Click(object sender, EventArgs e)
+        {
+            GraphSalesConfig++;
+
+            if (GraphSalesConfig == 2)
+            {
+                SubOpen();
+            }
+            else
+            {
+                GraphMenu.AutoSize = true;
+                SubGraphSalesMenu.AutoSize = true;
+                if (daygraph == "True")
+                {
+                    Last7Days_btn.Visible = true;
+                }
+                else
+                {
+                    Last7Days_btn.Visible = false;
+                }
+                if (monthgraph == "True")
+                {
+                    Last1Month_btn.Visible = true;
+                }
+                else
+                {
+                    Last1Month_btn.Visible = false;
+                }
+                if (yeargraph == "True")
+                {
+                    Last1Year_btn.Visible = true;
+                }
+                else
+                {
+                    Last1Year_btn.Visible = false;
+                }
+
+                showsubsubmenu(SubGraphSalesMenu);
                 ActivateSubSubButton(sender, RGBColors.color1);
             }
         }
