@@ -105,6 +105,9 @@ CREATE TABLE [dbo].[ItemNo_tbl](
 )
 GO
 CREATE TABLE [dbo].[KitchenPrinter_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[type] [nvarchar](max) NULL,[printmode] [nvarchar](max) NULL,[printer] [nvarchar](max) NULL,[count] [nvarchar](max) NULL,[size] [nvarchar](max) NULL)
+-- The sales printer (Settings > Printer replaces it): the bill screens print to it, and the start
+-- that creates FontSize_tbl takes the shop name's font size from its paper size (16 for A4).
+INSERT INTO [dbo].[KitchenPrinter_tbl] ([type], [printmode], [printer], [count], [size]) VALUES (N'Sales', N'', N'PDF', N'1', N'A4')
 GO
 CREATE TABLE [dbo].[LogReport_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -155,6 +158,11 @@ CREATE TABLE [dbo].[PrintAdjustment_tbl](
 	[contactxaxis] [float] NULL,
 	[gstxaxis] [float] NULL
 )
+-- Settings > Print Details only updates the offsets of the chosen paper size.
+INSERT INTO [dbo].[PrintAdjustment_tbl] ([status], [shopxaxis], [areaxaxis], [area2xaxis], [cityxaxis], [contactxaxis], [gstxaxis]) VALUES (N'3Inch', 0, 0, 0, 0, 0, 0)
+INSERT INTO [dbo].[PrintAdjustment_tbl] ([status], [shopxaxis], [areaxaxis], [area2xaxis], [cityxaxis], [contactxaxis], [gstxaxis]) VALUES (N'4Inch', 0, 0, 0, 0, 0, 0)
+INSERT INTO [dbo].[PrintAdjustment_tbl] ([status], [shopxaxis], [areaxaxis], [area2xaxis], [cityxaxis], [contactxaxis], [gstxaxis]) VALUES (N'A4', 0, 0, 0, 0, 0, 0)
+INSERT INTO [dbo].[PrintAdjustment_tbl] ([status], [shopxaxis], [areaxaxis], [area2xaxis], [cityxaxis], [contactxaxis], [gstxaxis]) VALUES (N'A5', 0, 0, 0, 0, 0, 0)
 GO
 CREATE TABLE [dbo].[PrintInfo_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,
@@ -300,6 +308,16 @@ CREATE TABLE [dbo].[salesPrintersetting_tbl](
 -- The bill screens print a saved bill only while the 'Sales' row says Yes (Settings > Print
 -- Details switches it); nothing in the program creates the row.
 INSERT INTO [dbo].[salesPrintersetting_tbl] ([type], [Status]) VALUES (N'Sales', N'Yes')
+-- Script.Scripts()' defaults for a new database, given here so that its branch that inserts them
+-- (keyed on the CustomerBalance row) and creates PrintContent_tbl empty is passed over.
+INSERT INTO [dbo].[salesPrintersetting_tbl] ([type], [Status]) VALUES (N'CustomerBalance', N'No')
+INSERT INTO [dbo].[salesPrintersetting_tbl] ([type], [Status]) VALUES (N'PurchaseReturnPrint', N'Yes')
+INSERT INTO [dbo].[salesPrintersetting_tbl] ([type], [Status]) VALUES (N'QuotationPrint', N'Yes')
+INSERT INTO [dbo].[salesPrintersetting_tbl] ([type], [Status]) VALUES (N'CustomerAmountChange', N'No')
+GO
+CREATE TABLE [dbo].[PrintContent_tbl]([id] [bigint] IDENTITY(1,1) NOT NULL,[printcontent] [nvarchar](max) NULL,[contenttopbottom] [nvarchar](max) NULL,[contentleftcenter] [nvarchar](max) NULL)
+-- Settings > Print Details only updates this one row.
+INSERT INTO [dbo].[PrintContent_tbl] ([printcontent]) VALUES (NULL)
 GO
 CREATE TABLE [dbo].[SalesRound_tbl](
 	[id] [bigint] IDENTITY(1,1) NOT NULL,

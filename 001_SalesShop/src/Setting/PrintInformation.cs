@@ -412,8 +412,8 @@ namespace SalesShop.Setting
                             printsize = dr3["size"].ToString();
                         }
 
-                        // The same FontSize_tbl update as the update branch. On a fresh database
-                        // with no 'Shopname1' row, the font size is not saved.
+                        // The same FontSize_tbl update as the update branch, of the 'Shopname1' row
+                        // that the start seeds with the sales paper size's font size.
                         string ss2 = "update FontSize_tbl set printsize =  @printsize,fontsize = @fontsize where columnname = 'Shopname1' ";
                         SqlCommand cmd2 = new SqlCommand(ss2, DataBase.con);
                         cmd2.Parameters.AddWithValue("@printsize", printsize);
