@@ -22,7 +22,7 @@ namespace SalesShop.Tests
         {
             this.db = db;
             // Each test starts with no licence row, no local registration and the registration server refusing.
-            foreach (string table in new[] { "Amc_tbl", "TrailUserRegistration_tbl", "SoftwareVersion_tbl", "PrintInfo_tbl", "PrintAdjustment_tbl", "RoleSetting_tbl", "pwd_tbl" })
+            foreach (string table in new[] { "Amc_tbl", "TrailUserRegistration_tbl", "SoftwareVersion_tbl", "PrintInfo_tbl", "RoleSetting_tbl", "pwd_tbl" })
                 Database.Execute("DELETE FROM " + table);
             UpgradeDataBase.con1 = new SqlConnection(Registration);
             Application.DoEvents(); // takes the quit message an earlier test's Application.Exit left queued
@@ -76,6 +76,8 @@ namespace SalesShop.Tests
             UpgradeDataBase.con1 = con;
         }
 
+        static void Tick(UpgradeSetting form) => Ui.Raise(Ui.Get<Timer>(form, "timer1"), "Tick", EventArgs.Empty);
+
         static void History(string paymentStatus) => new SqlCommand(
             "INSERT INTO PaymentQueueHistory (cusid, status, PaymentStatus, softplan, amount) VALUES ('T100', 'Payment', '" + paymentStatus + "', 'Silver', 900)", UpgradeDataBase.con1).ExecuteNonQuery();
 
@@ -85,21 +87,21 @@ namespace SalesShop.Tests
             var form = new UpgradeSetting("");
             form.Show();
             Ui.Get<Guna2ComboBox>(form, "SilverUser_combo").SelectedItem = "2";
-            Ui.Click(form, "Silver_btn_Click");
-            Ui.Click(form, "Login_btn_Click");
+            Ui.Press(form, "Silver_btn");
+            Ui.Press(form, "Login_btn");
             return form;
         }
 
         [Fact]
         public void ExpiryFormExitButtonsEndTheProgramsForms()
         {
-            foreach (string button in new[] { "iconButton1_Click", "button2_Click" })
+            foreach (string button in new[] { "iconButton1", "button2" })
             {
                 var other = new Form();
                 other.Show();
                 var expiry = new ExpiryUpgradeForm();
                 expiry.Show();
-                Ui.Click(expiry, button);
+                Ui.Press(expiry, button);
                 Assert.True(expiry.IsDisposed && other.IsDisposed);
                 Assert.Equal(0, Application.OpenForms.Count);
             }
@@ -132,13 +134,13 @@ namespace SalesShop.Tests
             string before = AmcState();
             var expiry = new ExpiryUpgradeForm();
             expiry.Show();
-            List<string> messages = Answering(() => Ui.Click(expiry, "Upgrade_btn_Click_1"));
+            List<string> messages = Answering(() => Ui.Press(expiry, "Upgrade_btn"));
             var upgrade = Application.OpenForms.OfType<UpgradeSetting>().Single();
             Assert.True(upgrade.Visible);
             Assert.False(expiry.Visible);
             Assert.NotEmpty(messages); // the payee lookup's error, as the code shows it
 
-            Ui.Click(upgrade, "Silver_btn_Click");
+            Ui.Press(upgrade, "Silver_btn");
             Assert.Equal("", Ui.Get<Guna2HtmlLabel>(upgrade, "FinalAmount_lbl").Text);
             Assert.False(Ui.Get<Guna2CustomGradientPanel>(upgrade, "QR_panel").Visible);
             Assert.Equal(before, AmcState());
@@ -168,10 +170,10 @@ namespace SalesShop.Tests
             var payment = Application.OpenForms.OfType<paymentwebviewform>().Single();
             Assert.Equal("http://127.0.0.1:9/pay/T100/900/Silver", payment.Controls.OfType<WebView2>().Single().Source.ToString());
 
-            Ui.Call(form, "timer1_Tick", form, EventArgs.Empty); // still nothing from the billing side
+            Tick(form); // still nothing from the billing side
             Assert.True(payment.Visible);
             History("Failed");
-            List<string> messages = Answering(() => Ui.Call(form, "timer1_Tick", form, EventArgs.Empty));
+            List<string> messages = Answering(() => Tick(form));
             Assert.Equal(new[] { "Your Payment is Failed.." }, messages);
             Assert.Equal(before, AmcState());
             Assert.Equal(0, Application.OpenForms.Count);
@@ -188,7 +190,7 @@ namespace SalesShop.Tests
             UpgradeSetting form = null;
             Answering(() => form = ChooseSilverAndPay());
             History("Success"); // the test's own call: only it can make the billing side answer paid
-            List<string> messages = Answering(() => Ui.Call(form, "timer1_Tick", form, EventArgs.Empty));
+            List<string> messages = Answering(() => Tick(form));
 
             Assert.Equal(new[] { "Your Payment is Success.. App will restart now.." }, messages);
             Assert.Equal("Payment|Active", Database.Scalar("SELECT status FROM Amc_tbl") + "|" + Database.Scalar("SELECT type FROM Amc_tbl"));
@@ -197,29 +199,62 @@ namespace SalesShop.Tests
             form.Dispose();
         }
         [Fact]
-        public void SavedPrintDetailsAndTheChosenSizesOffsetsAreWhatTheSalesScreenPrintsWith()
+        public void SavedPrintDetailsContentAndTheChosenSizesOffsetsAreWhatTheSalesScreenPrintsWith()
         {
-            Database.Execute("DELETE FROM KitchenPrinter_tbl WHERE type = 'Sales'");
-            Database.Execute("insert into KitchenPrinter_tbl values('Sales','Print','PDF','1','4Inch')"); // the sales print size, set by PrintSetting
-            foreach (string size in new[] { "3Inch", "4Inch" }) // nothing in the program writes these rows
-                Database.Execute("insert into PrintAdjustment_tbl (status, shopxaxis, areaxaxis, area2xaxis, cityxaxis, contactxaxis, gstxaxis) values (@s, @x, 0, 0, 0, 0, 0)", ("@s", size), ("@x", size == "3Inch" ? 3 : 4));
             var form = new PrintInformation("Admin", "admin");
             form.Show();
-            foreach (var (box, text) in new[] { ("ShopName_txt", "Ravi Stores"), ("Area_txt", "1 Main St"), ("City_txt", "Madurai"), ("Pincode_txt", "625001"), ("Contact_txt", "9000000001"), ("Shopname1fontsize_txt", "14") })
-                Ui.Get<Control>(form, box).Text = text;
-            Assert.Equal(new[] { "Successfully saved your printer information details.." }, Answering(() => Ui.Click(form, "ShopAddressUpdate_btn_Click")));
+            void Fill(params (string box, string text)[] boxes) { foreach (var (box, text) in boxes) Ui.Get<Control>(form, box).Text = text; }
+            Fill(("ShopName_txt", "Ravi Stores"), ("Area_txt", "1 Main St"), ("City_txt", "Madurai"), ("Pincode_txt", "625001"), ("Contact_txt", "9000000001"), ("Shopname1_txt", "Ravi Mart"));
+            Assert.Equal(new[] { "Successfully saved your printer information details.." }, Answering(() => Ui.Press(form, "ShopAddressUpdate_btn")));
+            Fill(("content_txt", "Thank you"), ("Toporbottom_combo", "Bottom"), ("leftcenter_combo", "Center"));
+            Answering(() => Ui.Press(form, "content_btn"));
 
-            Ui.Get<RadioButton>(form, "RadioButton_4Inch").Checked = true; // the size radios choose which row's offsets are edited
-            Assert.Equal("4", Ui.Get<Control>(form, "ShopX_txt").Text);
+            Ui.Get<RadioButton>(form, "RadioButton_A4").Checked = true; // the size radios choose which row's offsets are edited
             Ui.Get<Control>(form, "ShopX_txt").Text = "12";
-            Answering(() => Ui.Click(form, "SizeUpdate_btn_Click"));
+            Answering(() => Ui.Press(form, "SizeUpdate_btn"));
             form.Close();
 
             var sale = new SalesShop.Sales.SalesEntryNew("Admin", "Admin", "admin", "", "", "", "", "");
-            Assert.Equal("Ravi Stores|14|12", Ui.Get<string>(sale, "shopname") + "|" + Ui.Get<string>(sale, "shopnamefontsize") + "|" + Ui.Get<int>(sale, "shopxaxis"));
+            // The second shop name's font size, left unticked, keeps the size the start gave the sales paper (A4).
+            Assert.Equal("Ravi Stores|16|12|Thank you|Bottom|Center", string.Join("|", new[] { "shopname", "shopnamefontsize" }.Select(f => Ui.Get<string>(sale, f)))
+                + "|" + Ui.Get<int>(sale, "shopxaxis") + "|" + string.Join("|", new[] { "content", "topbottom", "centerleft" }.Select(f => Ui.Get<string>(sale, f))));
             sale.Dispose();
-            Assert.Equal(3.0, Database.Scalar("select shopxaxis from PrintAdjustment_tbl where status = '3Inch'"));
-            Assert.Equal("4Inch", Database.Scalar("select size from KitchenPrinter_tbl where type = 'Sales'")); // the screen never writes the print size
+            Assert.Equal(0.0, Database.Scalar("select shopxaxis from PrintAdjustment_tbl where status = '3Inch'"));
+        }
+
+        [Fact]
+        public void APcNameSavedOnPcSettingNumbersTheBillsFromThatPcsOwnSerialTable()
+        {
+            Database.Execute("insert into Item_tbl(name,barcode,itemcode,qty,sgstperc,cgstperc,cessperc,status,itemid) values('Pad','301','301',10,9,9,0,'GST','301')");
+            Database.Execute("insert into StockMng_tbl(prodname,barcode,puramount,salesamount,wholesaleamount,mrp,qty,curstock,cgstperc,sgstperc,cessperc,hsn,itemid) values('Pad','301',1,100,100,100,10,10,9,9,0,'4820','301')");
+            var pc = new PcSetting();
+            var fields = Ui.Get<Dictionary<string, Control>>(pc, "fields");
+            fields["pcname"].Text = "Counter1";
+            fields["code"].Text = "C";
+            Assert.Equal(new[] { "Successfully Saved..." }, Answering(() => Ui.Press(pc, "Save_btn")));
+            pc.Dispose();
+
+            string shown = null;
+            Answering(() =>
+            {
+                var sale = new SalesShop.Sales.SalesEntryNew("Admin", "Admin", "admin", "", "", "", "", "");
+                sale.Show();
+                shown = Ui.Get<Control>(sale, "SerialNo_txt").Text;
+                Ui.Get<Control>(sale, "CustomerName1_txt").Text = "Ravi";
+                Ui.Get<Control>(sale, "ProdId1_txt").Text = "301";
+                Ui.Key(sale, "ProdId1_txt", Keys.Return);
+                Ui.Get<Control>(sale, "ShachetQty_txt").Text = "2";
+                Ui.Key(sale, "ShachetQty_txt", Keys.Return);
+                Ui.Key(sale, "CurDis_txt", Keys.Return);
+                Ui.Press(sale, "Add1_btn");
+                Ui.Press(sale, "Save1_btn");
+                sale.Dispose();
+            });
+            Database.Execute("delete from PcSetting_tbl");
+            Assert.Equal("C1", shown);
+            Assert.Equal(1L, Database.Scalar("select max(serialno) from SalesCounter1Serial_tbl"));
+            Assert.Equal("Pad", Database.Scalar("select prodname from SalesDetails_tbl where SalesSerialno = 'C1'"));
+            Assert.Equal(0L, Database.Scalar("select serialno from QuotationCounter1Serial_tbl"));
         }
 
         [Fact]
@@ -260,12 +295,12 @@ namespace SalesShop.Tests
         [Fact]
         public void EmptyPrintContentClearsTheContentTheBillsRead()
         {
-            Database.Execute("DELETE FROM PrintContent_tbl");
-            Database.Execute("insert into PrintContent_tbl values('Thank you', 'Bottom', 'Center')"); // a fresh install has no row; nothing inserts one
             var form = new PrintInformation("Admin", "admin");
-            Assert.Equal("Thank you", Ui.Get<Control>(form, "content_txt").Text);
+            Ui.Get<Control>(form, "content_txt").Text = "Thank you";
+            Answering(() => Ui.Press(form, "content_btn"));
+            Assert.Equal("Thank you", Ui.Get<Control>(form, "content_txt").Text); // as reloaded from the saved row
             Ui.Get<Control>(form, "content_txt").Text = "";
-            Assert.Equal(new[] { "Successfully Updated..." }, Answering(() => Ui.Click(form, "content_btn_Click")));
+            Assert.Equal(new[] { "Successfully Updated..." }, Answering(() => Ui.Press(form, "content_btn")));
             Assert.Equal("||", string.Join("|", new[] { "printcontent", "contenttopbottom", "contentleftcenter" }.Select(c => Convert.ToString(Database.Scalar("select " + c + " from PrintContent_tbl")))));
             form.Dispose();
         }
