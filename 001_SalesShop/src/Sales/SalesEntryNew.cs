@@ -527,6 +527,8 @@ namespace SalesShop.Sales
                 // IGST is treated as off only when the stored total is the exact text "0". A value
                 // such as "0.00" or an empty string turns IGST on.
                 string a = sdr4["totigst"].ToString();
+                // The IGST total, as the saved bill's loader in SalesEdit fills it.
+                TotIgst_txt.Text = a;
                 if (a == "0")
                 {
                     IGST_Check.Checked = false;
@@ -688,7 +690,10 @@ namespace SalesShop.Sales
                     }
                     SaleBill1_Grid.Rows[n].Cells["DisAmnt"].Value = disc1;
                 }
-                
+                // The per-rate and CGST/SGST total boxes, which the save and the bill pages read,
+                // are worked out from the held lines.
+                CGSTCAL();
+
                 // Focus moves to the product code box so the cashier can scan the next item.
                 ProdId1_txt.Focus();
             }
