@@ -17,6 +17,7 @@ namespace SalesShop
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            PdfSharp.Fonts.GlobalFontSettings.FontResolver = new FontResolver();
             new DataBase().db();
             ApplySchema();
             new Script().Scripts();

@@ -35,6 +35,7 @@ namespace SalesShop.Tests
             { UseShellExecute = false, RedirectStandardOutput = true });
             while (server.StandardOutput.ReadLine()?.Contains("listening") == false) { }
             ConnectionString = $"Data Source=127.0.0.1,{port};Initial Catalog=SalesShop;User ID=sa;Password=salesshop;Encrypt=False;MultipleActiveResultSets=True";
+            PdfSharp.Fonts.GlobalFontSettings.FontResolver = new FontResolver();
             DataBase.con = new SqlConnection(ConnectionString);
             new DataBase().db();
             Program.ApplySchema();
