@@ -30,30 +30,36 @@ namespace SalesShop.Tests
         // Runs a handler while a timer closes each message box it shows, and returns their captions.
         internal static List<string> Answering(Action act) => Ui.Answering(act).Select(b => b.Caption).ToList();
 
-        internal static void Enter(Form form, string handler) => Ui.Call(form, handler, form, new KeyEventArgs(Keys.Return));
+        internal static void Enter(Form form, string control) => Ui.Key(form, control, Keys.Return);
 
         static void AddItem(Quotationentry form, string name, string qty)
         {
             Ui.Get<ComboBox>(form, "ProdName1_txt").Text = name;
-            Enter(form, "ProdName1_txt_KeyDown");
+            Enter(form, "ProdName1_txt");
             Ui.Get<TextBox>(form, "ShachetQty_txt").Text = qty;
-            Enter(form, "ShachetQty_txt_KeyDown");
-            Enter(form, "CurDis_txt_KeyDown");
-            Ui.Click(form, "Add1_btn_Click");
+            Enter(form, "ShachetQty_txt");
+            Enter(form, "CurDis_txt");
+            Ui.Press(form, "Add1_btn");
+        }
+
+        static Quotationentry Open()
+        {
+            var form = new Quotationentry("Admin", "admin");
+            form.Show();
+            Application.DoEvents();
+            return form;
         }
 
         static string SaveTwoItemQuotation()
         {
-            using (var form = new Quotationentry("Admin", "admin"))
+            using (var form = Open())
             {
-                form.Show();
-                Application.DoEvents();
                 string serial = Ui.Get<TextBox>(form, "SerialNo_txt").Text;
                 Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Ravi";
                 AddItem(form, "Q Pen", "2");
                 AddItem(form, "Q Book", "1");
                 Assert.Equal("200.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
-                Assert.Equal(new[] { "Information..!!" }, Answering(() => Ui.Click(form, "Save1_btn_Click")));
+                Assert.Equal(new[] { "Information..!!" }, Answering(() => Ui.Press(form, "Save1_btn")));
                 Assert.Equal((Convert.ToInt64(serial) + 1).ToString(), Ui.Get<TextBox>(form, "SerialNo_txt").Text);
                 return serial;
             }
@@ -92,7 +98,7 @@ namespace SalesShop.Tests
                     {
                         g.Clear(Color.White);
                         var e = new PrintPageEventArgs(g, new Rectangle(10, 10, 807, 1149), new Rectangle(0, 0, 827, 1169), new PageSettings());
-                        Ui.Call(details, "A4GstPrint_PrintPage", details, e);
+                        Ui.Raise(Ui.Get<PrintDocument>(details, "A4GstPrint"), "PrintPage", e);
                         int dark = 0;
                         for (int y = 0; y < page.Height; y += 2)
                             for (int x = 0; x < page.Width; x += 2)
@@ -108,18 +114,16 @@ namespace SalesShop.Tests
         [Fact]
         public void QuotationWithoutItemsOrUnpaidWithoutCustomerIsRefused()
         {
-            using (var form = new Quotationentry("Admin", "admin"))
+            using (var form = Open())
             {
-                form.Show();
-                Application.DoEvents();
                 string serial = Ui.Get<TextBox>(form, "SerialNo_txt").Text;
                 Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Ravi";
-                Assert.Equal(new[] { "Warning..!!" }, Answering(() => Ui.Click(form, "Save1_btn_Click")));
+                Assert.Equal(new[] { "Warning..!!" }, Answering(() => Ui.Press(form, "Save1_btn")));
 
                 Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "";
                 AddItem(form, "Q Pen", "1");
                 Ui.Get<TextBox>(form, "PaidAmount_txt").Text = "0";
-                Assert.Equal(new[] { "Information..!!" }, Answering(() => Ui.Click(form, "Save1_btn_Click")));
+                Assert.Equal(new[] { "Information..!!" }, Answering(() => Ui.Press(form, "Save1_btn")));
 
                 Assert.Equal(0L, Convert.ToInt64(Database.Scalar("select count(*) from QuotationRound_tbl where SalesSerialno=@s", ("@s", serial))));
                 Assert.Equal(serial, Ui.Get<TextBox>(form, "SerialNo_txt").Text);
@@ -144,6 +148,59 @@ namespace SalesShop.Tests
             string serial = SaveTwoItemQuotation();
 
             Assert.True(Ink(folder + "Bill No - " + serial + ".pdf") > 1000);
+        }
+
+        [Fact]
+        public void SavedThreeAndFourInchQuotationsEachWriteTheirPdfAndSaveOnce()
+        {
+            const string folder = "C:/Velnomex/Software/PdfFiles/Quotation/";
+            if (Directory.Exists(folder)) Directory.Delete(folder, true);
+            foreach (string size in new[] { "3Inch", "4Inch" })
+            {
+                Database.Execute("update KitchenPrinter_tbl set size=@size where type='Quotation'", ("@size", size));
+                string serial = SaveTwoItemQuotation();
+
+                Assert.Equal(1L, Convert.ToInt64(Database.Scalar("select count(*) from QuotationRound_tbl where SalesSerialno=@s", ("@s", serial))));
+                var text = Process.Start(new ProcessStartInfo("pdftotext", $"\"{folder}Bill No - {serial}.pdf\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                Assert.Contains("Q Book", text.StandardOutput.ReadToEnd());
+            }
+            Database.Execute("update KitchenPrinter_tbl set size='A4' where type='Quotation'");
+        }
+
+        [Fact]
+        public void DeleteTakesTheSelectedLineOffAndCancelClearsTheScreen()
+        {
+            using (var form = Open())
+            {
+                AddItem(form, "Q Pen", "2");
+                AddItem(form, "Q Book", "1");
+                var grid = Ui.Get<DataGridView>(form, "SaleBill1_Grid");
+                grid.Rows[0].Selected = true;
+                Assert.Equal(new[] { "Information..!!" }, Answering(() => Ui.Press(form, "Delete1_btn")));
+                Assert.Equal("Q Book", grid.Rows.Cast<DataGridViewRow>().Single().Cells["ProductName"].Value);
+                Assert.Equal("100.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
+
+                Ui.Press(form, "Cancel1_btn");
+                Assert.Equal(0, grid.Rows.Count);
+                Assert.Equal("0.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
+            }
+        }
+
+        [Fact]
+        public void APickedCustomerFillsNameAndContact()
+        {
+            Database.Execute("insert into CustomerDetails_tbl (cusid,name,mobile,points,visits,address) values ('C77','Meena Stores','9876500077',0,0,'Market Road')");
+            using (var form = Open())
+            {
+                Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Meena";
+                var list = Ui.Get<DataGridView>(form, "dataGridView7");
+                list.CurrentCell = list.Rows[0].Cells[1];
+                Assert.Empty(Answering(() => Ui.Raise(list, "CellDoubleClick", new DataGridViewCellEventArgs(1, 0))));
+
+                Assert.Equal("Meena Stores", Ui.Get<TextBox>(form, "CustomerName1_txt").Text);
+                Assert.Equal("9876500077", Ui.Get<TextBox>(form, "Contact1_txt").Text);
+                Assert.False(list.Visible);
+            }
         }
     }
 
@@ -176,10 +233,10 @@ namespace SalesShop.Tests
             Ui.Get<ComboBox>(form, "ProdName1_txt").Text = typed;
             var suggestions = Ui.Get<DataGridView>(form, "NewDataGridView1");
             suggestions.CurrentCell = suggestions.Rows[0].Cells[0];
-            QuotationTests.Enter(form, "NewDataGridView1_KeyDown");
-            QuotationTests.Enter(form, "UnitPrice1_txt_KeyDown");
+            QuotationTests.Enter(form, "NewDataGridView1");
+            QuotationTests.Enter(form, "UnitPrice1_txt");
             Ui.Get<TextBox>(form, "ShachetQty_txt").Text = qty;
-            QuotationTests.Enter(form, "ShachetQty_txt_KeyDown");
+            QuotationTests.Enter(form, "ShachetQty_txt");
         }
 
         static double Stock(string name) => Convert.ToDouble(Database.Scalar("select qty from Item_tbl where name=@n", ("@n", name)));
@@ -193,7 +250,7 @@ namespace SalesShop.Tests
                 AddLine(form, "QS So", "3");
                 AddLine(form, "QS Oi", "2");
                 Assert.Equal("360.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
-                Assert.Equal(new[] { "Information..!!" }, QuotationTests.Answering(() => Ui.Click(form, "Save1_btn_Click")));
+                Assert.Equal(new[] { "Information..!!" }, QuotationTests.Answering(() => Ui.Press(form, "Save1_btn")));
                 Assert.Equal(0, Ui.Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
             }
             string serial = Database.Scalar("select max(serialno) from TempSalesSerial_tbl").ToString();
@@ -212,10 +269,10 @@ namespace SalesShop.Tests
             {
                 Ui.Get<ComboBox>(form, "ProdName1_txt").Text = "No Such Thing";
                 Assert.False(Ui.Get<DataGridView>(form, "NewDataGridView1").Visible);
-                QuotationTests.Enter(form, "ProdName1_txt_KeyDown_1");
-                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => QuotationTests.Enter(form, "ShachetQty_txt_KeyDown")));
+                QuotationTests.Enter(form, "ProdName1_txt");
+                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => QuotationTests.Enter(form, "ShachetQty_txt")));
                 Assert.Equal(0, Ui.Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
-                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => Ui.Click(form, "Save1_btn_Click")));
+                Assert.Equal(new[] { "Warning..!!" }, QuotationTests.Answering(() => Ui.Press(form, "Save1_btn")));
             }
         }
 
@@ -226,7 +283,7 @@ namespace SalesShop.Tests
             {
                 g.Clear(Color.White);
                 var e = new PrintPageEventArgs(g, new Rectangle(10, 10, 807, 1149), new Rectangle(0, 0, 827, 1169), new PageSettings());
-                Assert.Empty(QuotationTests.Answering(() => Ui.Call(form, "A5NONGSTPRINT_PrintPage", form, e)));
+                Assert.Empty(QuotationTests.Answering(() => Ui.Raise(Ui.Get<PrintDocument>(form, "A5NONGSTPRINT"), "PrintPage", e)));
             }
             return page;
         }

@@ -26,8 +26,9 @@ namespace SalesShop.Quotation
                 float pagehieght = 0;
 
                 // The 3-inch page counts rows in SaleBill1_Grid, while the 4-inch page counts rows
-                // in dataGridView1. With zero rows none of these ranges match, so pagehieght stays
-                // 0 and the page is given zero height.
+                // in dataGridView1, the item panel's grid, which (as on the sales screens) nothing
+                // fills, so the 4-inch page always takes its first range. With zero rows none of
+                // the 3-inch ranges match, so pagehieght stays 0 and the page is given zero height.
                 if (SaleBill1_Grid.Rows.Count == 1 || (SaleBill1_Grid.Rows.Count == 2))
                 {
                     System.Drawing.Printing.PrintDocument print3inch = new System.Drawing.Printing.PrintDocument();

@@ -330,10 +330,10 @@ namespace SalesShop.Quotation
             gfx.DrawString("----------------------------------------------------------------------------------------------------------------------------------", new PdfSharp.Drawing.XFont("Courier New", 10, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(0, ii += 30));
             // An empty taxable-amount box prints as "0.00" here without changing the form.
             string tblamt = String.IsNullOrEmpty(FinalTaxableAmt_txt.Text) ? "0.00" : FinalTaxableAmt_txt.Text;
-            gfx.DrawString("Taxable Amt : ", new Font("Courier New", 10, FontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(3, ii += 15));
+            gfx.DrawString("Taxable Amt : ", new PdfSharp.Drawing.XFont("Courier New", 10, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(3, ii += 15));
             // The taxable amount is right-aligned at x = 280, further right than the 205 used for
             // other amounts.
-            gfx.DrawString("" + tblamt + "", new Font("Courier New", 9, FontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 280, ii, format);
+            gfx.DrawString("" + tblamt + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 280, ii, format);
 
             //GST CALCULATION
             string qq = "";

@@ -65,27 +65,7 @@ namespace SalesShop.Quotation
                 r.Cells["purprice"].Value = "0.00";
                 r.Cells["id"].Value = 0;
 
-                decimal subtotal = 0, taxable = 0;
-                double mrptotal = 0;
-                foreach (DataGridViewRow row in SaleBill1_Grid.Rows)
-                {
-                    subtotal += Convert.ToDecimal(row.Cells["Amount"].Value);
-                    taxable += Convert.ToDecimal(row.Cells["taxable"].Value);
-                    mrptotal += Convert.ToDouble(row.Cells["mrprate"].Value) * Convert.ToDouble(row.Cells["Qty"].Value);
-                }
-                SubTotal1_txt.Text = subtotal.ToString("0.00");
-                pretotalAmount_txt.Text = subtotal.ToString("0.00");
-                FinalAmount1_lbl.Text = subtotal.ToString("0.00");
-                PaidAmount_txt.Text = subtotal.ToString("0.00");
-                Balance_lbl.Text = subtotal.ToString("0.00");
-                Remaining_txt.Text = "0";
-                Discount1_txt.Text = "0";
-                Redeem1_txt.Text = "0";
-                NoOfItem1_lbl.Text = SaleBill1_Grid.Rows.Count.ToString();
-                NetAmount1_txt.Text = taxable.ToString("0.00");
-                FinalTaxableAmt_txt.Text = taxable.ToString("0.00");
-                TotalDisAmt1_txt1.Text = mrptotal.ToString("0.00");
-                saveval = (mrptotal - Convert.ToDouble(subtotal)).ToString("0.00");
+                Totals();
 
                 ProdName1_txt.Text = "";
                 Amount1_txt.Text = "";
@@ -102,6 +82,162 @@ namespace SalesShop.Quotation
             catch (Exception ex)
             {
                 MessageBox.Show("Exception " + ex);
+            }
+        }
+
+        /// <summary>
+        /// Works the quotation's totals out again from its lines, after a line is added or deleted.
+        /// </summary>
+        void Totals()
+        {
+            decimal subtotal = 0, taxable = 0;
+            double mrptotal = 0;
+            foreach (DataGridViewRow row in SaleBill1_Grid.Rows)
+            {
+                subtotal += Convert.ToDecimal(row.Cells["Amount"].Value);
+                taxable += Convert.ToDecimal(row.Cells["taxable"].Value);
+                mrptotal += Convert.ToDouble(row.Cells["mrprate"].Value) * Convert.ToDouble(row.Cells["Qty"].Value);
+            }
+            SubTotal1_txt.Text = subtotal.ToString("0.00");
+            pretotalAmount_txt.Text = subtotal.ToString("0.00");
+            FinalAmount1_lbl.Text = subtotal.ToString("0.00");
+            PaidAmount_txt.Text = subtotal.ToString("0.00");
+            Balance_lbl.Text = subtotal.ToString("0.00");
+            Remaining_txt.Text = "0";
+            Discount1_txt.Text = "0";
+            Redeem1_txt.Text = "0";
+            NoOfItem1_lbl.Text = SaleBill1_Grid.Rows.Count.ToString();
+            NetAmount1_txt.Text = taxable.ToString("0.00");
+            FinalTaxableAmt_txt.Text = taxable.ToString("0.00");
+            TotalDisAmt1_txt1.Text = mrptotal.ToString("0.00");
+            saveval = (mrptotal - Convert.ToDouble(subtotal)).ToString("0.00");
+        }
+
+        /// <summary>
+        /// Takes the selected lines off the quotation and works the totals out again, as the sales
+        /// bill's Delete does. The lines are not saved yet, so nothing in the database changes.
+        /// </summary>
+        private void Delete1_btn_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (SaleBill1_Grid.SelectedRows.Count == 0)
+                {
+                    MessageBox.Show("Kindly Select a GridCell To Delete...", "warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    SaleBill1_Grid.Focus();
+                    return;
+                }
+                foreach (DataGridViewRow r in SaleBill1_Grid.SelectedRows)
+                {
+                    SaleBill1_Grid.Rows.RemoveAt(r.Index);
+                }
+                Totals();
+                MessageBox.Show("Successfully Deleted..", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                ProdId1_txt.Focus();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Exception " + ex);
+            }
+        }
+
+        /// <summary>
+        /// Clears the screen for a new quotation, as the sales bill's Cancel does.
+        /// </summary>
+        private void Cancel1_btn_Click(object sender, EventArgs e)
+        {
+            Cursor.Current = Cursors.WaitCursor;
+            SaleBill1_Grid.Rows.Clear();
+            SubTotal1_txt.Text = "";
+            Discount1_txt.Text = "0";
+            NetAmount1_txt.Text = "";
+            NoOfItem1_lbl.Text = "0";
+            FinalAmount1_lbl.Text = "0.00";
+            TotalDisAmt1_txt1.Text = "0.00";
+            Address1_txt.Text = "";
+            PaymentType_txt.Text = "CASH";
+            ProdId1_txt.Text = "";
+            ProdName1_txt.Text = "";
+            ShachetQty_txt.Text = "1";
+            Taxable_txt.Text = "1";
+            UnitPrice1_txt.Text = "";
+            Amount1_txt.Text = "";
+            DisAmnt1_txt.Text = "0";
+            Stock_lbl.Text = "0";
+            CurDis_txt.Text = "0";
+            ProdId1_txt.Focus();
+            CusID1_txt.Text = "";
+            Visit1_lbl.Text = "";
+            Point1_lbl.Text = "";
+            Contact1_txt.Text = "";
+            Redeem1_txt.Text = "0";
+            State_txt.Text = "";
+            StateCode_txt.Text = "";
+            GST_txt.Text = "";
+            ModeOfTransport_txt.Text = "";
+            PaidAmount_txt.Text = "0";
+            Remaining_txt.Text = "0";
+            FinalTaxableAmt_txt.Text = "";
+            Discount_txt.Text = "";
+            Salestype_txt.Enabled = true;
+            Salestype_txt.Text = "Retail";
+            pretotalAmount_txt.Text = "";
+            Balance_lbl.Text = "0";
+        }
+
+        private void Close_btn_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        /// <summary>
+        /// Takes the customer picked in the suggestion list (the row whose first cell is
+        /// selected): its id, points, address, visits and contact, and its name as stored, as the
+        /// sales bill does.
+        /// </summary>
+        private void dataGridView7_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                foreach (DataGridViewRow row in dataGridView7.Rows)
+                {
+                    if (row.Cells[0].Selected)
+                    {
+                        CusID1_txt.Text = row.Cells[0].Value.ToString();
+                        Point1_lbl.Text = row.Cells[3].Value.ToString();
+                        Address1_txt.Text = row.Cells[4].Value.ToString();
+                        Visit1_lbl.Text = row.Cells[5].Value.ToString();
+                        Contact1_txt.Text = row.Cells[2].Value.ToString();
+
+                        string query = "select name from CustomerDetails_tbl where cusid =@cusid";
+                        SqlCommand create_command = new SqlCommand(query, DataBase.con);
+                        create_command.Parameters.AddWithValue("@cusid", CusID1_txt.Text);
+                        SqlDataReader create_row = create_command.ExecuteReader();
+                        if (create_row.Read())
+                        {
+                            CustomerName1_txt.Text = create_row[0].ToString();
+                        }
+
+                        // The name's TextChanged has just filled the list anew, so the
+                        // search stops at the picked row.
+                        dataGridView7.Visible = false;
+                        ProdName1_txt.Focus();
+                        break;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Exception " + ex);
+            }
+        }
+
+        // Enter on the customer list picks as a double-click does.
+        private void dataGridView7_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyData == Keys.Return)
+            {
+                dataGridView7_CellDoubleClick(sender, null);
             }
         }
 

@@ -102,6 +102,7 @@ namespace SalesShop.Quotation
             this.panel12 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
             this.Item_txt = new Guna.UI2.WinForms.Guna2TextBox();
             this.dataGridView2 = new Guna.UI2.WinForms.Guna2DataGridView();
+            this.dataGridView1 = new Guna.UI2.WinForms.Guna2DataGridView();
             this.dataGridView7 = new Guna.UI2.WinForms.Guna2DataGridView();
             this.Panel9 = new Guna.UI2.WinForms.Guna2CustomGradientPanel();
             this.Quantity_txt = new System.Windows.Forms.TextBox();
@@ -517,6 +518,7 @@ namespace SalesShop.Quotation
             this.Delete1_btn.Name = "Delete1_btn";
             this.Delete1_btn.Size = new System.Drawing.Size(80, 26);
             this.Delete1_btn.Text = "Delete";
+            this.Delete1_btn.Click += new System.EventHandler(this.Delete1_btn_Click);
             // 
             // SaleBill1_Grid
             // 
@@ -707,6 +709,7 @@ namespace SalesShop.Quotation
             this.Cancel1_btn.Name = "Cancel1_btn";
             this.Cancel1_btn.Size = new System.Drawing.Size(110, 32);
             this.Cancel1_btn.Text = "Cancel";
+            this.Cancel1_btn.Click += new System.EventHandler(this.Cancel1_btn_Click);
             // 
             // Close_btn
             // 
@@ -714,6 +717,7 @@ namespace SalesShop.Quotation
             this.Close_btn.Name = "Close_btn";
             this.Close_btn.Size = new System.Drawing.Size(110, 32);
             this.Close_btn.Text = "Close";
+            this.Close_btn.Click += new System.EventHandler(this.Close_btn_Click);
             // 
             // panel12
             // 
@@ -736,6 +740,15 @@ namespace SalesShop.Quotation
             this.dataGridView2.ReadOnly = true;
             this.dataGridView2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView2_KeyDown);
             // 
+            // dataGridView1
+            // 
+            this.dataGridView1.Location = new System.Drawing.Point(10, 42);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.Size = new System.Drawing.Size(500, 188);
+            this.dataGridView1.AllowUserToAddRows = false;
+            this.dataGridView1.ReadOnly = true;
+            this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            // 
             // dataGridView7
             // 
             this.dataGridView7.Location = new System.Drawing.Point(100, 71);
@@ -743,7 +756,9 @@ namespace SalesShop.Quotation
             this.dataGridView7.Size = new System.Drawing.Size(600, 180);
             this.dataGridView7.AllowUserToAddRows = false;
             this.dataGridView7.ReadOnly = true;
-            this.dataGridView7.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
+            this.dataGridView7.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView7.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView7_CellDoubleClick);
+            this.dataGridView7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.dataGridView7_KeyDown);
             this.Panel9.Visible = false;
             // 
             // ProductName
@@ -841,6 +856,7 @@ namespace SalesShop.Quotation
             this.ClientSize = new System.Drawing.Size(1200, 640);
             this.panel12.Controls.Add(this.Item_txt);
             this.panel12.Controls.Add(this.dataGridView2);
+            this.panel12.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.dataGridView7);
             this.Controls.Add(this.panel12);
             this.Controls.Add(this.Close_btn);
