@@ -1907,16 +1907,7 @@ namespace SalesShop.Report
 
 
 
-            // Only the exact text "NonGst" gives a Sales Invoice; any other value, including
-            // empty, prints Tax Invoice.
-            if (gstmethod != "NonGst")
-            {
-                e.Graphics.DrawString("Tax Invoice", new Font("cambria", 12, FontStyle.Underline), Brushes.Black, new Point(700, 25));
-            }
-            else
-            {
-                e.Graphics.DrawString("Sales Invoice", new Font("cambria", 12, FontStyle.Underline), Brushes.Black, new Point(700, 25));
-            }
+            e.Graphics.DrawString("Quotation", new Font("cambria", 12, FontStyle.Underline), Brushes.Black, new Point(700, 25));
 
             // The page number sits just below the frame's bottom edge at 1130.
             e.Graphics.DrawString("Page " + pg.ToString(), new Font("cambria", 8, FontStyle.Bold), Brushes.Black, new Point(790, 1132), format);
@@ -2098,13 +2089,13 @@ namespace SalesShop.Report
 
 
 
-            e.Graphics.DrawString("Invoice Date ", new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(560, 163));
+            e.Graphics.DrawString("Date ", new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(560, 163));
             // Convert.ToDateTime reads the text with the current culture and throws on text it
             // cannot parse. The printed form is always day/month/year.
             e.Graphics.DrawString(Convert.ToDateTime(BillDate_txt.Text).ToString("dd/MM/yyyy"), new Font("cambria", 10, FontStyle.Regular), Brushes.Black, new Point(650, 163));
 
 
-            e.Graphics.DrawString("Invoice No ", new Font("cambria", 12, FontStyle.Bold), Brushes.Black, new Point(560, 200));
+            e.Graphics.DrawString("Quotation No ", new Font("cambria", 12, FontStyle.Bold), Brushes.Black, new Point(560, 200));
             e.Graphics.DrawString(BillNo_txt.Text, new Font("cambria", 12, FontStyle.Bold), Brushes.Black, new Point(650, 200));
 
             e.Graphics.DrawString("Sno", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(30, 320));
@@ -2702,7 +2693,7 @@ namespace SalesShop.Report
                 }
 
 
-                e.Graphics.DrawString("Tax Invoice", new Font("cambria", 9, FontStyle.Underline), Brushes.Black, new Point(490, 15));
+                e.Graphics.DrawString("Quotation", new Font("cambria", 9, FontStyle.Underline), Brushes.Black, new Point(490, 15));
 
                 e.Graphics.DrawString("Customer Details:", new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(10, 107));
                 e.Graphics.DrawString(CustomerNm_txt.Text, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(10, 124));
@@ -2736,7 +2727,7 @@ namespace SalesShop.Report
                 e.Graphics.DrawString(customermobno, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(10, 151));
                 e.Graphics.DrawString(customergst, new Font("Calibri", 8, FontStyle.Bold), Brushes.Black, new Point(10, 165));
 
-                e.Graphics.DrawString("Invocie No : " + BillNo_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(380, 107));
+                e.Graphics.DrawString("Quotation No : " + BillNo_txt.Text, new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(380, 107));
                 e.Graphics.DrawString("Date : " + Convert.ToDateTime(BillDate_txt.Text).ToString("dd/MM/yyyy"), new Font("Calibri", 9, FontStyle.Bold), Brushes.Black, new Point(380, 123));
                 // The time printed is the time of printing, not the time the bill was made. Only
                 // the date comes from the bill.
