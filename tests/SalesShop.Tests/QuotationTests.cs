@@ -161,8 +161,9 @@ namespace SalesShop.Tests
                 string serial = SaveTwoItemQuotation();
 
                 Assert.Equal(1L, Convert.ToInt64(Database.Scalar("select count(*) from QuotationRound_tbl where SalesSerialno=@s", ("@s", serial))));
-                var text = Process.Start(new ProcessStartInfo("pdftotext", $"\"{folder}Bill No - {serial}.pdf\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-                Assert.Contains("Q Book", text.StandardOutput.ReadToEnd());
+                string text = Process.Start(new ProcessStartInfo("pdftotext", $"\"{folder}Bill No - {serial}.pdf\" -") { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd();
+                Assert.Contains("Q Book", text);
+                Assert.Contains("THANK YOU COME AGAIN", text); // the page's last line: the page is long enough
             }
             Database.Execute("update KitchenPrinter_tbl set size='A4' where type='Quotation'");
         }
@@ -180,8 +181,10 @@ namespace SalesShop.Tests
                 Assert.Equal("Q Book", grid.Rows.Cast<DataGridViewRow>().Single().Cells["ProductName"].Value);
                 Assert.Equal("100.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
 
+                Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Ravi";
                 Ui.Press(form, "Cancel1_btn");
                 Assert.Equal(0, grid.Rows.Count);
+                Assert.Equal("", Ui.Get<TextBox>(form, "CustomerName1_txt").Text);
                 Assert.Equal("0.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
             }
         }

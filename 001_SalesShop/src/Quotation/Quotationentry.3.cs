@@ -32,18 +32,19 @@ namespace SalesShop.Quotation
                 if (SaleBill1_Grid.Rows.Count == 1 || (SaleBill1_Grid.Rows.Count == 2))
                 {
                     System.Drawing.Printing.PrintDocument print3inch = new System.Drawing.Printing.PrintDocument();
-                    // Only PrinterSettings from this PrintDocument is used, to read the printable
-                    // height. The handler added here is never raised by a Print call in this
-                    // method.
+                    // Only PrinterSettings from this PrintDocument is used, to read the paper
+                    // height (Mono reports every printable area as empty, which gave 4-inch pages
+                    // cut off above the total). The handler added here is never raised by a Print
+                    // call in this method.
                     print3inch.PrintPage += new PrintPageEventHandler(print3inch_PrintPage);
                     System.Drawing.Printing.PrinterSettings printersetting = print3inch.PrinterSettings;
 
                     // The page height in inches is the whole-number part of the default printer's
-                    // printable height divided by a factor, plus a margin that grows with the row
-                    // count. For example, a printable height of 1100 divided by 130 is 8.46, which
+                    // paper height divided by a factor, plus a margin that grows with the row
+                    // count. For example, a paper height of 1100 divided by 130 is 8.46, which
                     // gives 8; plus 4 makes 12 inches. The result therefore depends on the default
                     // printer of the machine running this.
-                    float x = printersetting.DefaultPageSettings.PrintableArea.Height / 130f;
+                    float x = printersetting.DefaultPageSettings.PaperSize.Height / 130f;
                     string y = x.ToString("0.00");
                     // The whole part is cut at the '.' from the "0.00" text. Under a culture that
                     // writes a comma as the decimal separator, IndexOf returns -1 and Substring
@@ -59,7 +60,7 @@ namespace SalesShop.Quotation
                     print3inch.PrintPage += new PrintPageEventHandler(print3inch_PrintPage);
                     System.Drawing.Printing.PrinterSettings printersetting = print3inch.PrinterSettings;
 
-                    float x = printersetting.DefaultPageSettings.PrintableArea.Height / 100f;
+                    float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
                     string y = x.ToString("0.00");
                     string z = y.Substring(0, y.IndexOf('.'));
 
@@ -71,7 +72,7 @@ namespace SalesShop.Quotation
                     print3inch.PrintPage += new PrintPageEventHandler(print3inch_PrintPage);
                     System.Drawing.Printing.PrinterSettings printersetting = print3inch.PrinterSettings;
 
-                    float x = printersetting.DefaultPageSettings.PrintableArea.Height / 100f;
+                    float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
                     string y = x.ToString("0.00");
                     string z = y.Substring(0, y.IndexOf('.'));
 
@@ -83,7 +84,7 @@ namespace SalesShop.Quotation
                     print3inch.PrintPage += new PrintPageEventHandler(print3inch_PrintPage);
                     System.Drawing.Printing.PrinterSettings printersetting = print3inch.PrinterSettings;
 
-                    float x = printersetting.DefaultPageSettings.PrintableArea.Height / 100f;
+                    float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
                     string y = x.ToString("0.00");
                     string z = y.Substring(0, y.IndexOf('.'));
 
@@ -95,7 +96,7 @@ namespace SalesShop.Quotation
                     print3inch.PrintPage += new PrintPageEventHandler(print3inch_PrintPage);
                     System.Drawing.Printing.PrinterSettings printersetting = print3inch.PrinterSettings;
 
-                    float x = printersetting.DefaultPageSettings.PrintableArea.Height / 100f;
+                    float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
                     string y = x.ToString("0.00");
                     string z = y.Substring(0, y.IndexOf('.'));
 
@@ -107,7 +108,7 @@ namespace SalesShop.Quotation
                     print3inch.PrintPage += new PrintPageEventHandler(print3inch_PrintPage);
                     System.Drawing.Printing.PrinterSettings printersetting = print3inch.PrinterSettings;
 
-                    float x = printersetting.DefaultPageSettings.PrintableArea.Height / 100f;
+                    float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
                     string y = x.ToString("0.00");
                     string z = y.Substring(0, y.IndexOf('.'));
 
@@ -161,7 +162,7 @@ namespace SalesShop.Quotation
                     print4inch.PrintPage += new PrintPageEventHandler(print4inch_PrintPage);
                     System.Drawing.Printing.PrinterSettings printersetting = print4inch.PrinterSettings;
 
-                    float x = printersetting.DefaultPageSettings.PrintableArea.Height / 130f;
+                    float x = printersetting.DefaultPageSettings.PaperSize.Height / 130f;
                     string y = x.ToString("0.00");
                     string z = y.Substring(0, y.IndexOf('.'));
 
@@ -177,7 +178,7 @@ namespace SalesShop.Quotation
                     print4inch.PrintPage += new PrintPageEventHandler(print4inch_PrintPage);
                     System.Drawing.Printing.PrinterSettings printersetting = print4inch.PrinterSettings;
 
-                    float x = printersetting.DefaultPageSettings.PrintableArea.Height / 100f;
+                    float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
                     string y = x.ToString("0.00");
                     string z = y.Substring(0, y.IndexOf('.'));
 
@@ -189,7 +190,7 @@ namespace SalesShop.Quotation
                     print4inch.PrintPage += new PrintPageEventHandler(print4inch_PrintPage);
                     System.Drawing.Printing.PrinterSettings printersetting = print4inch.PrinterSettings;
 
-                    float x = printersetting.DefaultPageSettings.PrintableArea.Height / 100f;
+                    float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
                     string y = x.ToString("0.00");
                     string z = y.Substring(0, y.IndexOf('.'));
 
@@ -201,7 +202,7 @@ namespace SalesShop.Quotation
                     print4inch.PrintPage += new PrintPageEventHandler(print4inch_PrintPage);
                     System.Drawing.Printing.PrinterSettings printersetting = print4inch.PrinterSettings;
 
-                    float x = printersetting.DefaultPageSettings.PrintableArea.Height / 100f;
+                    float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
                     string y = x.ToString("0.00");
                     string z = y.Substring(0, y.IndexOf('.'));
 
@@ -213,7 +214,7 @@ namespace SalesShop.Quotation
                     print4inch.PrintPage += new PrintPageEventHandler(print4inch_PrintPage);
                     System.Drawing.Printing.PrinterSettings printersetting = print4inch.PrinterSettings;
 
-                    float x = printersetting.DefaultPageSettings.PrintableArea.Height / 100f;
+                    float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
                     string y = x.ToString("0.00");
                     string z = y.Substring(0, y.IndexOf('.'));
 
@@ -225,7 +226,7 @@ namespace SalesShop.Quotation
                     print4inch.PrintPage += new PrintPageEventHandler(print4inch_PrintPage);
                     System.Drawing.Printing.PrinterSettings printersetting = print4inch.PrinterSettings;
 
-                    float x = printersetting.DefaultPageSettings.PrintableArea.Height / 100f;
+                    float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
                     string y = x.ToString("0.00");
                     string z = y.Substring(0, y.IndexOf('.'));
 

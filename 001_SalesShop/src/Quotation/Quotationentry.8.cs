@@ -142,11 +142,13 @@ namespace SalesShop.Quotation
         }
 
         /// <summary>
-        /// Clears the screen for a new quotation, as the sales bill's Cancel does.
+        /// Clears the screen for a new quotation, as the sales bill's Cancel does, and the
+        /// customer's name with the rest of the customer, as the quotation's Save does.
         /// </summary>
         private void Cancel1_btn_Click(object sender, EventArgs e)
         {
             Cursor.Current = Cursors.WaitCursor;
+            CustomerName1_txt.Text = "";
             SaleBill1_Grid.Rows.Clear();
             SubTotal1_txt.Text = "";
             Discount1_txt.Text = "0";
