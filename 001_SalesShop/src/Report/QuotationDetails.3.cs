@@ -2096,7 +2096,7 @@ namespace SalesShop.Report
 
 
             e.Graphics.DrawString("Quotation No ", new Font("cambria", 12, FontStyle.Bold), Brushes.Black, new Point(560, 200));
-            e.Graphics.DrawString(BillNo_txt.Text, new Font("cambria", 12, FontStyle.Bold), Brushes.Black, new Point(650, 200));
+            e.Graphics.DrawString(BillNo_txt.Text, new Font("cambria", 12, FontStyle.Bold), Brushes.Black, new Point(670, 200));
 
             e.Graphics.DrawString("Sno", new Font("Calibri", 10, FontStyle.Bold), Brushes.Black, new Point(30, 320));
 
