@@ -192,7 +192,7 @@ namespace SalesShop.Tests
         [Fact]
         public void APickedCustomerFillsNameAndContact()
         {
-            Database.Execute("insert into CustomerDetails_tbl (cusid,name,mobile,points,visits,address) values ('C77','Meena Stores','9876500077',0,0,'Market Road')");
+            Database.Execute("insert into CustomerDetails_tbl (cusid,name,mobile,points,visits,address) values ('C77','Meena Stores','9444400077',0,0,'Market Road')");
             using (var form = Open())
             {
                 Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Meena";
@@ -201,7 +201,7 @@ namespace SalesShop.Tests
                 Assert.Empty(Answering(() => Ui.Raise(list, "CellDoubleClick", new DataGridViewCellEventArgs(1, 0))));
 
                 Assert.Equal("Meena Stores", Ui.Get<TextBox>(form, "CustomerName1_txt").Text);
-                Assert.Equal("9876500077", Ui.Get<TextBox>(form, "Contact1_txt").Text);
+                Assert.Equal("9444400077", Ui.Get<TextBox>(form, "Contact1_txt").Text);
                 Assert.False(list.Visible);
             }
         }
