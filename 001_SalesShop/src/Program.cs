@@ -18,6 +18,7 @@ namespace SalesShop
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             PrinterPageUnit.Install();
+            PdfSharp.Fonts.GlobalFontSettings.FontResolver = new FontResolver();
             new DataBase().db();
             ApplySchema();
             new Script().Scripts();

@@ -12,8 +12,7 @@ namespace SalesShop.Tests
     [Collection("db")]
     public class PrinterTests
     {
-        // The printer's pages as the start sets them up.
-        public PrinterTests(Database db) => PrinterPageUnit.Install();
+        public PrinterTests(Database db) { }
 
         static string Run(string command, string arguments)
         {
