@@ -26,7 +26,7 @@ namespace SalesShop.Tests
 
         static T Get<T>(Form form, string name) => Ui.Get<T>(form, name);
         static void Set(Form form, string name, string text) => Ui.Get<Control>(form, name).Text = text;
-        static void Enter(Form form, string handler) => Ui.Call(form, handler, form, new KeyEventArgs(Keys.Return));
+        static void Enter(Form form, string control) => Ui.Key(form, control, Keys.Return);
         static double Number(string sql) => Convert.ToDouble(Database.Scalar(sql));
 
         // Closes the message boxes a handler shows, as a person pressing OK.
@@ -46,11 +46,11 @@ namespace SalesShop.Tests
         static void Line(Form form, string code, string qty)
         {
             Set(form, "ProdId1_txt", code);
-            Enter(form, "ProdId1_txt_KeyDown");
+            Enter(form, "ProdId1_txt");
             Set(form, "ShachetQty_txt", qty);
-            Enter(form, "ShachetQty_txt_KeyDown");
-            Enter(form, "CurCessPerc_txt_KeyDown");
-            Ui.Click(form, "Add_btn_Click");
+            Enter(form, "ShachetQty_txt");
+            Enter(form, "CurCessPerc_txt");
+            Ui.Press(form, "Add_btn");
         }
 
         static void Supplier(Form form)
@@ -59,7 +59,7 @@ namespace SalesShop.Tests
             agent.SelectedIndex = agent.Items.IndexOf("Ravi Traders");
             var grid = Get<DataGridView>(form, "dataGridView2");
             grid.Rows[0].Cells[0].Selected = true;
-            Enter(form, "dataGridView2_KeyDown");
+            Enter(form, "dataGridView2");
         }
 
         // Pen 5 x 100 at 9 + 9 and Ink 3 x 40 at 2.5 + 2.5, saved from the entry screen.
@@ -71,7 +71,7 @@ namespace SalesShop.Tests
                 Supplier(form);
                 Line(form, "P1", "5");
                 Line(form, "P2", "3");
-                Answering(() => Ui.Click(form, "Save_btn_Click"));
+                Answering(() => Ui.Press(form, "Save_btn"));
             }
         }
 
@@ -99,17 +99,17 @@ namespace SalesShop.Tests
             {
                 form.Show();
                 Set(form, "RecordNo_txt", "1");
-                Assert.Empty(Ui.Answering(() => Enter(form, "RecordNo_txt_KeyDown")));
+                Assert.Empty(Ui.Answering(() => Enter(form, "RecordNo_txt")));
                 var grid = Get<DataGridView>(form, "dataGridView1");
                 Assert.Equal("PEN", grid.Rows[0].Cells[0].Value);
                 grid.Rows[0].Cells[0].Selected = true;
-                Ui.Call(form, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 0));
+                Ui.Raise(grid, "CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
                 Set(form, "ShachetQty_txt", "8");
-                Enter(form, "ShachetQty_txt_KeyDown");
-                Enter(form, "CurCessPerc_txt_KeyDown");
-                Ui.Click(form, "Add_btn_Click");
+                Enter(form, "ShachetQty_txt");
+                Enter(form, "CurCessPerc_txt");
+                Ui.Press(form, "Add_btn");
                 Line(form, "P2", "2");
-                Assert.Equal(new[] { ("Information..!!", "Updated Successfully...") }, Ui.Answering(() => Ui.Click(form, "Save_btn_Click")));
+                Assert.Equal(new[] { ("Information..!!", "Updated Successfully...") }, Ui.Answering(() => Ui.Press(form, "Save_btn")));
             }
             Assert.Equal(8, Number("select qty from PurchaseDetails_tbl where productname='PEN'"));
             Assert.Equal(72, Number("select sgstamount from PurchaseDetails_tbl where productname='PEN'"));
@@ -133,10 +133,10 @@ namespace SalesShop.Tests
             {
                 form.Show();
                 Line(form, "P1", "5");
-                Answering(() => Ui.Click(form, "Save_btn_Click"));
-                Ui.Click(form, "Clear_btn_Click");
+                Answering(() => Ui.Press(form, "Save_btn"));
+                Ui.Press(form, "Clear_btn");
                 Supplier(form);
-                Answering(() => Ui.Click(form, "Save_btn_Click"));
+                Answering(() => Ui.Press(form, "Save_btn"));
             }
             Assert.Equal(0, Number("select count(*) from PurchaseRound_tbl"));
             Assert.Equal(0, Number("select count(*) from PurchaseDetails_tbl"));
@@ -158,12 +158,12 @@ namespace SalesShop.Tests
                 var batches = Get<DataGridView>(form, "DataGridView3");
                 batches.Rows[0].Selected = true;
                 batches.Rows[0].Cells[0].Selected = true;
-                Enter(form, "guna2DataGridView1_KeyDown");
+                Enter(form, "DataGridView3");
                 Set(form, "ShachetQty_txt", "2");
-                Enter(form, "ShachetQty_txt_KeyDown");
-                Enter(form, "DisAmt_txt_KeyDown");
-                Ui.Click(form, "Add_btn_Click");
-                Answering(() => Ui.Click(form, "Save_btn_Click"));
+                Enter(form, "ShachetQty_txt");
+                Enter(form, "DisAmt_txt");
+                Ui.Press(form, "Add_btn");
+                Answering(() => Ui.Press(form, "Save_btn"));
                 Assert.Equal("2", Get<Control>(form, "SerialNo_txt").Text);
             }
             Assert.Equal(2, Number("select qty from ReturnPurchaseDetails_tbl where serialno=1 and productname='PEN'"));

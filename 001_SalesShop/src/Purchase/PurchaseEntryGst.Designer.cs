@@ -772,6 +772,7 @@ namespace SalesShop.Purchase
             this.Add_btn.Size = new System.Drawing.Size(80, 32);
             this.Add_btn.TabIndex = 35;
             this.Add_btn.Text = "Add";
+            this.Add_btn.Click += new System.EventHandler(this.Add_btn_Click);
             // 
             // guna2HtmlLabel31
             // 
