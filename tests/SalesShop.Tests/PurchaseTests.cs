@@ -124,6 +124,10 @@ namespace SalesShop.Tests
             Assert.Equal(40, Number("select puramount from StockMng_tbl where prodname='INK' and qty=2"));
             Assert.Equal("3215", Database.Scalar("select hsn from StockMng_tbl where prodname='INK' and qty=2"));
             Assert.Equal(2, Number("select itemid from StockMng_tbl where prodname='INK' and qty=2"));
+            // The lot added on edit is returned like one added on entry.
+            Return("INK", Database.Scalar("select barcode from StockMng_tbl where prodname='INK' and qty=2").ToString(), "1");
+            Assert.Equal(1, Number("select qty from ReturnPurchaseDetails_tbl where productname='INK'"));
+            Assert.Equal(1, Number("select curstock from StockMng_tbl where prodname='INK' and qty=2"));
         }
 
         [Fact]
@@ -143,10 +147,9 @@ namespace SalesShop.Tests
             Assert.Equal(10, Number("select qty from Item_tbl where name='PEN'"));
         }
 
-        [Fact]
-        public void ReturningAnItemTakesItOutOfStockAndSavesTheReturnUnderItsOwnSerial()
+        // Returns qty of the stock lot with this barcode from the return screen, picked as a person picks it.
+        static void Return(string name, string barcode, string qty)
         {
-            Purchase();
             using (var form = new purchasereturn("Admin", "admin"))
             {
                 form.Show();
@@ -154,18 +157,24 @@ namespace SalesShop.Tests
                 var agent = Get<ComboBox>(form, "AgentName_combo");
                 agent.SelectedIndex = agent.Items.IndexOf("Ravi Traders");
                 var product = Get<ComboBox>(form, "ProductName_combo");
-                product.SelectedIndex = product.Items.IndexOf("PEN");
-                var batches = Get<DataGridView>(form, "DataGridView3");
-                batches.Rows[0].Selected = true;
-                batches.Rows[0].Cells[0].Selected = true;
+                product.SelectedIndex = product.Items.IndexOf(name);
+                foreach (DataGridViewRow lot in Get<DataGridView>(form, "DataGridView3").Rows)
+                    lot.Selected = lot.Cells[0].Selected = lot.Cells[0].Value.ToString() == barcode;
                 Enter(form, "DataGridView3");
-                Set(form, "ShachetQty_txt", "2");
+                Set(form, "ShachetQty_txt", qty);
                 Enter(form, "ShachetQty_txt");
                 Enter(form, "DisAmt_txt");
-                Ui.Press(form, "Add_btn");
+                Assert.Empty(Ui.Answering(() => Ui.Press(form, "Add_btn")));
                 Answering(() => Ui.Press(form, "Save_btn"));
                 Assert.Equal("2", Get<Control>(form, "SerialNo_txt").Text);
             }
+        }
+
+        [Fact]
+        public void ReturningAnItemTakesItOutOfStockAndSavesTheReturnUnderItsOwnSerial()
+        {
+            Purchase();
+            Return("PEN", Database.Scalar("select barcode from StockMng_tbl where prodname='PEN'").ToString(), "2");
             Assert.Equal(2, Number("select qty from ReturnPurchaseDetails_tbl where serialno=1 and productname='PEN'"));
             Assert.Equal(1, Number("select count(*) from ReturnPurchaseRound_tbl where serialno=1"));
             Assert.Equal(13, Number("select qty from Item_tbl where name='PEN'"));

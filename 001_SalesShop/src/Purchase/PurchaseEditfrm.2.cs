@@ -174,7 +174,7 @@ namespace SalesShop.Purchase
                         // The insert is positional, so the value order must match StockMng_tbl's
                         // column order. @qty fills two columns with the same quantity. The product
                         // code is concatenated in, but it is built only from digits.
-                        string query = "insert into StockMng_tbl values(@serialno,@agentname,@dt,@invoiceno,@itemname,@unitprice,@retailamt,@qty,@qty,@sgst,@cessamt,@sgstamt,@igstamt,@disamt,'" + productnumber1 + "','',@hsn,@retailp,'','NotPrint',@itemid,@sno1,@taxable,'Purchase',@igstper)";
+                        string query = "insert into StockMng_tbl values(@serialno,@agentname,@dt,@invoiceno,@itemname,@unitprice,@retailamt,@qty,@qty,@sgst,@cessamt,@sgstamt,@igstamt,@disamt,'" + productnumber1 + "',@itemcode,@hsn,@retailp,'','NotPrint',@itemid,@sno1,@taxable,'Purchase',@igstper)";
                         SqlCommand cmdproduct = new SqlCommand(query, DataBase.con);
                         cmdproduct.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
                         cmdproduct.Parameters.AddWithValue("@agentname", AgentName_combo.Text);
@@ -189,6 +189,7 @@ namespace SalesShop.Purchase
                         cmdproduct.Parameters.AddWithValue("@sgstamt", sgstamt);
                         cmdproduct.Parameters.AddWithValue("@igstamt", igstamt);
                         cmdproduct.Parameters.AddWithValue("@disamt", disamt);
+                        cmdproduct.Parameters.AddWithValue("@itemcode", row1.Cells[17].Value.ToString());
                         cmdproduct.Parameters.AddWithValue("@hsn", hsn);
                         cmdproduct.Parameters.AddWithValue("@retailp", retailp);
                         cmdproduct.Parameters.AddWithValue("@itemid", itemid);
