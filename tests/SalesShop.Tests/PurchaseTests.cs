@@ -42,14 +42,14 @@ namespace SalesShop.Tests
             try { action(); } finally { timer.Stop(); }
         }
 
-        // One line as a person types it: product id, quantity, then the tax line and Add.
-        static void Line(Form form, string code, string qty)
+        // One line as a person types it: product id, quantity, Enter where the line is worked out, then Add.
+        static void Line(Form form, string code, string qty, string workedOutIn = "CurCessPerc_txt")
         {
             Set(form, "ProdId1_txt", code);
             Enter(form, "ProdId1_txt");
             Set(form, "ShachetQty_txt", qty);
             Enter(form, "ShachetQty_txt");
-            Enter(form, "CurCessPerc_txt");
+            Enter(form, workedOutIn);
             Ui.Press(form, "Add_btn");
         }
 
@@ -108,7 +108,7 @@ namespace SalesShop.Tests
                 Enter(form, "ShachetQty_txt");
                 Enter(form, "CurCessPerc_txt");
                 Ui.Press(form, "Add_btn");
-                Line(form, "P2", "2");
+                Line(form, "P2", "2", "DisPerc_txt");
                 Assert.Equal(new[] { ("Information..!!", "Updated Successfully...") }, Ui.Answering(() => Ui.Press(form, "Save_btn")));
             }
             Assert.Equal(8, Number("select qty from PurchaseDetails_tbl where productname='PEN'"));

@@ -532,7 +532,8 @@ namespace SalesShop.Purchase
             cess1_txt.Text = hu.ToString("0.00");
 
             // The entry fields are cleared even after a rejected entry or a caught exception, so
-            // the user must type them again.
+            // the user must type them again. Disc % goes back to "0", as Clear() sets it, so Enter
+            // there works the next line out (an empty one is skipped and left unworked).
             ProdId1_txt.Text = "";
             BarCode_txt.Text = "";
             ProductName_combo.Text = null;
@@ -542,7 +543,7 @@ namespace SalesShop.Purchase
             UnitPrice1_txt.Text = "";
             SalesPrice_txt.Text = "";
             ShachetQty_txt.Text = "";
-            DisPerc_txt.Text = "";
+            DisPerc_txt.Text = "0";
             DisAmt_txt.Text = "";
             CurCGSTPerc_txt.Text = "";
             CurCGSTAmt_txt.Text = "";

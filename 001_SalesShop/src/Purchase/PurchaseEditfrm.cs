@@ -479,7 +479,7 @@ namespace SalesShop.Purchase
                         UnitPrice1_txt.Text = "";
                         SalesPrice_txt.Text = "";
                         ShachetQty_txt.Text = "";
-                        DisPerc_txt.Text = "";
+                        DisPerc_txt.Text = "0";
                         DisAmt_txt.Text = "";
                         CurCGSTPerc_txt.Text = "";
                         CurCGSTAmt_txt.Text = "";
