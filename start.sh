@@ -8,6 +8,8 @@ bash stubs/Winspool/start-printer.sh
 dotnet build stubs/SqlServer -v q -nologo
 dotnet build SalesShop.csproj -v q -nologo
 mkdir -p data
+# The install's folder for the bill PDFs that the sales screens send (C:\Velnomex\... on Windows).
+mkdir -p "C:/Velnomex/Software/PdfFiles/Sales"
 dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll 14333 "$PWD/data" > data/server.log 2>&1 &
 server=$!
 trap 'kill $server' EXIT

@@ -202,6 +202,42 @@ namespace SalesShop.Tests
         }
 
         [Fact]
+        public void ThreeInchBillForWhatsappIsSavedAsAPdfWithItsItems()
+        {
+            Database.Execute("update KitchenPrinter_tbl set size='3Inch' where type='Sales'");
+            Database.Execute("update WhatsappConnection_tbl set status='Yes'");
+            try
+            {
+                // The install's folder, as start.sh makes it (Mono does not map the backslashes of
+                // the screen's own CreateDirectory).
+                string folder = "C:/Velnomex/Software/PdfFiles/Sales";
+                if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+                System.IO.Directory.CreateDirectory(folder);
+                Ui.Answering(() =>
+                {
+                    using (var form = NewSale())
+                    {
+                        Get<Control>(form, "Contact1_txt").Text = "9000000001";
+                        Line(form, "101", 2);
+                        Line(form, "102", 1);
+                        Ui.Press(form, "Save1_btn");
+                    }
+                });
+                string pdf = System.IO.Directory.GetFiles(folder, "*.pdf").Single();
+                var pdftotext = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", $"\"{pdf}\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                string text = pdftotext.StandardOutput.ReadToEnd();
+                Assert.Contains("Pen", text);
+                Assert.Contains("Ink", text);
+                Assert.Contains("Taxable Amt", text);
+            }
+            finally
+            {
+                Database.Execute("update KitchenPrinter_tbl set size='A4' where type='Sales'");
+                Database.Execute("update WhatsappConnection_tbl set status='No'");
+            }
+        }
+
+        [Fact]
         public void BillPrintPageDrawsTheBillNumberAndTotal()
         {
             Ui.Answering(() =>

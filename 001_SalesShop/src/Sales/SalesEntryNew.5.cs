@@ -396,10 +396,10 @@ namespace SalesShop.Sales
             string taxableamt = string.IsNullOrEmpty(FinalTaxableAmt_txt.Text) ? "0.00" : FinalTaxableAmt_txt.Text;
 
 
-            // These two calls pass a System.Drawing font. The value is right-aligned at x 280.
-            gfx.DrawString("Taxable Amt : ", new Font("Courier New", 10, FontStyle.Bold), XBrushes.Black, new XPoint(3, printpagepositiontop = printpagepositiontop + 15));
+            // The value is right-aligned at x 280.
+            gfx.DrawString("Taxable Amt : ", new XFont("Courier New", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(3, printpagepositiontop = printpagepositiontop + 15));
             gfx.DrawString(taxableamt,
-                 new Font("Courier New", 9, FontStyle.Bold), XBrushes.Black, 280, printpagepositiontop, format);
+                 new XFont("Courier New", 9, XFontStyle.Bold), XBrushes.Black, 280, printpagepositiontop, format);
 
             string gstprint = "";
             // Only the first "Sales" row of GstDetails_tbl is read. The per-rate breakdown prints
