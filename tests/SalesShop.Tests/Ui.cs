@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace SalesShop.Tests
 {
-    // Reaches a form's designer fields and handlers as the program's own wiring does.
+    // Reaches a form's designer fields and raises its controls' events as the program's own wiring does.
     static class Ui
     {
         const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
@@ -18,11 +18,6 @@ namespace SalesShop.Tests
 
         public static T Get<T>(object form, string name) =>
             (T)Types(form).Select(t => t.GetField(name, All)).First(f => f != null).GetValue(form);
-
-        public static void Call(object form, string method, params object[] args) =>
-            Types(form).SelectMany(t => t.GetMethods(All)).First(m => m.Name == method && m.GetParameters().Length == args.Length).Invoke(form, args);
-
-        public static void Click(object form, string handler) => Call(form, handler, form, EventArgs.Empty);
 
         /// <summary>
         /// Raises an event of a control or component as the control itself does (its protected
