@@ -28,6 +28,21 @@ namespace SalesShop.Tests
             return text.Substring(text.LastIndexOf(':') + 1).Trim();
         }
 
+        // The text of the page that a job prints to the PDF printer.
+        internal static string Printed(Action job)
+        {
+            string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
+            // Bills that earlier tests saved print too: their jobs finish first.
+            for (int i = 0; i < 60 && Run("lpstat", "-o") != ""; i++) Thread.Sleep(500);
+            string[] before = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0];
+            job();
+            string pdf = null;
+            for (int i = 0; i < 60 && pdf == null; i++, Thread.Sleep(500))
+                pdf = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf").Except(before).FirstOrDefault() : null;
+            Assert.NotNull(pdf);
+            return Run("pdftotext", $"\"{pdf}\" -");
+        }
+
         [Fact]
         public void SetDefaultPrinterMakesAnExistingQueueTheDefaultAndRefusesAMissingOne()
         {
@@ -44,19 +59,11 @@ namespace SalesShop.Tests
                 Database.Execute("delete from " + table);
             Database.Execute("insert into KitchenPrinter_tbl values('Sales','Print','PDF','1','A4')");
             ReportTests.Bill("4711", DateTime.Today.ToString("yyyy-MM-dd"), 9, ("Pen", 2, 100), ("Ink", 1, 50));
-            string folder = Path.Combine(Environment.GetEnvironmentVariable("HOME"), "PDF");
-            // Bills that earlier tests saved print too: their jobs finish first.
-            for (int i = 0; i < 60 && Run("lpstat", "-o") != ""; i++) Thread.Sleep(500);
-            string[] before = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf") : new string[0];
-
-            using (var details = new OldBillDetails("4711", DateTime.Today.ToString("yyyy-MM-dd"), "Ravi", "2", "177", "10:00", "9000000001"))
-                Ui.Answering(() => Ui.Press(details, "Print_btn"));
-
-            string pdf = null;
-            for (int i = 0; i < 60 && pdf == null; i++, Thread.Sleep(500))
-                pdf = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.pdf").Except(before).FirstOrDefault() : null;
-            Assert.NotNull(pdf);
-            string text = Run("pdftotext", $"\"{pdf}\" -");
+            string text = Printed(() =>
+            {
+                using (var details = new OldBillDetails("4711", DateTime.Today.ToString("yyyy-MM-dd"), "Ravi", "2", "177", "10:00", "9000000001"))
+                    Ui.Answering(() => Ui.Press(details, "Print_btn"));
+            });
             // Text off the paper is not read: the bill number stands at the page's right edge.
             Assert.Contains("Ravi", text);
             Assert.Contains("Pen", text);

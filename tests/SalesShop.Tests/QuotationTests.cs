@@ -164,6 +164,8 @@ namespace SalesShop.Tests
                 string text = Process.Start(new ProcessStartInfo("pdftotext", $"\"{folder}Bill No - {serial}.pdf\" -") { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd();
                 Assert.Contains("Q Book", text);
                 Assert.Contains("THANK YOU COME AGAIN", text); // the page's last line: the page is long enough
+                // 100 with 18 % inside and 100 with 12 % inside: 84.75 + 89.29 before tax, on the page.
+                if (size == "3Inch") Assert.Matches(@"Taxable Amt :\s+174\.04", text);
             }
             Database.Execute("update KitchenPrinter_tbl set size='A4' where type='Quotation'");
         }

@@ -228,12 +228,43 @@ namespace SalesShop.Tests
                 string text = pdftotext.StandardOutput.ReadToEnd();
                 Assert.Contains("Pen", text);
                 Assert.Contains("Ink", text);
-                Assert.Contains("Taxable Amt", text);
+                Assert.Matches(@"Taxable Amt :\s+250\.00", text);
             }
             finally
             {
                 Database.Execute("update KitchenPrinter_tbl set size='A4' where type='Sales'");
                 Database.Execute("update WhatsappConnection_tbl set status='No'");
+            }
+        }
+
+        [Fact]
+        public void FourInchBillPrintsItsItemsAndTheA4BillItsAmountInWords()
+        {
+            Func<string, int, int, string> save = (size, pens, inks) => PrinterTests.Printed(() =>
+            {
+                Database.Execute("update KitchenPrinter_tbl set size=@size where type='Sales'", ("@size", size));
+                Ui.Answering(() =>
+                {
+                    using (var form = NewSale())
+                    {
+                        if (pens > 0) Line(form, "101", pens);
+                        Line(form, "102", inks);
+                        Ui.Press(form, "Save1_btn");
+                    }
+                });
+            });
+            try
+            {
+                string fourInch = save("4Inch", 2, 3);
+                Assert.Contains("Pen", fourInch);
+                Assert.Contains("Ink", fourInch);
+                Assert.Contains("393.50", fourInch); // 2 x 100 + 18 % and 3 x 50 + 5 %
+                // 3 x 50 + 5 % = 157.50, in words to the rupee.
+                Assert.Contains("One Hundred And Fifty Eight", save("A4", 0, 3));
+            }
+            finally
+            {
+                Database.Execute("update KitchenPrinter_tbl set size='A4' where type='Sales'");
             }
         }
 

@@ -331,9 +331,8 @@ namespace SalesShop.Quotation
             // An empty taxable-amount box prints as "0.00" here without changing the form.
             string tblamt = String.IsNullOrEmpty(FinalTaxableAmt_txt.Text) ? "0.00" : FinalTaxableAmt_txt.Text;
             gfx.DrawString("Taxable Amt : ", new PdfSharp.Drawing.XFont("Courier New", 10, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(3, ii += 15));
-            // The taxable amount is right-aligned at x = 280, further right than the 205 used for
-            // other amounts.
-            gfx.DrawString("" + tblamt + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 280, ii, format);
+            // The taxable amount is right-aligned at x = 205, with the other amounts.
+            gfx.DrawString("" + tblamt + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Bold), PdfSharp.Drawing.XBrushes.Black, 205, ii, format);
 
             //GST CALCULATION
             string qq = "";

@@ -396,10 +396,10 @@ namespace SalesShop.Sales
             string taxableamt = string.IsNullOrEmpty(FinalTaxableAmt_txt.Text) ? "0.00" : FinalTaxableAmt_txt.Text;
 
 
-            // The value is right-aligned at x 280.
+            // The value is right-aligned at x 205, with the other amounts.
             gfx.DrawString("Taxable Amt : ", new XFont("Courier New", 10, XFontStyle.Bold), XBrushes.Black, new XPoint(3, printpagepositiontop = printpagepositiontop + 15));
             gfx.DrawString(taxableamt,
-                 new XFont("Courier New", 9, XFontStyle.Bold), XBrushes.Black, 280, printpagepositiontop, format);
+                 new XFont("Courier New", 9, XFontStyle.Bold), XBrushes.Black, 205, printpagepositiontop, format);
 
             string gstprint = "";
             // Only the first "Sales" row of GstDetails_tbl is read. The per-rate breakdown prints

@@ -1656,6 +1656,7 @@ namespace SalesShop.Sales
             // print4inch
             // 
             this.print4inch.DocumentName = "print4inch";
+            this.print4inch.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.print4inch_PrintPage);
             // 
             // A4GstPrint
             // 
