@@ -60,7 +60,11 @@ namespace Guna.UI2.WinForms
         public GridHeaderStyle HeaderStyle { get; } = new GridHeaderStyle();
     }
 
-    public class Guna2HtmlLabel : Label { }
+    // Sizes itself to its text unless the designer sets AutoSize false.
+    public class Guna2HtmlLabel : Label
+    {
+        public Guna2HtmlLabel() { AutoSize = true; }
+    }
 
     public class Guna2CustomGradientPanel : Panel
     {
