@@ -330,6 +330,7 @@ namespace SalesShop
                 rdr13.Close();
                 rdr13.Dispose();
             }
+            rdr13.Close();
             //Purchase
             string qry1 = "select SUM(amount) from  PurchaseRound_tbl where dt='" + DateTime.Now.ToString("yyyy-MM-dd") + "' ";
             SqlCommand cmd1 = new SqlCommand(qry1, DataBase.con);
@@ -351,6 +352,7 @@ namespace SalesShop
                 rdr1.Close();
                 rdr1.Dispose();
             }
+            rdr1.Close();
 
             //purchase PurchasePayment
             string qry11= "select SUM(amount) from  PurchasePayment_tbl where dt='" + DateTime.Now.ToString("yyyy-MM-dd") + "'";
@@ -373,6 +375,7 @@ namespace SalesShop
                 rdr11.Close();
                 rdr11.Dispose();
             }
+            rdr11.Close();
             //Expenses
             string qry111 = "SELECT cat, des, SUM(amount) AS amount FROM OutGo_tbl WHERE dt='" + DateTime.Now.ToString("yyyy-MM-dd") + "' GROUP BY cat, des";
             SqlCommand cmd111 = new SqlCommand(qry111, DataBase.con);
@@ -414,6 +417,7 @@ namespace SalesShop
                     PurchsereturnAmt = "0.00";
                 }
             }
+            rdr1110.Close();
             //Income
             string qry14 = "select sum(amount) from  Income_tbl where dt='" + DateTime.Now.ToString("yyyy-MM-dd") + "'";
             SqlCommand cmd14 = new SqlCommand(qry14, DataBase.con);
@@ -434,6 +438,7 @@ namespace SalesShop
                 }
             }
            
+            rdr14.Close();
             bool connection = NetworkInterface.GetIsNetworkAvailable();
             if (connection == true)
             {
@@ -457,8 +462,10 @@ namespace SalesShop
                     {
                         phoneNumber = rdr131[0].ToString();
                     }
+                    rdr131.Close();
 
                 }
+                rdr.Close();
                 string cusname = "0";
                 string billno = "0";
                 string amount = "0";
@@ -542,6 +549,7 @@ namespace SalesShop
                     SqlCommand cmd01 = new SqlCommand(qry01, DataBase.con);
                     cmd01.ExecuteNonQuery();
                 }
+                rdr0.Close();
             }
 
 
