@@ -222,6 +222,17 @@ namespace SalesShop.Tests
                 Assert.Equal("Print", Database.Scalar("select printstatus from StockMng_tbl where serialno=5"));
                 Assert.Equal("NotPrint", Database.Scalar("select printstatus from StockMng_tbl where serialno=6"));
                 Assert.False(Same(label, Page(e => { })));
+
+                // Two lots of one label each, selected together: both are printed.
+                foreach (string lot in new[] { "24033", "24034" })
+                    Database.Execute("insert into StockMng_tbl(serialno,agentname,dt,invoiceno,prodname,puramount,mrp,qty,curstock,barcode,itemcode,printstatus) " +
+                        "values(7,'Agent A','2024-03-07','INV7','Pen',8,12.5,1,1,@lot,'P1','NotPrint')", ("@lot", lot));
+                Ui.Get<Control>(form, "RecordNo_txt").Text = "7";
+                combo.SelectedIndex = -1;
+                combo.SelectedItem = "Pen";
+                grid.SelectAll();
+                Page(e => Ui.Raise(Ui.Get<PrintDocument>(form, "TagSelectPrint"), "PrintPage", e));
+                Assert.Equal(2, Convert.ToInt32(Database.Scalar("select count(*) from StockMng_tbl where serialno=7 and printstatus='Print'")));
             }
         }
     }

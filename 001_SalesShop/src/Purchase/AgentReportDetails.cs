@@ -233,6 +233,7 @@ namespace SalesShop.Purchase
                     Totqty_txt.Text = getdd1.ToString("0");
 
                 }
+                totalnumber = 0;
             }
         }
 
