@@ -106,6 +106,8 @@ namespace SalesShop.Tests
                 Ui.Raise(grid, "CellDoubleClick", new DataGridViewCellEventArgs(0, 0));
                 Set(form, "ShachetQty_txt", "8");
                 Enter(form, "ShachetQty_txt");
+                // Sale price 130 on a unit price of 100 is a margin of 30 %.
+                Assert.Equal("30.00", Get<Control>(form, "RetailPerc_txt").Text);
                 Enter(form, "CurCessPerc_txt");
                 Ui.Press(form, "Add_btn");
                 Line(form, "P2", "2", "DisPerc_txt");

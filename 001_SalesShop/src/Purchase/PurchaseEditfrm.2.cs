@@ -43,7 +43,9 @@ namespace SalesShop.Purchase
             SqlCommand cmd9 = new SqlCommand(query9, DataBase.con);
             cmd9.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
             SqlDataReader dr1 = cmd9.ExecuteReader();
-            if (dr1.Read())
+            bool hasDetails = dr1.Read();
+            dr1.Close();
+            if (hasDetails)
             {
                 foreach (DataGridViewRow row1 in dataGridView1.Rows)
                 {
@@ -165,6 +167,7 @@ namespace SalesShop.Purchase
                             string mm = d.ToString("MM");
                             productnumber1 = yy + mm + productnumber.ToString();
                         }
+                        dr11.Close();
 
 
 
@@ -248,6 +251,7 @@ namespace SalesShop.Purchase
 
 
                     }
+                    dr2.Close();
 
 
 
@@ -261,6 +265,7 @@ namespace SalesShop.Purchase
 
 
 
+                paymentdr.Close();
                 // Overwrites the bill header with every total currently shown on the form, so
                 // those boxes must hold the recalculated values before Save.
                 string query3 = "update PurchaseRound_tbl set dt=@dt ,invoiceno=@invoiceno,agentname=@agentname, itemscount=@itemscount, amount=@amount, finlaldis=@finlaldis, round=@round,cgst0=@cgst0,cgst25=@cgst25,cgst6=@cgst6,cgst9=@cgst9,cgst14=@cgst14,sgst0=@sgst0,sgst25=@sgst25,sgst6=@sgst6,sgst9=@sgst9,sgst14=@sgst14,igst0=@igst0,igst5=@igst5,igst12=@igst12,igst18=@igst18,igst28=@igst28,cess=@cess,totcgst=@totcgst,totsgst=@totsgst, totigst=@totigst,totcess=@totcess,proddis=@proddis ,taxable=@taxable,PreTaxableAmt = @pretaxable,agentid= @agentid where serialno=@serialno ";
@@ -596,7 +601,7 @@ namespace SalesShop.Purchase
                         decimal retailamt1 = Convert.ToDecimal(SalesPrice_txt.Text) - Convert.ToDecimal(UnitPrice1_txt.Text);
                         RetailAmount_txt.Text = retailamt1.ToString("0.00");
 
-                        decimal perc = Convert.ToDecimal(UnitPrice1_txt.Text) / Convert.ToDecimal(retailamt1);
+                        decimal perc = retailamt1 / Convert.ToDecimal(UnitPrice1_txt.Text) * 100;
                         RetailPerc_txt.Text = perc.ToString("0.00");
 
                         // The retail sale amount mirrors the sales price as entered.
