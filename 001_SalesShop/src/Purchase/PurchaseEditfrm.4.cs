@@ -155,10 +155,11 @@ namespace SalesShop.Purchase
                         // A "null" marker becomes DBNull, and "id = NULL" matches no row in SQL,
                         // so for such a line only the grid row changes and no table is touched.
                         mysql.Parameters.AddWithValue("@id", getidres == "null" ? (object)DBNull.Value : getidres);
-                        // ms stays open while further commands run on DataBase.con, which works
-                        // only if the connection allows multiple active result sets.
+                        // ms is closed before further commands run on DataBase.con.
                         SqlDataReader ms = mysql.ExecuteReader();
-                        if (ms.Read())
+                        bool hasRow = ms.Read();
+                        ms.Close();
+                        if (hasRow)
                         {
 
                             string p17 = ProductName_combo.Text;
@@ -252,7 +253,7 @@ namespace SalesShop.Purchase
                                         mysqlcom12.Parameters.AddWithValue("@sno", sno);
                                         mysqlcom12.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
                                         mysqlcom12.ExecuteNonQuery();
-                                        ms10.Close();
+                                        ms12.Close();
                                     }
 
                                     if (ir != "null")
