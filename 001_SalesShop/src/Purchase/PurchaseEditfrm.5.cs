@@ -75,6 +75,7 @@ namespace SalesShop.Purchase
                                     cmd.Parameters.AddWithValue("@name", getname);
                                     cmd.ExecuteNonQuery();
                                 }
+                                dr1.Close();
                                 // The line is deleted even when no Item_tbl row matched its
                                 // product name. In that case the stock count is left as it was.
                                 string getdelId = "delete from PurchaseDetails_tbl where id = @id";
