@@ -56,10 +56,6 @@ namespace SalesShop.Purchase
                             CurSGSTPerc_txt.Text = dr8["sgstperc"].ToString();
                             CurCGSTPerc_txt.Text = dr8["cgstperc"].ToString();
                             CurCessPerc_txt.Text = dr8["cessperc"].ToString();
-                            // This must run after the three rate boxes are filled from the row,
-                            // because in price-based mode it overwrites them. The get*perc fields
-                            // below still keep the rates stored on the item.
-                            SetGSTByUnitPrice();
                             getbarcode = dr8["barcode"].ToString();
                             getitemcode = dr8["itemcode"].ToString();
                             gethsn = dr8["hsn"].ToString();
@@ -75,10 +71,16 @@ namespace SalesShop.Purchase
                             getretailamount = dr8["rtsaleamount"].ToString();
                             getsupplier = dr8["supplier"].ToString();
                             boxqty = dr8["perboxqty"].ToString();
+                            dr8.Close();
+                            // This must run after the three rate boxes are filled from the row,
+                            // because in price-based mode it overwrites them. The get*perc fields
+                            // above still keep the rates stored on the item.
+                            SetGSTByUnitPrice();
                             ShachetQty_txt.Focus();
                         }
                         else
                         {
+                            dr8.Close();
                             // select by barcode
                             string getproduct2 = "select * from Item_tbl where barcode=@barcode";
                             SqlCommand cmd9 = new SqlCommand(getproduct2, DataBase.con);
@@ -99,7 +101,6 @@ namespace SalesShop.Purchase
                                 CurSGSTPerc_txt.Text = dr9["sgstperc"].ToString();
                                 CurCGSTPerc_txt.Text = dr9["cgstperc"].ToString();
                                 CurCessPerc_txt.Text = dr9["cessperc"].ToString();
-                                SetGSTByUnitPrice();
                                 getbarcode = dr9["barcode"].ToString();
                                 getitemcode = dr9["itemcode"].ToString();
                                 gethsn = dr9["hsn"].ToString();
@@ -114,10 +115,13 @@ namespace SalesShop.Purchase
                                 getretailamount = dr9["rtsaleamount"].ToString();
                                 getsupplier = dr9["supplier"].ToString();
                                 boxqty = dr9["perboxqty"].ToString();
+                                dr9.Close();
+                                SetGSTByUnitPrice();
                                 ShachetQty_txt.Focus();
                             }
                             else
                             {
+                                dr9.Close();
                                 // select by itemcode
                                 string getproduct3 = "select * from Item_tbl where itemcode=@itemcode";
                                 SqlCommand cmd7 = new SqlCommand(getproduct3, DataBase.con);
@@ -138,7 +142,6 @@ namespace SalesShop.Purchase
                                     CurSGSTPerc_txt.Text = dr7["sgstperc"].ToString();
                                     CurCGSTPerc_txt.Text = dr7["cgstperc"].ToString();
                                     CurCessPerc_txt.Text = dr7["cessperc"].ToString();
-                                    SetGSTByUnitPrice();
                                     getbarcode = dr7["barcode"].ToString();
                                     getitemcode = dr7["itemcode"].ToString();
                                     gethsn = dr7["hsn"].ToString();
@@ -153,10 +156,13 @@ namespace SalesShop.Purchase
                                     getretailamount = dr7["rtsaleamount"].ToString();
                                     getsupplier = dr7["supplier"].ToString();
                                     boxqty = dr7["perboxqty"].ToString();
+                                    dr7.Close();
+                                    SetGSTByUnitPrice();
                                     ShachetQty_txt.Focus();
                                 }
                                 else
                                 {
+                                    dr7.Close();
                                     // When nothing matches, the fields keep their old values and
                                     // focus moves to the category so the item can be entered by
                                     // hand.
@@ -564,19 +570,21 @@ namespace SalesShop.Purchase
                             CurSGSTPerc_txt.Text = dr1["sgstperc"].ToString();
                             CurCGSTPerc_txt.Text = dr1["cgstperc"].ToString();
                             CurCessPerc_txt.Text = dr1["cessperc"].ToString();
-                            // Runs after the rate boxes are filled from the row so that
-                            // price-based rates replace the stored ones.
-                            SetGSTByUnitPrice();
                             mrp = dr1["mrp"].ToString();
                             getcgstperc = dr1["cgstperc"].ToString();
                             getsgstperc = dr1["sgstperc"].ToString();
                             getcessperc = dr1["cessperc"].ToString();
                             boxqty = dr1["perboxqty"].ToString();
                             WholeSalesAmount_txt.Text = dr1["wholesaleamount"].ToString();
+                            dr1.Close();
+                            // Runs after the rate boxes are filled from the row so that
+                            // price-based rates replace the stored ones.
+                            SetGSTByUnitPrice();
                             ShachetQty_txt.Focus();
                         }
                         else
                         {
+                            dr1.Close();
                             // select by barcode
                             string getproduct3 = "select * from Item_tbl where barcode=@barcode and status='GST'";
                             SqlCommand cmd2 = new SqlCommand(getproduct3, DataBase.con);
@@ -597,17 +605,19 @@ namespace SalesShop.Purchase
                                 CurSGSTPerc_txt.Text = dr2["sgstperc"].ToString();
                                 CurCGSTPerc_txt.Text = dr2["cgstperc"].ToString();
                                 CurCessPerc_txt.Text = dr2["cessperc"].ToString();
-                                SetGSTByUnitPrice();
                                 mrp = dr2["mrp"].ToString();
                                 getcgstperc = dr2["cgstperc"].ToString();
                                 getsgstperc = dr2["sgstperc"].ToString();
                                 getcessperc = dr2["cessperc"].ToString();
                                 boxqty = dr2["perboxqty"].ToString();
                                 WholeSalesAmount_txt.Text = dr2["wholesaleamount"].ToString();
+                                dr2.Close();
+                                SetGSTByUnitPrice();
                                 ShachetQty_txt.Focus();
                             }
                             else
                             {
+                                dr2.Close();
                                 // select by id
                                 string getproduct4 = "select * from Item_tbl where id=@id and status='GST'";
                                 SqlCommand cmd3 = new SqlCommand(getproduct4, DataBase.con);
@@ -628,17 +638,19 @@ namespace SalesShop.Purchase
                                     CurSGSTPerc_txt.Text = dr3["sgstperc"].ToString();
                                     CurCGSTPerc_txt.Text = dr3["cgstperc"].ToString();
                                     CurCessPerc_txt.Text = dr3["cessperc"].ToString();
-                                    SetGSTByUnitPrice();
                                     mrp = dr3["mrp"].ToString();
                                     getcgstperc = dr3["cgstperc"].ToString();
                                     getsgstperc = dr3["sgstperc"].ToString();
                                     getcessperc = dr3["cessperc"].ToString();
                                     boxqty = dr3["perboxqty"].ToString();
                                     WholeSalesAmount_txt.Text = dr3["wholesaleamount"].ToString();
+                                    dr3.Close();
+                                    SetGSTByUnitPrice();
                                     ShachetQty_txt.Focus();
                                 }
                                 else
                                 {
+                                    dr3.Close();
                                     // When no GST item matches, the whole item section is reset to
                                     // its zeroed state.
                                     Clear();
@@ -694,43 +706,49 @@ namespace SalesShop.Purchase
 
         private void SalesPrice_txt_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyData == Keys.Return)
+            try
             {
-                if (SalesPrice_txt.Text == "")
+                if (e.KeyData == Keys.Return)
                 {
-                    SalesPrice_txt.Text = "0";
-                }
+                    if (SalesPrice_txt.Text == "")
+                    {
+                        SalesPrice_txt.Text = "0";
+                    }
 
-                if (UnitPrice1_txt.Text == "")
-                {
-                    UnitPrice1_txt.Text = "0";
-                }
+                    if (UnitPrice1_txt.Text == "")
+                    {
+                        UnitPrice1_txt.Text = "0";
+                    }
 
-                decimal saleprice = Convert.ToDecimal(SalesPrice_txt.Text);
-                decimal uprice = Convert.ToDecimal(UnitPrice1_txt.Text);
-                // Either price being zero, including a box left blank, stops the calculation and
-                // keeps focus on the sale price.
-                if (saleprice == 0 || uprice == 0)
-                {
-                    MessageBox.Show("Kindly Check Your Informations..", "Warning..!!", MessageBoxButtons.OK,
-                        MessageBoxIcon.Warning);
-                    SalesPrice_txt.Focus();
+                    decimal saleprice = Convert.ToDecimal(SalesPrice_txt.Text);
+                    decimal uprice = Convert.ToDecimal(UnitPrice1_txt.Text);
+                    // Either price being zero, including a box left blank, stops the calculation and
+                    // keeps focus on the sale price.
+                    if (saleprice == 0 || uprice == 0)
+                    {
+                        MessageBox.Show("Kindly Check Your Informations..", "Warning..!!", MessageBoxButtons.OK,
+                            MessageBoxIcon.Warning);
+                        SalesPrice_txt.Focus();
+                    }
+                    else
+                    {
+                        // The margin is sale price minus unit price, and it is negative when the sale
+                        // price is lower.
+                        decimal rtam = Convert.ToDecimal(SalesPrice_txt.Text) - Convert.ToDecimal(UnitPrice1_txt.Text);
+                        RetailAmount_txt.Text = rtam.ToString("0.00");
+                        // The retail percentage is the margin divided by the unit price, times 100.
+                        // For example, sale 120 and unit 100 give a margin of 20.00 and a value of
+                        // 20.00.
+                        decimal rtpers = rtam / Convert.ToDecimal(UnitPrice1_txt.Text) * 100;
+                        RetailPerc_txt.Text = rtpers.ToString("0.00");
+                        RetailSaleAmount_txt.Text = SalesPrice_txt.Text;
+                        ShachetQty_txt.Focus();
+                    }
                 }
-                else
-                {
-                    // The margin is sale price minus unit price, and it is negative when the sale
-                    // price is lower.
-                    decimal rtam = Convert.ToDecimal(SalesPrice_txt.Text) - Convert.ToDecimal(UnitPrice1_txt.Text);
-                    RetailAmount_txt.Text = rtam.ToString("0.00");
-                    // The retail percentage is the unit price divided by the margin. For example,
-                    // sale 120 and unit 100 give a margin of 20.00 and a value of 5.00. When the
-                    // two prices are equal, rtam is 0 and the division throws
-                    // DivideByZeroException.
-                    decimal rtpers = Convert.ToDecimal(UnitPrice1_txt.Text) / Convert.ToDecimal(rtam);
-                    RetailPerc_txt.Text = rtpers.ToString("0.00");
-                    RetailSaleAmount_txt.Text = SalesPrice_txt.Text;
-                    ShachetQty_txt.Focus();
-                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Exception " + ex);
             }
         }
     }
