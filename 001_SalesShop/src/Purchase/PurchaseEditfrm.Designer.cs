@@ -2115,6 +2115,7 @@ namespace SalesShop.Purchase
                                 ItemNo_txt.Text = dr["itemid"].ToString();
                                 serno = dr["sno"].ToString();
                             }
+                            dr.Close();
                             CurSGSTAmt_txt.Text = item.Cells[8].Value.ToString();
                             CurIGSTPerc_txt.Text = item.Cells[11].Value.ToString();
                             CurIGSTAmt_txt.Text = item.Cells[12].Value.ToString();
