@@ -160,7 +160,7 @@ namespace SalesShop.Purchase
                 string get = "select * from PurchaseRound_tbl where serialno=@serialno";
                 SqlCommand cmd = new SqlCommand(get, DataBase.con);
                 cmd.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
-                SqlDataReader dr = cmd.ExecuteReader();
+                using (SqlDataReader dr = cmd.ExecuteReader())
                 if (dr.Read())
                 {
                     InvoiceNo_txt.Text = dr["invoiceno"].ToString();
@@ -215,7 +215,7 @@ namespace SalesShop.Purchase
                     string getlaa = "select * from AgentInfo_tbl where agentid=@agentid";
                     SqlCommand gettort = new SqlCommand(getlaa, DataBase.con);
                     gettort.Parameters.AddWithValue("@agentid", AgentID_txt.Text);
-                    SqlDataReader getttor = gettort.ExecuteReader();
+                    using (SqlDataReader getttor = gettort.ExecuteReader())
                     if (getttor.Read())
                     {
                         Contact_txt.Text = getttor["mobile"].ToString();
@@ -225,7 +225,7 @@ namespace SalesShop.Purchase
                     string cpo = "select * from PurchaseDetails_tbl where serialno=@serialno";
                     SqlCommand comp = new SqlCommand(cpo, DataBase.con);
                     comp.Parameters.AddWithValue("@serialno", RecordNo_txt.Text);
-                    SqlDataReader reader = comp.ExecuteReader();
+                    using (SqlDataReader reader = comp.ExecuteReader())
                     while (reader.Read())
                     {
                         int n = dataGridView1.Rows.Add();
