@@ -40,18 +40,16 @@ namespace SalesShop.Purchase
                     decimal sp = Convert.ToDecimal(SalesPrice_txt.Text);
                     decimal up = Convert.ToDecimal(UnitPrice1_txt.Text);
                     // gettot and finalqty are only refreshed inside this branch. When the warning
-                    // is shown instead, the calculation further down still runs with whatever
-                    // gettot held before.
+                    // is shown instead, the handler stops there.
                     if (sp != 0 && up != 0)
                     {
                         decimal ramt = Convert.ToDecimal(SalesPrice_txt.Text) - Convert.ToDecimal(UnitPrice1_txt.Text);
                         RetailAmount_txt.Text = ramt.ToString("0.00");
 
-                        // A sale price equal to the unit price makes ramt zero, and decimal
-                        // division by zero throws DivideByZeroException, which lands in the catch
-                        // below. Example: sale 120, unit 100 gives ramt 20.00 and rper 100 / 20 =
-                        // 5.00.
-                        decimal rper = Convert.ToDecimal(UnitPrice1_txt.Text) / Convert.ToDecimal(ramt);
+                        // The margin is shown as a percent of the unit price, which is nonzero
+                        // here. Example: sale 120, unit 100 gives ramt 20.00 and rper 20 × 100 /
+                        // 100 = 20.00.
+                        decimal rper = Convert.ToDecimal(ramt) * 100 / Convert.ToDecimal(UnitPrice1_txt.Text);
                         RetailPerc_txt.Text = rper.ToString("0.00");
                         RetailSaleAmount_txt.Text = SalesPrice_txt.Text;
                         if (ShachetQty_txt.Text != "")
@@ -74,6 +72,7 @@ namespace SalesShop.Purchase
                     {
                         MessageBox.Show("Kindly Check Your Informations...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         ShachetQty_txt.Focus();
+                        return;
                     }
                     // With no percent typed, nothing below is recalculated, and focus moves so a
                     // discount amount can be entered instead.
@@ -112,9 +111,9 @@ namespace SalesShop.Purchase
                             decimal cal2 = calc / 100;
                             decimal totc = Convert.ToDecimal(Amount) - cal2;
                             DisAmt_txt.Text = cal2.ToString("0.00");
-                            // The rate boxes are read again after SetGSTByPrice, but adperc was
-                            // taken before the call.
+                            // The rate boxes and adperc are read again after SetGSTByPrice.
                             SetGSTByPrice();
+                            adperc = Convert.ToDecimal(CurCGSTPerc_txt.Text) + Convert.ToDecimal(CurSGSTPerc_txt.Text);
                             FinAmount_txt.Text = totc.ToString("0.00");
                             decimal s = Convert.ToDecimal(CurCGSTPerc_txt.Text) * totc;
                             decimal s1 = s / (100 + adperc);
@@ -277,7 +276,7 @@ namespace SalesShop.Purchase
                         decimal ramt = Convert.ToDecimal(SalesPrice_txt.Text) - Convert.ToDecimal(UnitPrice1_txt.Text);
                         RetailAmount_txt.Text = ramt.ToString("0.00");
 
-                        decimal rper = Convert.ToDecimal(UnitPrice1_txt.Text) / Convert.ToDecimal(ramt);
+                        decimal rper = Convert.ToDecimal(ramt) * 100 / Convert.ToDecimal(UnitPrice1_txt.Text);
                         RetailPerc_txt.Text = rper.ToString("0.00");
                         RetailSaleAmount_txt.Text = SalesPrice_txt.Text;
                         if (ShachetQty_txt.Text != "")
@@ -300,6 +299,7 @@ namespace SalesShop.Purchase
                     {
                         MessageBox.Show("Kindly Check Your Informations...", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         ShachetQty_txt.Focus();
+                        return;
                     }
                     if (DisAmt_txt.Text == "")
                     {
@@ -341,6 +341,7 @@ namespace SalesShop.Purchase
                             // DisAmt_txt directly.
                             DisPerc_txt.Text = cal2.ToString("0.0");
                             SetGSTByPrice();
+                            adperc = Convert.ToDecimal(CurCGSTPerc_txt.Text) + Convert.ToDecimal(CurSGSTPerc_txt.Text);
                             decimal totc = gettot - Convert.ToDecimal(DisAmt_txt.Text);
                             FinAmount_txt.Text = totc.ToString("0.00");
                             if (CurSGSTPerc_txt.Text == "")
@@ -468,15 +469,13 @@ namespace SalesShop.Purchase
                             decimal c1 = Convert.ToDecimal(Taxable_txt.Text) * Convert.ToDecimal(CurCGSTPerc_txt.Text);
                             decimal c2 = c1 / 100;
                             CurCGSTAmt_txt.Text = "0.00";
-                            if (CurCGSTPerc_txt.Text == "")
+                            if (CurCessPerc_txt.Text == "")
                             {
-                                CurCGSTPerc_txt.Text = "0";
+                                CurCessPerc_txt.Text = "0";
                             }
                             decimal c1x = Convert.ToDecimal(Taxable_txt.Text) * Convert.ToDecimal(CurCessPerc_txt.Text);
                             decimal c2x = c1x / 100;
-                            // The cess rate box, not an amount box, gets "0.00" here. Later
-                            // presses read that zero as the rate.
-                            CurCessPerc_txt.Text = "0.00";
+                            CurCessAmount_txt.Text = "0.00";
                             if (CurIGSTPerc_txt.Text == "")
                             {
                                 CurIGSTPerc_txt.Text = "0";
