@@ -70,6 +70,8 @@ namespace SalesShop.Tests
                 form.Show();
                 Supplier(form);
                 Line(form, "P1", "5");
+                // Sale price 130 on a unit price of 100 is a margin of 30 %.
+                Assert.Equal("30.00", Get<DataGridView>(form, "dataGridView1").Rows[0].Cells[21].Value);
                 Line(form, "P2", "3");
                 Answering(() => Ui.Press(form, "Save_btn"));
             }

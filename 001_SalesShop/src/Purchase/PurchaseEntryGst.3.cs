@@ -210,13 +210,13 @@ namespace SalesShop.Purchase
                 {
                    
 
-                    // Retail margin is the sale price minus the unit price. For RetailPerc the
-                    // unit price is divided by that margin: sale 120, unit 100 gives margin 20 and
-                    // 100 / 20 = 5.00. Equal prices make the margin zero and the division throws.
+                    // Retail margin is the sale price minus the unit price. RetailPerc is that
+                    // margin as a percent of the unit price: sale 120, unit 100 gives margin 20 and
+                    // 20 × 100 / 100 = 20.00. A zero unit price gives 0.
                     decimal amt1 = Convert.ToDecimal(SalesPrice_txt.Text) - Convert.ToDecimal(UnitPrice1_txt.Text);
                     RetailAmount_txt.Text = amt1.ToString("0.00");
 
-                    decimal amtper = (Convert.ToDecimal(UnitPrice1_txt.Text) / Convert.ToDecimal(amt1));
+                    decimal amtper = unitprice != 0 ? (amt1 * 100 / unitprice) : 0;
                     RetailPerc_txt.Text = amtper.ToString("0.00");
 
                     RetailSaleAmount_txt.Text = SalesPrice_txt.Text;
@@ -684,11 +684,11 @@ namespace SalesShop.Purchase
                         cgstRate = 9m;
                     }
 
-                    // Column 7 is written as "2.5" or "9.0". The bill discount handler matches
-                    // column 7 against "0", "2.5", "6", "9" and "14" exactly, so a later bill
-                    // discount run will take "9.0" as an invalid percentage.
-                    row.Cells[7].Value = sgstRate.ToString("0.0");
-                    row.Cells[9].Value = cgstRate.ToString("0.0");
+                    // Column 7 is written as "2.5" or "9". The bill discount handler matches
+                    // column 7 against "0", "2.5", "6", "9" and "14" exactly, so both values are
+                    // recognised by a later bill discount run.
+                    row.Cells[7].Value = sgstRate.ToString("0.##");
+                    row.Cells[9].Value = cgstRate.ToString("0.##");
 
                     if (gstmethod == "Including")
                     {

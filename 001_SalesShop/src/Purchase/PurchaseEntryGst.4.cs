@@ -525,8 +525,8 @@ namespace SalesShop.Purchase
 
         /// <summary>
         /// On Enter this works out the retail margin as the sale price minus the purchase price.
-        /// The Retail percentage box then holds the purchase price divided by that margin. Example:
-        /// sale 120 and purchase 100 give a margin of 20.00 and a value of 5.00.
+        /// The Retail percentage box then holds that margin as a percent of the purchase price.
+        /// Example: sale 120 and purchase 100 give a margin of 20.00 and a value of 20.00.
         /// </summary>
         private void SalesPrice_txt_KeyDown(object sender, KeyEventArgs e)
         {
@@ -556,7 +556,7 @@ namespace SalesShop.Purchase
                         decimal retamt = Convert.ToDecimal(SalesPrice_txt.Text) - Convert.ToDecimal(UnitPrice1_txt.Text);
                         RetailAmount_txt.Text = retamt.ToString("0.00");
 
-                        decimal needperc = Convert.ToDecimal(UnitPrice1_txt.Text) / Convert.ToDecimal(retamt);
+                        decimal needperc = retamt * 100 / purp;
                         RetailPerc_txt.Text = needperc.ToString("0.00");
 
                         RetailSaleAmount_txt.Text = (SalesPrice_txt.Text);
