@@ -153,6 +153,7 @@ namespace SalesShop.Purchase
 
                 }
 
+            sdr.Close();
             // Convert.ToDecimal gives 0 for a null cell but throws on an empty string. So a draft
             // column that holds empty text stops the totals.
             decimal total1 = 0;
@@ -386,6 +387,7 @@ namespace SalesShop.Purchase
                 dataGridView2.Visible = false;
 
             }
+            sdr11.Close();
         }
         private void gststatus()
         {
@@ -410,6 +412,7 @@ namespace SalesShop.Purchase
                         }
 
                     }
+                    sdr.Close();
                 }
             }
             catch (Exception ex)
@@ -432,6 +435,7 @@ namespace SalesShop.Purchase
                 {
                     Category_Combo.Items.Add(sdr["cat"]);
                 }
+                sdr.Close();
             }
             catch (Exception ex)
             {
@@ -458,6 +462,7 @@ namespace SalesShop.Purchase
                     SerialNo_txt.Text = noofbill.ToString();
 
                 }
+                sdr.Close();
             }
             catch (Exception ex)
             {
@@ -508,6 +513,7 @@ namespace SalesShop.Purchase
                 {
                     AgentName_combo.Items.Add(sdr["agentname"]);
                 }
+                sdr.Close();
             }
             catch (Exception ex)
             {
@@ -530,6 +536,7 @@ namespace SalesShop.Purchase
                 }
                 else
                 {
+                    sdr.Close();
                     // The insert supplies a single value, so Category_tbl is expected to take just
                     // the category name.
                     string add = "insert into Category_tbl values(@cat)";
@@ -547,6 +554,7 @@ namespace SalesShop.Purchase
                     Reportcmd.Parameters.AddWithValue("@details", "Add New Category: Add_  " + Category_Combo.Text + " ");
                     Reportcmd.ExecuteNonQuery();
                 }
+                sdr.Close();
            
         }
 
