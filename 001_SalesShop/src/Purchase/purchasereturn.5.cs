@@ -72,8 +72,9 @@ namespace SalesShop.Purchase
                 LeftV = LeftV + Convert.ToInt32(Widthstr);
 
                 using (MemoryStream memoryStream = new MemoryStream(imagearray))
+                using (Image streamImage = Image.FromStream(memoryStream))
                 {
-                    logoimg = Image.FromStream(memoryStream);
+                    logoimg = new Bitmap(streamImage);
                 }
 
                 //To set the logo image vertical center
@@ -96,6 +97,7 @@ namespace SalesShop.Purchase
                 Heightstr = "0";
                 LogoCheck = "No";
             }
+            dr25.Close();
 
             if (LogoCheck == "Yes")
             {
@@ -713,6 +715,7 @@ namespace SalesShop.Purchase
                     hsnget = "0";
 
                 }
+                drhsn.Close();
 
                 Graphics graphq = e.Graphics;
                 SizeF textSizehsn = graphq.MeasureString(hsnget, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 60);
