@@ -534,7 +534,7 @@ namespace SalesShop.Purchase
                             }
                             decimal cessmul = Convert.ToDecimal(Taxable_txt.Text) * Convert.ToDecimal(CurCessPerc_txt.Text);
                             decimal cessdiv = cessmul / 100;
-                            CurCessPerc_txt.Text = "0.00";
+                            CurCessAmount_txt.Text = "0.00";
                             if (CurIGSTPerc_txt.Text == "")
                             {
                                 CurIGSTPerc_txt.Text = "0";
