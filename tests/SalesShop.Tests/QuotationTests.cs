@@ -22,6 +22,7 @@ namespace SalesShop.Tests
             {
                 Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,status) values ('Q Pen','9101','9608',60,10,9,9,0,50,'GST')");
                 Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,status) values ('Q Book','9102','4820',120,10,6,6,0,100,'GST')");
+                Database.Execute("insert into Item_tbl (name,barcode,hsn,mrp,qty,cgstperc,sgstperc,cessperc,rtsaleamount,status) values ('Q Clip','9103','8305',15,10,0,0,0,12.75,'GST')");
                 Database.Execute("delete from GstDetails_tbl where name='Quotation'");
                 Database.Execute("insert into GstDetails_tbl (name,status,gst) values ('Quotation','GST','Including')");
             }
@@ -77,6 +78,17 @@ namespace SalesShop.Tests
             Assert.Equal("Ravi", Database.Scalar("select cusname from QuotationRound_tbl where SalesSerialno=@s", ("@s", serial)));
             // 100 with 9 % + 9 % inside: 100 * 9 / 118 = 7.627 each half.
             Assert.Equal(7.627, Convert.ToDouble(Database.Scalar("select cgstamount from QuotationDetails_tbl where SalesSerialno=@s and prodname='Q Pen'", ("@s", serial))), 3);
+
+            using (var form = Open())
+            {
+                // A price in paise is quoted whole.
+                AddItem(form, "Q Clip", "2");
+                Assert.Equal("25.50", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
+                // Raising the number moves the quotation counter.
+                long next = Convert.ToInt64(Ui.Get<TextBox>(form, "SerialNo_txt").Text);
+                Answering(() => Ui.Press(form, "BillSerial_btn"));
+                Assert.Equal((next + 1).ToString(), Ui.Get<TextBox>(form, "SerialNo_txt").Text);
+            }
         }
 
         [Fact]

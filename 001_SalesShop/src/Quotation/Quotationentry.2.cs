@@ -277,9 +277,9 @@ namespace SalesShop.Quotation
                             ShachetQty_txt.Focus();
 
                             decimal ad = Convert.ToDecimal(sals);
-                            // The (int) cast cuts off the fraction, so a price of 12.75 is shown
-                            // as 12, and gettot gets the truncated value.
-                            UnitPrice1_txt.Text = ((int)ad).ToString();
+                            // The price keeps its fraction, so a price of 12.75 is shown
+                            // as 12.75, and gettot gets the same value.
+                            UnitPrice1_txt.Text = ad.ToString();
 
 
                             if (Salestype_txt.Text == "Wholesale")
@@ -288,14 +288,14 @@ namespace SalesShop.Quotation
 
 
                                 decimal ad1 = Convert.ToDecimal(sals1);
-                                UnitPrice1_txt.Text = ((int)ad1).ToString();
+                                UnitPrice1_txt.Text = ad1.ToString();
 
 
                                 gettot = Convert.ToDecimal(UnitPrice1_txt.Text);
                             }
                             if (Salestype_txt.Text == "Retail")
                             {
-                                UnitPrice1_txt.Text = ((int)ad).ToString();
+                                UnitPrice1_txt.Text = ad.ToString();
                                 gettot = Convert.ToDecimal(UnitPrice1_txt.Text);
                             }
                             // Items without a barcode get "0", so the product id box is never left
