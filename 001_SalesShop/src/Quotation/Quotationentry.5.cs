@@ -78,6 +78,7 @@ namespace SalesShop.Quotation
                 shopnamewithlogo = "No";
                 yPos = 10;
             }
+            dr1.Close();
             if (shopnamewithlogo == "Yes")
             {
                 // "Yes" means the shop name is already part of the logo image. The cursor moves
@@ -359,6 +360,7 @@ namespace SalesShop.Quotation
             {
                 gstcheck = dri["gstprint"].ToString();
             }
+            dri.Close();
             if (gstcheck == "True")
             {
                 decimal tax00 = 0;
@@ -728,6 +730,7 @@ namespace SalesShop.Quotation
                         // Example: 1200.00 stored plus 300.00 here prints 1500.00.
                         baa = Convert.ToDecimal(ccc) + Convert.ToDecimal(Remaining_txt.Text);
                     }
+                    dra.Close();
                     // A zero balance prints nothing.
                     if (baa == 0)
                     {
