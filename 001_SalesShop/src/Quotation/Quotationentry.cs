@@ -692,7 +692,7 @@ namespace SalesShop.Quotation
         }
 
         /// <summary>
-        /// After a Yes answer, adds one to the last serial in this workstation's Sales serial table
+        /// After a Yes answer, adds one to the last serial in this workstation's Quotation serial table
         /// by inserting a new row, then refreshes the displayed quotation number.
         /// </summary>
         private void BillSerial_btn_Click(object sender, EventArgs e)
@@ -703,14 +703,13 @@ namespace SalesShop.Quotation
                 if (dr == DialogResult.Yes)
                 {
                     string number = "";
-                    // This uses the "Sales" serial table, not the "Quotation" table that
-                    // Serialno() reads. The table name is again joined into the SQL from the
-                    // workstation name.
-                    string table1 = "Sales" + System_txt.Text + "Serial_tbl";
+                    // This uses the same "Quotation" serial table that Serialno() reads. The
+                    // table name is again joined into the SQL from the workstation name.
+                    string table1 = "Quotation" + System_txt.Text + "Serial_tbl";
                     string selectquery = "select top 1 serialno from " + table1 + " order by serialno desc";
                     SqlCommand cmd = new SqlCommand(selectquery, DataBase.con);
                     SqlDataReader sdr = cmd.ExecuteReader();
-                    // When the Sales table is empty, nothing is inserted, but the success message
+                    // When the Quotation table is empty, nothing is inserted, but the success message
                     // still shows.
                     if (sdr.Read())
                     {
