@@ -53,7 +53,7 @@ namespace SalesShop.Report
 
                     using (var stream = new System.IO.MemoryStream(logobyte))
                     {
-                        logoimg = Image.FromStream(stream);
+                        logoimg = new Bitmap(Image.FromStream(stream));
                     }
                     // Centres the logo vertically in a 120-unit header band. For example, a logo
                     // height of 80 gives (120 - 80) / 2 = 20 as the top offset. Convert.ToInt16
@@ -73,6 +73,7 @@ namespace SalesShop.Report
                     Ha = "0";
                     logoextiststatus = "No";
                 }
+                drimg.Close();
 
 
                 // When a second shop name exists, its font size comes from shopnamefontsize and
@@ -204,6 +205,7 @@ namespace SalesShop.Report
                     customermobno = drcst[3].ToString();
                     customergst = drcst[12].ToString();
                 }
+                drcst.Close();
                 Graphics g = e.Graphics;
 
                 SizeF sizeAdd, sizeC1, sizeC2;
@@ -399,6 +401,7 @@ namespace SalesShop.Report
                     {
                         hsnno = "0";
                     }
+                    drhsn.Close();
                     Graphics gh = e.Graphics;
                     SizeF sizehsn;
                     string shsn = hsnno;
@@ -475,8 +478,7 @@ namespace SalesShop.Report
                 }
 
                 // The row index and serial number are reset so that the next print starts again
-                // from the first item. Because this runs only after a page completes normally, a
-                // page that throws leaves them at their current values.
+                // from the first item. When a page throws, the catch below resets them as well.
                 m = 0;
                 serialno = 1;
             }
@@ -484,6 +486,9 @@ namespace SalesShop.Report
             {
                 // Any failure, such as a database error, a bad number or a missing logo, ends the
                 // current page with a message. HasMorePages stays false, so printing stops.
+                m = 0;
+                serialno = 1;
+                pg = 1;
                 MessageBox.Show(ex.Message);
             }
         }

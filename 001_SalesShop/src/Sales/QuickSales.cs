@@ -377,7 +377,8 @@ namespace SalesShop.Sales
             }
             catch (Exception ex)
             {
-
+                m = 0;
+                serialno01 = 1;
                 MessageBox.Show(ex.Message);
             }
         }
