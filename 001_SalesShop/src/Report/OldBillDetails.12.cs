@@ -106,8 +106,8 @@ namespace SalesShop.Report
                 string text3 = "";
                 int num2 = 40;
                 string cmdText = "select * from SalesPrintLogo_tbl ";
-                SqlCommand sqlCommand = new SqlCommand(cmdText, DataBase.con);
-                SqlDataReader sqlDataReader = sqlCommand.ExecuteReader();
+                using (SqlCommand sqlCommand = new SqlCommand(cmdText, DataBase.con))
+                using (SqlDataReader sqlDataReader = sqlCommand.ExecuteReader())
                 if (sqlDataReader.Read())
                 {
                     // Only the first logo row is used. A DBNull Logo fails the byte[] cast and
@@ -121,7 +121,10 @@ namespace SalesShop.Report
                     num2 += Convert.ToInt32(text2);
                     using (MemoryStream stream = new MemoryStream(buffer))
                     {
-                        logoimg = Image.FromStream(stream);
+                        using (Image image = Image.FromStream(stream))
+                        {
+                            logoimg = new Bitmap(image);
+                        }
                     }
                     float num3 = float.Parse(text3);
                     // Centres the logo vertically in a 120-unit header band. A height of 80 gives
@@ -236,7 +239,7 @@ namespace SalesShop.Report
                 string cmdText2 = "select * from CustomerDetails_tbl where name=@name";
                 SqlCommand sqlCommand2 = new SqlCommand(cmdText2, DataBase.con);
                 sqlCommand2.Parameters.AddWithValue("@name", ((Control)CustomerNm_txt).Text);
-                SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader();
+                using (SqlDataReader sqlDataReader2 = sqlCommand2.ExecuteReader())
                 if (sqlDataReader2.Read())
                 {
                     text4 = sqlDataReader2[6].ToString();
@@ -405,6 +408,9 @@ namespace SalesShop.Report
             {
                 // Any failure ends this page with HasMorePages still false, so printing stops
                 // after whatever was drawn.
+                m = 0;
+                serialno = 1;
+                pg = 1;
                 MessageBox.Show(ex.Message);
             }
         }
