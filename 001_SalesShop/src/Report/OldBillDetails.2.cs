@@ -31,7 +31,8 @@ namespace SalesShop.Report
                 dataadp.SelectCommand.Parameters.AddWithValue("@bno", bno ?? "");
                 dataadp.SelectCommand.Parameters.AddWithValue("@dt", this.dat1 ?? "");
                 DataTable dt = new DataTable();
-                dataadp.Fill(dt);
+                using (dataadp)
+                    dataadp.Fill(dt);
                 dataGridView1.DataSource = dt;
                 // Grid columns only exist once the data source is bound, so widths and visibility
                 // must be set after the line above.
@@ -53,7 +54,8 @@ namespace SalesShop.Report
                 SqlCommand cmd = new SqlCommand(disc, DataBase.con);
                 cmd.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader = cmd.ExecuteReader();
+                using (cmd)
+                using (SqlDataReader reader = cmd.ExecuteReader())
                 // Only the first matching round row is used. If none exists, these boxes and
                 // fields keep their earlier values, and the customer name and contact stay null.
                 if (reader.Read())
@@ -85,7 +87,8 @@ namespace SalesShop.Report
                 SqlCommand cmd3 = new SqlCommand(sr, DataBase.con);
                 cmd3.Parameters.AddWithValue("@name", customername ?? "");
                 cmd3.Parameters.AddWithValue("@mobile", Contact1 ?? "");
-                SqlDataReader reader2 = cmd3.ExecuteReader();
+                using (cmd3)
+                using (SqlDataReader reader2 = cmd3.ExecuteReader())
                 if (reader2.Read())
                 {
                     visits = reader2["visits"].ToString();
@@ -152,7 +155,8 @@ namespace SalesShop.Report
                 SqlCommand cmd10 = new SqlCommand(cgstv0, DataBase.con);
                 cmd10.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd10.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader10 = cmd10.ExecuteReader();
+                using (cmd10)
+                using (SqlDataReader reader10 = cmd10.ExecuteReader())
                 if (reader10.Read())
                 {
                     cgst0_lbl.Text = reader10[0].ToString();
@@ -164,7 +168,8 @@ namespace SalesShop.Report
                 SqlCommand cmd11 = new SqlCommand(cgstv25, DataBase.con);
                 cmd11.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd11.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader11 = cmd11.ExecuteReader();
+                using (cmd11)
+                using (SqlDataReader reader11 = cmd11.ExecuteReader())
                 if (reader11.Read())
                 {
                     cgst25_lbl.Text = reader11[0].ToString();
@@ -174,7 +179,8 @@ namespace SalesShop.Report
                 SqlCommand cmd12 = new SqlCommand(cgstv6, DataBase.con);
                 cmd12.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd12.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader12 = cmd12.ExecuteReader();
+                using (cmd12)
+                using (SqlDataReader reader12 = cmd12.ExecuteReader())
                 if (reader12.Read())
                 {
                     cgst6_lbl.Text = reader12[0].ToString();
@@ -184,7 +190,8 @@ namespace SalesShop.Report
                 SqlCommand cmd13 = new SqlCommand(cgstv9, DataBase.con);
                 cmd13.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd13.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader13 = cmd13.ExecuteReader();
+                using (cmd13)
+                using (SqlDataReader reader13 = cmd13.ExecuteReader())
                 if (reader13.Read())
                 {
                     cgst9_lbl.Text = reader13[0].ToString();
@@ -194,7 +201,8 @@ namespace SalesShop.Report
                 SqlCommand cmd14 = new SqlCommand(cgstv14, DataBase.con);
                 cmd14.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd14.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader14 = cmd14.ExecuteReader();
+                using (cmd14)
+                using (SqlDataReader reader14 = cmd14.ExecuteReader())
                 if (reader14.Read())
                 {
                     cgst14_lbl.Text = reader14[0].ToString();
@@ -207,7 +215,8 @@ namespace SalesShop.Report
                 SqlCommand cmd15 = new SqlCommand(sgstv0, DataBase.con);
                 cmd15.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd15.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader15 = cmd15.ExecuteReader();
+                using (cmd15)
+                using (SqlDataReader reader15 = cmd15.ExecuteReader())
                 if (reader15.Read())
                 {
                     sgst0_lbl.Text = reader15[0].ToString();
@@ -216,7 +225,8 @@ namespace SalesShop.Report
                 SqlCommand cmd16 = new SqlCommand(sgstv25, DataBase.con);
                 cmd16.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd16.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader16 = cmd16.ExecuteReader();
+                using (cmd16)
+                using (SqlDataReader reader16 = cmd16.ExecuteReader())
                 if (reader16.Read())
                 {
                     sgst25_lbl.Text = reader16[0].ToString();
@@ -226,7 +236,8 @@ namespace SalesShop.Report
                 SqlCommand cmd17 = new SqlCommand(sgstv6, DataBase.con);
                 cmd17.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd17.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader17 = cmd17.ExecuteReader();
+                using (cmd17)
+                using (SqlDataReader reader17 = cmd17.ExecuteReader())
                 if (reader17.Read())
                 {
                     sgst6_lbl.Text = reader17[0].ToString();
@@ -235,7 +246,8 @@ namespace SalesShop.Report
                 SqlCommand cmd18 = new SqlCommand(sgstv9, DataBase.con);
                 cmd18.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd18.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader18 = cmd18.ExecuteReader();
+                using (cmd18)
+                using (SqlDataReader reader18 = cmd18.ExecuteReader())
                 if (reader18.Read())
                 {
                     sgst9_lbl.Text = reader18[0].ToString();
@@ -244,7 +256,8 @@ namespace SalesShop.Report
                 SqlCommand cmd19 = new SqlCommand(sgstv14, DataBase.con);
                 cmd19.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd19.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader19 = cmd19.ExecuteReader();
+                using (cmd19)
+                using (SqlDataReader reader19 = cmd19.ExecuteReader())
                 if (reader19.Read())
                 {
                     sgst14_lbl.Text = reader19[0].ToString();
@@ -256,7 +269,8 @@ namespace SalesShop.Report
                 SqlCommand cmd20 = new SqlCommand(igstv0, DataBase.con);
                 cmd20.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd20.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader20 = cmd20.ExecuteReader();
+                using (cmd20)
+                using (SqlDataReader reader20 = cmd20.ExecuteReader())
                 if (reader20.Read())
                 {
                     igst0_lbl.Text = reader20[0].ToString();
@@ -265,7 +279,8 @@ namespace SalesShop.Report
                 SqlCommand cmd21 = new SqlCommand(igstv5, DataBase.con);
                 cmd21.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd21.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader21 = cmd21.ExecuteReader();
+                using (cmd21)
+                using (SqlDataReader reader21 = cmd21.ExecuteReader())
                 if (reader21.Read())
                 {
                     igst5_lbl.Text = reader21[0].ToString();
@@ -274,7 +289,8 @@ namespace SalesShop.Report
                 SqlCommand cmd22 = new SqlCommand(igstv12, DataBase.con);
                 cmd22.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd22.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader22 = cmd22.ExecuteReader();
+                using (cmd22)
+                using (SqlDataReader reader22 = cmd22.ExecuteReader())
                 if (reader22.Read())
                 {
                     igst12_lbl.Text = reader22[0].ToString();
@@ -283,7 +299,8 @@ namespace SalesShop.Report
                 SqlCommand cmd23 = new SqlCommand(igstv18, DataBase.con);
                 cmd23.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd23.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader23 = cmd23.ExecuteReader();
+                using (cmd23)
+                using (SqlDataReader reader23 = cmd23.ExecuteReader())
                 if (reader23.Read())
                 {
                     igst18_lbl.Text = reader23[0].ToString();
@@ -292,7 +309,8 @@ namespace SalesShop.Report
                 SqlCommand cmd24 = new SqlCommand(igstv28, DataBase.con);
                 cmd24.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd24.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                SqlDataReader reader24 = cmd24.ExecuteReader();
+                using (cmd24)
+                using (SqlDataReader reader24 = cmd24.ExecuteReader())
                 if (reader24.Read())
                 {
                     igst28_lbl.Text = reader24[0].ToString();
