@@ -353,7 +353,7 @@ namespace SalesShop.Report
                 }
             }
 
-            if (zeroTotal2 == 0)
+            if (zeroTotal2 == 0 || igst_txt.Text != "0.00")
             {
                 decimal dblAmt9n0 = Convert.ToDecimal(zeroTotal2);
                 if (dblAmt9n0 > 0)
@@ -722,7 +722,7 @@ namespace SalesShop.Report
                 e.Graphics.DrawString("Return Details " , new Font("Calibri", 9, FontStyle.Regular), Brushes.Black,
                     new Point(10, dG = dG + 25));
             }
-            if (exTen4 == 0)
+            if (exTen4 == 0 || igst_txt.Text != "0.00")
             {
                 decimal exlT1 = Convert.ToDecimal(exTen4);
                 if (exlT1 < 0)

@@ -517,7 +517,7 @@ namespace SalesShop.Report
 
             // A rate's sales line is printed only when its taxable total is above zero, so rates
             // with no sales leave no blank lines.
-            if (zeroigsttaxMstamt == 0)
+            if (zeroigsttaxMstamt == 0 || igst_txt.Text != "0.00")
             {
 
                 decimal zeroigstsale = Convert.ToDecimal(zeroigsttaxMstamt);
@@ -892,7 +892,7 @@ namespace SalesShop.Report
 
 
             // Each return rate line is printed only when its taxable total is below zero.
-            if (zeroigsttaxMstretamt == 0)
+            if (zeroigsttaxMstretamt == 0 || igst_txt.Text != "0.00")
             {
 
                 decimal zeroigstret = Convert.ToDecimal(zeroigsttaxMstretamt);
