@@ -40,9 +40,14 @@ namespace SalesShop.Report
                 imgwidth = dr9["ImgWidth"].ToString();
                 imgheight = dr9["ImgHeight"].ToString();
                 printheightlogo = dr9["Printheightlogoadjustno"].ToString();
-                using (var ms = new MemoryStream(imgg))
+                if (logoimg != null)
                 {
-                    logoimg = Image.FromStream(ms);
+                    logoimg.Dispose();
+                }
+                using (var ms = new MemoryStream(imgg))
+                using (var src = Image.FromStream(ms))
+                {
+                    logoimg = new Bitmap(src);
                 }
                 // Centres the logo using the stored width, not the image's own width. A printable
                 // width of 280 with a stored width of 200 gives x = 40, and a stored width wider
