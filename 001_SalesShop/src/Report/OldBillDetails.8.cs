@@ -77,6 +77,7 @@ namespace SalesShop.Report
                 TopMargin = 10;
           
             }
+            drreadSetting.Close();
            // "Yes" means the shop name is part of the logo image, so the text name is skipped.
            // TopMargin is pulled up by the adjust number instead. For example, an image height of
            // 120 gives 130, and an adjust of 30 brings it back to 100, so the next header line
@@ -403,6 +404,8 @@ namespace SalesShop.Report
             }
 
 
+            drgstGST.Close();
+
             if (gstprint == "True")
             {
                 decimal SGSTAmt0 = default(decimal);
@@ -611,7 +614,7 @@ namespace SalesShop.Report
                 {
                     e.Graphics.DrawString("IGST 12% ", new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, new Point(25, fixt = fixt + 20));
                     decimal uni1 = Convert.ToDecimal(IGSTTaxable12);
-                    e.Graphics.DrawString(IGSTTaxable12.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, fixt, format);
+                    e.Graphics.DrawString(IGSTAmt12.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, fixt, format);
                     decimal union1 = Convert.ToDecimal(IGSTAmt12);
                 }
                 else if (CGSTAmt6 != 0)
@@ -629,7 +632,7 @@ namespace SalesShop.Report
                 {
                     e.Graphics.DrawString("IGST 18% ", new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, new Point(25, fixt = fixt + 20));
                     decimal uni2 = Convert.ToDecimal(IGSTTaxable18);
-                    e.Graphics.DrawString(IGSTTaxable18.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, fixt, format);
+                    e.Graphics.DrawString(IGSTAmt18.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, fixt, format);
                     decimal union2 = Convert.ToDecimal(IGSTAmt18);
                 }
                 else if (CGSTAmt9 != 0)
@@ -646,7 +649,7 @@ namespace SalesShop.Report
                 {
                     e.Graphics.DrawString("IGST 28% ", new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, new Point(25, fixt = fixt + 20));
                     decimal uni3 = Convert.ToDecimal(IGSTTaxable28);
-                    e.Graphics.DrawString(IGSTTaxable28.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, fixt, format);
+                    e.Graphics.DrawString(IGSTAmt28.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, fixt, format);
                     decimal union3 = Convert.ToDecimal(IGSTAmt28);
                 }
                 else if (CGSTAmt14 != 0)
@@ -817,6 +820,7 @@ namespace SalesShop.Report
                         getcusbal = Convert.ToDecimal(getcusbal1) + Convert.ToDecimal(Remaining_txt.Text);
 
                     }
+                    drinvoinve.Close();
                     if (getcusbal == 0)
                     {
 

@@ -1526,7 +1526,7 @@ namespace SalesShop.Report
                 {
                     e.Graphics.DrawString("IGST 12% ", new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, new Point(25, fixt = fixt + 20));
                     decimal uni1 = Convert.ToDecimal(IGSTTaxable12);
-                    e.Graphics.DrawString(IGSTTaxable12.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, fixt, format);
+                    e.Graphics.DrawString(IGSTAmt12.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, fixt, format);
                     decimal union1 = Convert.ToDecimal(IGSTAmt12);
                 }
                 else if (CGSTAmt6 != 0)
@@ -1544,7 +1544,7 @@ namespace SalesShop.Report
                 {
                     e.Graphics.DrawString("IGST 18% ", new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, new Point(25, fixt = fixt + 20));
                     decimal uni2 = Convert.ToDecimal(IGSTTaxable18);
-                    e.Graphics.DrawString(IGSTTaxable18.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, fixt, format);
+                    e.Graphics.DrawString(IGSTAmt18.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, fixt, format);
                     decimal union2 = Convert.ToDecimal(IGSTAmt18);
                 }
                 else if (CGSTAmt9 != 0)
@@ -1561,7 +1561,7 @@ namespace SalesShop.Report
                 {
                     e.Graphics.DrawString("IGST 28% ", new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, new Point(25, fixt = fixt + 20));
                     decimal uni3 = Convert.ToDecimal(IGSTTaxable28);
-                    e.Graphics.DrawString(IGSTTaxable28.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, fixt, format);
+                    e.Graphics.DrawString(IGSTAmt28.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, fixt, format);
                     decimal union3 = Convert.ToDecimal(IGSTAmt28);
                 }
                 else if (CGSTAmt14 != 0)
@@ -2985,8 +2985,7 @@ namespace SalesShop.Report
                 }
 
                 // The row index and serial number are reset so that the next print starts again
-                // from the first item. Because this runs only after a page completes normally, a
-                // page that throws leaves them at their current values.
+                // from the first item. When a page throws, the catch below resets them as well.
                 m = 0;
                 serialno = 1;
             }
@@ -2994,6 +2993,9 @@ namespace SalesShop.Report
             {
                 // Any failure, such as a database error, a bad number or a missing logo, ends the
                 // current page with a message. HasMorePages stays false, so printing stops.
+                m = 0;
+                serialno = 1;
+                pg = 1;
                 MessageBox.Show(ex.Message);
             }
         }
