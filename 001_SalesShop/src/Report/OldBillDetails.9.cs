@@ -82,7 +82,10 @@ namespace SalesShop.Report
 
                 using (MemoryStream mStream = new MemoryStream(imagedata))
                 {
-                    logoimg = Image.FromStream(mStream); ;
+                    using (Image srcImg = Image.FromStream(mStream))
+                    {
+                        logoimg = new Bitmap(srcImg);
+                    }
                 }
 
                 float height = float.Parse(imgHeight);
