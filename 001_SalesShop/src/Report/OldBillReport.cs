@@ -103,6 +103,7 @@ namespace SalesShop.Report
 
         private void Delete_btn_Click(object sender, EventArgs e)
         {
+            SqlTransaction tran = null;
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
@@ -117,22 +118,23 @@ namespace SalesShop.Report
                     DialogResult Result = MessageBox.Show("Do you wish to Delete the selected Item?", "VELNOMEX", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (Result == DialogResult.Yes)
                     {
+                        tran = DataBase.con.BeginTransaction();
                         // The round-off row is removed first. The stock restore below only reads
                         // SalesDetails_tbl, so it does not depend on this row.
                         string query = "delete from SalesRound_tbl where serialno=@serialno";
-                        SqlCommand sqlCmd = new SqlCommand(query, DataBase.con);
+                        SqlCommand sqlCmd = new SqlCommand(query, DataBase.con, tran);
                         sqlCmd.Parameters.AddWithValue("@serialno", getid ?? "");
                         sqlCmd.ExecuteNonQuery();
 
                         // The bill's detail lines have to be read before they are deleted, because
                         // their product names and quantities are what go back into stock.
                         string qry3 = "select * from SalesDetails_tbl where serialno=@serialno";
-                        SqlCommand sqlcmd3 = new SqlCommand(qry3, DataBase.con);
+                        SqlCommand sqlcmd3 = new SqlCommand(qry3, DataBase.con, tran);
                         sqlcmd3.Parameters.AddWithValue("@serialno", getid ?? "");
                         // This reader stays open while the item lookup and update inside the loop
                         // run on the same connection, so that connection has to accept several
                         // active commands at once.
-                        SqlDataReader dr = sqlcmd3.ExecuteReader();
+                        using (SqlDataReader dr = sqlcmd3.ExecuteReader())
                         while (dr.Read())
                         {
                             string name = dr["prodname"].ToString();
@@ -140,13 +142,14 @@ namespace SalesShop.Report
 
                             string Stock = "";
                             string qry4 = "select * from Item_tbl where name=@name";
-                            SqlCommand sqlcmd4 = new SqlCommand(qry4, DataBase.con);
+                            SqlCommand sqlcmd4 = new SqlCommand(qry4, DataBase.con, tran);
                             sqlcmd4.Parameters.AddWithValue("@name", name);
                             SqlDataReader dr4 = sqlcmd4.ExecuteReader();
                             if (dr4.Read())
                             {
                                 Stock = dr4["qty"].ToString();
                             }
+                            dr4.Close();
                             // A product with no Item_tbl row, or an empty stock value, counts as 0
                             // stock. An empty sold quantity counts as 0, so it adds nothing.
                             if (Stock == "")
@@ -162,7 +165,7 @@ namespace SalesShop.Report
                             // Items are matched by name. If no item has that name, the update
                             // changes no rows and that line's quantity is not returned to stock.
                             string qry5 = "update Item_tbl set qty=@qty where name=@name";
-                            SqlCommand sqlcmd5 = new SqlCommand(qry5, DataBase.con);
+                            SqlCommand sqlcmd5 = new SqlCommand(qry5, DataBase.con, tran);
                             sqlcmd5.Parameters.AddWithValue("@qty", qt);
                             sqlcmd5.Parameters.AddWithValue("@name", name);
                             sqlcmd5.ExecuteNonQuery();
@@ -170,9 +173,11 @@ namespace SalesShop.Report
 
                         // The detail lines are deleted only after every line has been restocked.
                         string qry = "delete from SalesDetails_tbl where serialno=@serialno";
-                        SqlCommand sqlCmd0 = new SqlCommand(qry, DataBase.con);
+                        SqlCommand sqlCmd0 = new SqlCommand(qry, DataBase.con, tran);
                         sqlCmd0.Parameters.AddWithValue("@serialno", getid ?? "");
                         sqlCmd0.ExecuteNonQuery();
+                        tran.Commit();
+                        tran = null;
                         MessageBox.Show("Record Deleted..", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         // The grid is reloaded so the deleted bill no longer shows.
                         grid();
@@ -184,8 +189,12 @@ namespace SalesShop.Report
             }
             catch (Exception ex)
             {
-                // Any failure part-way through is only shown in a message. Statements that already
-                // ran are not undone, because none of the commands share a transaction.
+                // Any failure part-way through is shown in a message. Statements that already
+                // ran are undone, because all of the commands share one transaction.
+                if (tran != null)
+                {
+                    try { tran.Rollback(); } catch (Exception) { }
+                }
                 MessageBox.Show("Exception " + ex);
             }
         }
