@@ -51,9 +51,9 @@ namespace SalesShop.Sales
                 left = left + Convert.ToInt32(logowidth);
                 using (MemoryStream ms = new MemoryStream(img))
                 {
-                    // The image is read from a stream that is disposed right after. GDI+ images
-                    // loaded this way may need the stream kept open to be drawn later.
-                    logoimg = System.Drawing.Image.FromStream(ms);
+                    // The image is copied into a new bitmap while the stream is still open, so
+                    // drawing it later does not depend on the disposed stream.
+                    logoimg = new Bitmap(System.Drawing.Image.FromStream(ms));
                 }
 
                 float imgh = float.Parse(logoheight);
@@ -73,6 +73,7 @@ namespace SalesShop.Sales
                 logoheight = "0";
                 ChkLogo = "No";
             }
+            sdr2.Close();
 
             // With a second shop name the header uses the size from shopnamefontsize and tighter
             // line steps (22 and 11); otherwise it uses a fixed 14 pt and wider steps (26 and 15).
@@ -185,6 +186,7 @@ namespace SalesShop.Sales
                 rdr7age = rdr7[3].ToString();
                 rdr7gender = rdr7[12].ToString();
             }
+            rdr7.Close();
            
             Graphics g10 = e.Graphics;
 
@@ -402,10 +404,11 @@ namespace SalesShop.Sales
                 string sql = "select * from Item_tbl where name like @name + '%' or name like '%' + @name or name like '%' + @name + '%' order by name asc";
                 SqlCommand cmd = new SqlCommand(sql, DataBase.con);
                 cmd.Parameters.AddWithValue("@name", ProdName1_txt.Text);
-                // This reader is never closed. On a shared connection without MARS, the next
-                // command on DataBase.con can fail while it is still open.
+                // This reader is closed before the next command on DataBase.con.
                 SqlDataReader sdr = cmd.ExecuteReader();
-                if (sdr.Read())
+                bool hasRows = sdr.Read();
+                sdr.Close();
+                if (hasRows)
                 {
                     string sql1 = "select name as ProdName from Item_tbl where name like @name + '%' or name like '%' + @name or name like '%' + @name + '%' order by name asc";
                     SqlDataAdapter adp = new SqlDataAdapter(sql1, DataBase.con);
@@ -471,7 +474,9 @@ namespace SalesShop.Sales
                 SqlCommand cmd = new SqlCommand(sql, DataBase.con);
                 cmd.Parameters.AddWithValue("@name", ProdName1_txt.Text);
                 SqlDataReader sdr = cmd.ExecuteReader();
-                if (sdr.Read())
+                bool hasRows = sdr.Read();
+                sdr.Close();
+                if (hasRows)
                 {
                     string sql1 = "select name as ProdName from Item_tbl where name like @name + '%' or name like '%' + @name or name like '%' + @name + '%' order by name asc";
                     SqlDataAdapter adp = new SqlDataAdapter(sql1, DataBase.con);
@@ -509,6 +514,7 @@ namespace SalesShop.Sales
                         prodcat= rdr2["cat"].ToString();
                         prodmrp = rdr2["mrp"].ToString();
                         prodhsn = rdr2["hsn"].ToString();
+                        rdr2.Close();
 
                     // Focus moves to the HSN box before its text is set, so the focus handler sees
                     // the old value.
@@ -517,6 +523,7 @@ namespace SalesShop.Sales
                 }
                 else
                 {
+                    rdr2.Close();
                     UnitPrice1_txt.Focus();
                     prodhsn = "0";
                     Hsn_txt.Text = prodhsn;
