@@ -64,7 +64,7 @@ namespace SalesShop.Sales
 
                     using (MemoryStream ms = new MemoryStream(img))
                     {
-                        logoimg = Image.FromStream(ms);
+                        using (Image streamimg = Image.FromStream(ms)) logoimg = new Bitmap(streamimg);
 
                     }
                     float logoimgheight;
