@@ -62,10 +62,9 @@ namespace SalesShop.Sales
                 imgwidth = drl["ImgWidth"].ToString();
                 imgheight = drl["ImgHeight"].ToString();
                 imgadjust = drl["Printheightlogoadjustno"].ToString();
-                using (var ms = new MemoryStream(imag))
-                {
-                    logoimg = Image.FromStream(ms);
-                }
+                // The stream stays open for as long as the image uses it.
+                var ms = new MemoryStream(imag);
+                logoimg = Image.FromStream(ms);
 
                 // ImgWidth and ImgHeight are stored as text and must parse as numbers. The logo is
                 // centred on the printable width, e.g. an area 280 wide and a logo 200 wide gives
@@ -88,6 +87,7 @@ namespace SalesShop.Sales
                 img = "No";
                 y = 10;
             }
+            drl.Close();
 
             // "Yes" means the logo already carries the shop name. The text name is skipped and the
             // next line is pulled up by the stored adjustment. Otherwise the name is printed as
@@ -450,6 +450,7 @@ namespace SalesShop.Sales
             {
                 getGsttt = drrrr["gstprint"].ToString();
             }
+            drrrr.Close();
 
 
 
@@ -893,6 +894,7 @@ namespace SalesShop.Sales
                         // prints even if this bill leaves an amount due.
                         balanceprint = Convert.ToDecimal(rrtweewwwwww2) + Convert.ToDecimal(Remaining_txt.Text);
                     }
+                    datessss.Close();
 
 
                     if (balanceprint == 0)
