@@ -141,9 +141,9 @@ namespace SalesShop.Sales
                     decimal taxperc2 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
                     decimal taxpercigst1 = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cessperc"].Index].Value);
                     // Discount as a percentage of the undiscounted line total; price 200 × qty 2 =
-                    // 400 with 40 off gives 10. A zero price or quantity makes this divide by
-                    // zero.
-                    decimal amt21 = (DisAmt * 100) / tot;
+                    // 400 with 40 off gives 10. A zero price or quantity gives a discount
+                    // percentage of zero.
+                    decimal amt21 = tot == 0 ? 0 : (DisAmt * 100) / tot;
 
                     decimal totalTaxperc = Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["cgstperc"].Index].Value) + Convert.ToDecimal(row.Cells[SaleBill1_Grid.Columns["sgstperc"].Index].Value);
 
@@ -161,11 +161,11 @@ namespace SalesShop.Sales
                     // records no tax at all.
                     if (gstmethod == "Including")
                     {
-                        // Only CGST and SGST go into the divisor, so the cess share below is taken
-                        // out of an amount whose divisor leaves cess out.
-                        decimal GstPercValue = Convert.ToDecimal(taxperc1) + Convert.ToDecimal(taxperc2);
+                        // CGST, SGST and cess all go into the divisor, so each share below is
+                        // taken out of the same tax-inclusive amount.
+                        decimal GstPercValue = Convert.ToDecimal(taxperc1) + Convert.ToDecimal(taxperc2) + Convert.ToDecimal(taxpercigst1);
                         decimal DiscPer1 = Convert.ToDecimal(DisAmt) * 100;
-                        decimal DiscPer2 = DiscPer1 / Convert.ToDecimal(gettot);
+                        decimal DiscPer2 = gettot == 0 ? 0 : DiscPer1 / Convert.ToDecimal(gettot);
                         row.Cells[SaleBill1_Grid.Columns["curdis"].Index].Value = DiscPer2.ToString("0.00");
                         decimal taxAmt = gettot - Convert.ToDecimal(DisAmt);
                         row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value = taxAmt;
@@ -183,13 +183,13 @@ namespace SalesShop.Sales
                         decimal igstAmt2 = igstAmt1 / (100 + GstPercValue);
                         row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = igstAmt2.ToString();
 
-                        // This second cess value, from the undiscounted total with cess as its own
-                        // divisor, overwrites the cell written just above. The taxable figure
-                        // still subtracts the first value.
+                        // A second figure is worked out from the undiscounted total, but the cess
+                        // cell keeps the share written just above, which the taxable figure
+                        // subtracts.
                         decimal taxableAmt1 = (Convert.ToDecimal(taxpercigst1) * tot);
                         decimal Igstpercentage = Convert.ToDecimal(taxpercigst1);
                         decimal taxableAmt2 = taxableAmt1 / (100 + Igstpercentage);
-                        row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = (taxableAmt2).ToString();
+                        row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = igstAmt2.ToString();
                         // Taxable value is the inclusive amount less all tax portions. With 1180
                         // and 90 + 90 and no cess it is 1000.
                         decimal totfinal = Convert.ToDecimal(taxAmt) - sgstAmt2 - cgstAmt2 - igstAmt2;
@@ -199,7 +199,7 @@ namespace SalesShop.Sales
                     else if (gstmethod == "Excluding")
                     {
                         decimal DiscPer1 = Convert.ToDecimal(DisAmt) * 100;
-                        decimal DiscPer2 = DiscPer1 / Convert.ToDecimal(gettot);
+                        decimal DiscPer2 = gettot == 0 ? 0 : DiscPer1 / Convert.ToDecimal(gettot);
                         row.Cells[SaleBill1_Grid.Columns["curdis"].Index].Value = DiscPer2.ToString("0.00");
                         // In the exclusive method the discounted amount is itself the taxable
                         // value, and each tax is a plain percentage of it. With 1000 at 9%, SGST =
@@ -222,7 +222,7 @@ namespace SalesShop.Sales
                         decimal taxableAmt1 = Convert.ToDecimal(taxpercigst1) * tot;
                         decimal Igstpercentage = Convert.ToDecimal(taxpercigst1);
                         decimal taxableAmt2 = taxableAmt1 / (100 + Igstpercentage);
-                        row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = (taxableAmt2).ToString();
+                        row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = igstAmt2.ToString();
 
                         // The line amount is the taxable value plus the taxes, so 1000 + 90 + 90 =
                         // 1180 with no cess.
@@ -232,7 +232,7 @@ namespace SalesShop.Sales
                     else
                     {
                         decimal DiscPer1 = Convert.ToDecimal(DisAmt) * 100;
-                        decimal DiscPer2 = DiscPer1 / Convert.ToDecimal(gettot);
+                        decimal DiscPer2 = gettot == 0 ? 0 : DiscPer1 / Convert.ToDecimal(gettot);
                         row.Cells[SaleBill1_Grid.Columns["curdis"].Index].Value = DiscPer2.ToString("0.00");
                         decimal taxAmt = gettot - Convert.ToDecimal(DisAmt);
                         row.Cells[SaleBill1_Grid.Columns["Amount"].Index].Value = taxAmt;
@@ -458,14 +458,14 @@ namespace SalesShop.Sales
                                 SqlDataReader dr = cmd.ExecuteReader();
                                 if (dr.Read())
                                 {
-                                    // This path does not set getigstperc, so the cess rate from
-                                    // the previously chosen product stays in place.
+                                    // This path also sets getigstperc from the item's cess rate.
                                     ProdName1_txt.Text = dr["name"].ToString();
                                     UnitPrice1_txt.Text = dr["rtsaleamount"].ToString();
                                     gettot = Convert.ToDecimal(UnitPrice1_txt.Text);
                                     mrp = dr["mrp"].ToString();
                                     getcgstperc = dr["cgstperc"].ToString();
                                     getsgstperc = dr["sgstperc"].ToString();
+                                    getigstperc = dr["cessperc"].ToString();
                                     boxqty = dr["perboxqty"].ToString();
                                     itemid = dr["itemid"].ToString();
                                     ShachetQty_txt.Focus();
