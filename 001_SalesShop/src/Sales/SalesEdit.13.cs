@@ -53,7 +53,7 @@ namespace SalesShop.Sales
                     // Shop text is pushed right by the logo width so it does not overlap the logo
                     // drawn at x 20, e.g. an 80-wide logo puts text at x 120.
                     w = w + Convert.ToInt32(widthBYheight);
-                    using (MemoryStream ms = new MemoryStream(imageLogo))
+                    MemoryStream ms = new MemoryStream(imageLogo);
                     {
                         logoimg = Image.FromStream(ms);
                     }
