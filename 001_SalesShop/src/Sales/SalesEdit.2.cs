@@ -46,6 +46,23 @@ namespace SalesShop.Sales
                     // given so the unpaid balance has someone to be charged to.
                     if (finalll <= paid || CustomerName1_txt.Text != "")
                     {
+                        string oldredeem = "0";
+                        string oldfinal = "0";
+                        string oldcus = "";
+                        string oldqry = "select redeem,finalamount,cuscard from SalesRound_tbl where SalesSerialno=@billno";
+                        SqlCommand oldcmd = new SqlCommand(oldqry, DataBase.con);
+                        oldcmd.Parameters.AddWithValue("@billno", SerialNo_txt.Text);
+                        SqlDataReader oldrdr = oldcmd.ExecuteReader();
+                        if (oldrdr.Read())
+                        {
+                            oldcus = oldrdr[2].ToString();
+                            if (oldcus == CusID1_txt.Text)
+                            {
+                                if (oldrdr[0].ToString() != "") oldredeem = oldrdr[0].ToString();
+                                if (oldrdr[1].ToString() != "") oldfinal = oldrdr[1].ToString();
+                            }
+                        }
+                        oldrdr.Close();
                         // When the IGST box is checked, the header stores per-rate tax totals in
                         // the igst columns. Otherwise it stores them split by rate in the cgst and
                         // sgst columns.
@@ -257,11 +274,10 @@ namespace SalesShop.Sales
                                 Discount1_txt.Text = "0";
                             }
 
-                            string qry = "update SalesRound_tbl set dt = @dt,cusname = @cusname,itemcount = @itemcount,amount = @amount,discount = @discount,finalamount = @finalamount,paid = @paid, remaining = @remaining,savval = @savval,cuscard = @cuscard,cashtype = @cashtype,addres = @addres, state = @state,statecode = @statecode,gstno = @gstno,transport = @transport,igst0 = @igst0,igst5 = @igst5,igst12 = @igst12,igst18 = @igst18,igst28 = @igst28,totigst = @totigst,taxable = @taxable, redeem = @redeem,SalesSerialno = @SalesSerialno,Contact = @Contact,gstmethod = @gstmethod,PreTaxableAmt = @PreTaxableAmt,SalesType = @SalesType where SalesSerialno=@billno and dt=@dt";
+                            string qry = "update SalesRound_tbl set dt = @dt,cusname = @cusname,itemcount = @itemcount,amount = @amount,discount = @discount,finalamount = @finalamount,paid = @paid, remaining = @remaining,savval = @savval,cuscard = @cuscard,cashtype = @cashtype,addres = @addres, state = @state,statecode = @statecode,gstno = @gstno,transport = @transport,igst0 = @igst0,igst5 = @igst5,igst12 = @igst12,igst18 = @igst18,igst28 = @igst28,totigst = @totigst,taxable = @taxable, redeem = @redeem,SalesSerialno = @SalesSerialno,Contact = @Contact,gstmethod = @gstmethod,PreTaxableAmt = @PreTaxableAmt,SalesType = @SalesType where SalesSerialno=@billno";
 
                             SqlCommand cmd = new SqlCommand(qry, DataBase.con);
-                            // The date is sent as a yyyy-MM-dd string, so it must compare equal to
-                            // the stored dt value for the WHERE clause to match.
+                            // The date is sent as a yyyy-MM-dd string.
                             cmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                             cmd.Parameters.AddWithValue("@cusname", CustomerName1_txt.Text);
                             cmd.Parameters.AddWithValue("@itemcount", NoOfItem1_lbl.Text);
@@ -426,7 +442,7 @@ namespace SalesShop.Sales
                             DateTime tm = DateTime.Now;
                             string tm1 = tm.ToLongTimeString();
 
-                            string qry = "update SalesRound_tbl set dt = @dt,cusname = @cusname,itemcount = @itemcount,amount = @amount,discount = @discount,finalamount = @finalamount,paid = @paid, remaining = @remaining,savval = @savval,cuscard = @cuscard,cashtype = @cashtype,addres = @addres, state = @state,statecode = @statecode,gstno = @gstno,transport = @transport,cgst0 = @cgst0,cgst25 = @cgst25, cgst6 = @cgst6,cgst9 = @cgst9,cgst14 = @cgst14,sgst0 = @sgst0,sgst25 = @sgst25,sgst6 = @sgst6, sgst9 = @sgst9, sgst14 = @sgst14,cess = @cess,totcgst = @totcgst,totsgst = @totsgst,taxable = @taxable, redeem = @redeem,SalesSerialno = @SalesSerialno,Contact = @Contact,gstmethod = @gstmethod,PreTaxableAmt = @PreTaxableAmt,SalesType = @SalesType where SalesSerialno=@billno and dt=@dt";
+                            string qry = "update SalesRound_tbl set dt = @dt,cusname = @cusname,itemcount = @itemcount,amount = @amount,discount = @discount,finalamount = @finalamount,paid = @paid, remaining = @remaining,savval = @savval,cuscard = @cuscard,cashtype = @cashtype,addres = @addres, state = @state,statecode = @statecode,gstno = @gstno,transport = @transport,cgst0 = @cgst0,cgst25 = @cgst25, cgst6 = @cgst6,cgst9 = @cgst9,cgst14 = @cgst14,sgst0 = @sgst0,sgst25 = @sgst25,sgst6 = @sgst6, sgst9 = @sgst9, sgst14 = @sgst14,cess = @cess,totcgst = @totcgst,totsgst = @totsgst,taxable = @taxable, redeem = @redeem,SalesSerialno = @SalesSerialno,Contact = @Contact,gstmethod = @gstmethod,PreTaxableAmt = @PreTaxableAmt,SalesType = @SalesType where SalesSerialno=@billno";
 
                             SqlCommand cmd = new SqlCommand(qry, DataBase.con);
                             cmd.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
@@ -574,8 +590,9 @@ namespace SalesShop.Sales
                                     {
                                         decimal getigstamount = Convert.ToDecimal(cgstamount) + Convert.ToDecimal(sgstamount);
                                         decimal getigstperc = Convert.ToDecimal(cgstperc) + Convert.ToDecimal(sgstperc);
-                                        string qry01 = "update SalesDetails_tbl set cusname = @cusname,mrp = @mrp,unitprc = @unitprc,qty = @qty,amount = @amount,taxable = @taxable,curdis = @curdis,box = @box,shachet = @shachet,igstperc = @igstperc,igstamount = @igstamount,disamnt = @disamnt,Hsn = @Hsn where id=@id ";
+                                        string qry01 = "update SalesDetails_tbl set dt = @dt,cusname = @cusname,mrp = @mrp,unitprc = @unitprc,qty = @qty,amount = @amount,taxable = @taxable,curdis = @curdis,box = @box,shachet = @shachet,igstperc = @igstperc,igstamount = @igstamount,disamnt = @disamnt,Hsn = @Hsn where id=@id ";
                                         SqlCommand cmd01 = new SqlCommand(qry01, DataBase.con);
+                                        cmd01.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                                         cmd01.Parameters.AddWithValue("@cusname", CustomerName1_txt.Text);
                                         cmd01.Parameters.AddWithValue("@mrp", mrp);
                                         cmd01.Parameters.AddWithValue("@unitprc", unitprc);
@@ -597,8 +614,9 @@ namespace SalesShop.Sales
                                     }
                                     else
                                     {
-                                        string qry01 = "update SalesDetails_tbl set cusname = @cusname,mrp = @mrp,unitprc = @unitprc,qty = @qty,amount = @amount,cgstperc = @cgstperc,cgstamount = @cgstamount,sgstperc = @sgstperc,sgstamount = @sgstamount,taxable = @taxable,cessperc = @cessperc,cessamount = @cessamount,curdis = @curdis,box = @box,shachet = @shachet,disamnt = @disamnt,Hsn = @Hsn where id=@id ";
+                                        string qry01 = "update SalesDetails_tbl set dt = @dt,cusname = @cusname,mrp = @mrp,unitprc = @unitprc,qty = @qty,amount = @amount,cgstperc = @cgstperc,cgstamount = @cgstamount,sgstperc = @sgstperc,sgstamount = @sgstamount,taxable = @taxable,cessperc = @cessperc,cessamount = @cessamount,curdis = @curdis,box = @box,shachet = @shachet,disamnt = @disamnt,Hsn = @Hsn where id=@id ";
                                         SqlCommand cmd01 = new SqlCommand(qry01, DataBase.con);
+                                        cmd01.Parameters.AddWithValue("@dt", Convert.ToDateTime(dateTimePicker1.Text).ToString("yyyy-MM-dd"));
                                         cmd01.Parameters.AddWithValue("@cusname", CustomerName1_txt.Text);
                                         cmd01.Parameters.AddWithValue("@mrp", mrp);
                                         cmd01.Parameters.AddWithValue("@unitprc", unitprc);
@@ -834,10 +852,11 @@ namespace SalesShop.Sales
                                 {
                                     Redeem1_txt.Text = "0";
                                 }
-                                // Takes the redeemed points off the customer's balance and rounds
+                                // Gives back the points this bill redeemed before, takes the
+                                // redeemed points off the customer's balance and rounds
                                 // to a whole number. Example: 120 points minus 20 redeemed leaves
                                 // 100.
-                                decimal final1 = Convert.ToDecimal(pt) - Convert.ToDecimal(Redeem1_txt.Text);
+                                decimal final1 = Convert.ToDecimal(pt) + Convert.ToDecimal(oldredeem) - Convert.ToDecimal(Redeem1_txt.Text);
                                 decimal final = Math.Round(final1, 0);
                                 string qry12 = "update CustomerDetails_tbl set points=@points where cusid=@cusid";
                                 SqlCommand cmd12 = new SqlCommand(qry12, DataBase.con);
@@ -848,6 +867,7 @@ namespace SalesShop.Sales
 
 
                             decimal count = 0;
+                            decimal oldcount = 0;
                             string qry10 = "select * from Points_tbl";
                             SqlCommand cmd10 = new SqlCommand(qry10, DataBase.con);
                             SqlDataReader rdr10 = cmd10.ExecuteReader();
@@ -862,6 +882,7 @@ namespace SalesShop.Sales
                                 decimal finalamount = Convert.ToDecimal(FinalAmount1_lbl.Text) / Convert.ToDecimal(amount);
                                 decimal count1 = finalamount * Convert.ToDecimal(point);
                                 count = Math.Round(count1, 0);
+                                oldcount = Math.Round(Convert.ToDecimal(oldfinal) / Convert.ToDecimal(amount) * Convert.ToDecimal(point), 0);
                             }
 
                             string qry11 = "select points,visits from CustomerDetails_tbl where cusid=@cusid";
@@ -881,11 +902,12 @@ namespace SalesShop.Sales
                                 {
                                     vt = "0";
                                 }
-                                // Each save adds one visit and the newly earned points. Saving the
-                                // same bill again adds both a second time.
-                                decimal final1 = count + Convert.ToDecimal(pt);
+                                // Swaps the points earned on the bill's previous amount for those
+                                // earned on the new amount. A visit is added only when the bill
+                                // was not already on this customer.
+                                decimal final1 = count - oldcount + Convert.ToDecimal(pt);
                                 decimal final = Math.Round(final1, 0);
-                                decimal visit = 1 + Convert.ToDecimal(vt);
+                                decimal visit = (oldcus == CusID1_txt.Text ? 0 : 1) + Convert.ToDecimal(vt);
 
                                 string qry12 = "update CustomerDetails_tbl set points=@points,visits = @visits where cusid=@cusid";
                                 SqlCommand cmd12 = new SqlCommand(qry12, DataBase.con);
