@@ -30,6 +30,7 @@ namespace SalesShop.Sales
         /// </summary>
         private void Add1_btn_Click(object sender, EventArgs e)
         {
+            int addedRow = -1;
             try
             {
                 if (ProdName1_txt.Text == "")
@@ -81,6 +82,7 @@ namespace SalesShop.Sales
                         if (Reader0.Read())
                         {
                             Last = Reader0[1].ToString();
+                            Reader0.Close();
 
                             if (Last == "true")
                             {
@@ -97,6 +99,7 @@ namespace SalesShop.Sales
                                 {
 
                                     string curStock = Reader1["curstock"].ToString();
+                                    Reader1.Close();
                                     decimal Stock1 = Convert.ToDecimal(curStock);
                                     decimal Stock2 = Convert.ToDecimal(ShachetQty_txt.Text);
 
@@ -147,11 +150,25 @@ namespace SalesShop.Sales
                                             // The row is added before any of its values are
                                             // computed. Every later step writes into row index m.
                                             int m = SaleBill1_Grid.Rows.Add();
+                                            addedRow = m;
 
 
                                             if (Quantity_txt.Text == "")
                                             {
                                                 Quantity_txt.Text = "0";
+                                            }
+
+                                            if (getcgstperc == "")
+                                            {
+                                                getcgstperc = "0";
+                                            }
+                                            if (getsgstperc == "")
+                                            {
+                                                getsgstperc = "0";
+                                            }
+                                            if (CurDis_txt.Text == "")
+                                            {
+                                                CurDis_txt.Text = "0";
                                             }
 
                                             if (ShachetQty_txt.Text == "")
@@ -225,7 +242,7 @@ namespace SalesShop.Sales
                                                 decimal cgstper11;
                                                 cgstper11 = 0;
 
-                                                cgstper11 = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc); // cgstperc+sgstperc value
+                                                cgstper11 = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc) + Convert.ToDecimal(getigstperc); // cgstperc+sgstperc+cessperc value
 
                                                 // The discount is a percent of gettot. For example,
                                                 // with gettot 200 and CurDis 10, dis1 is 20 and
@@ -239,7 +256,7 @@ namespace SalesShop.Sales
                                                 Amount1_txt.Text = subt11.ToString("0.000");
 
                                                 // The tax is extracted from a tax-inclusive amount
-                                                // as amount × rate / (100 + CGST% + SGST%). For
+                                                // as amount × rate / (100 + CGST% + SGST% + cess%). For
                                                 // example, with subt11 112 at 6% + 6%, each part is
                                                 // 112 × 6 / 112 = 6.
                                                 decimal cg11 = Convert.ToDecimal(getcgstperc) * subt11;
@@ -256,12 +273,11 @@ namespace SalesShop.Sales
                                                 {
                                                     getigstperc = "0";
                                                 }
-                                                // Cess is extracted against its own rate only, as
-                                                // ig1 / (100 + cess%). The CGST and SGST rates are
-                                                // not part of its divisor.
+                                                // Cess is extracted over the same combined divisor as
+                                                // CGST and SGST.
                                                 decimal ig1 = Convert.ToDecimal(getigstperc) * subt11;
                                                 decimal amt31 = Convert.ToDecimal(getigstperc);
-                                                decimal amt311 = ig1 / (100 + amt31);
+                                                decimal amt311 = ig1 / (100 + cgstper11);
                                                 SaleBill1_Grid.Rows[m].Cells["cessamount"].Value = amt311.ToString("0.00");
 
 
@@ -403,6 +419,7 @@ namespace SalesShop.Sales
                                             addamt1 = (Convert.ToDecimal(SubTotal1_txt.Text.ToString()) + Convert.ToDecimal(SaleBill1_Grid.Rows[m].Cells["Amount"].Value.ToString())).ToString();
                                             decadd = Convert.ToDecimal(addamt1);
                                             SubTotal1_txt.Text = decadd.ToString("0.00");
+                                            addedRow = -1;
                                             pretotalAmount_txt.Text = decadd.ToString("0.00");
                                             FinalAmount1_lbl.Text = decadd.ToString("0.00");
 
@@ -496,6 +513,7 @@ namespace SalesShop.Sales
                                                 decimal purrate = Convert.ToDecimal(pro);
                                                 SaleBill1_Grid.Rows[m].Cells["purprice"].Value = purrate.ToString("0.00");
                                             }
+                                            Reader.Close();
 
 
                                             if (DisAmnt1_txt.Text == "")
@@ -626,6 +644,7 @@ namespace SalesShop.Sales
                                 }
                                 else
                                 {
+                                    Reader1.Close();
                                     ProdName1_txt.Focus();
                                 }
 
@@ -638,6 +657,7 @@ namespace SalesShop.Sales
                         }
                         else
                         {
+                            Reader0.Close();
                             MessageBox.Show("This Product Already Inserted..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                             Quantity_txt.Text = "";
                             Amount1_txt.Text = "";
@@ -659,7 +679,11 @@ namespace SalesShop.Sales
             catch (Exception ex)
             {
                 // Any conversion or database error ends the add with a message. A grid row added
-                // before the error stays on the bill.
+                // before the error is removed again.
+                if (addedRow >= 0 && addedRow < SaleBill1_Grid.Rows.Count)
+                {
+                    SaleBill1_Grid.Rows.RemoveAt(addedRow);
+                }
                 MessageBox.Show("Exception " + ex);
             }
         }
