@@ -1023,9 +1023,9 @@ namespace SalesShop.Sales
                 return;
             }
 
-            // Unlike the TryParse above, this conversion throws on non-numeric text. Only the path
+            // This reuses the TryParse result above, so non-numeric text counts as 0. Only the path
             // that is not "PriceBased" reaches it.
-            decimal discountPct = Convert.ToDecimal(Discount_txt.Text);
+            decimal discountPct = dlDiscountPct;
             decimal total = 0;
 
             // Rate buckets: 0 / 5 / 12 / 18 / 28 %
@@ -1067,7 +1067,7 @@ namespace SalesShop.Sales
                 decimal netsubtotal = rawSubtotal;
                 // Including bills take the discount on the summed tax-inclusive amounts. Excluding
                 // bills take it on the net taxable box.
-                decimal discountamt = (netsubtotal * Convert.ToDecimal(Discount_txt.Text)) / 100;
+                decimal discountamt = (netsubtotal * discountPct) / 100;
                 Discount1_txt.Text = discountamt.ToString("0.00");
 
                 total = netsubtotal - Convert.ToDecimal(Discount1_txt.Text) - Convert.ToDecimal(Redeem1_txt.Text);
@@ -1084,7 +1084,7 @@ namespace SalesShop.Sales
             else
             {
                 decimal netsubtotal = Convert.ToDecimal(NetAmount1_txt.Text);
-                decimal discountamt = (netsubtotal * Convert.ToDecimal(Discount_txt.Text)) / 100;
+                decimal discountamt = (netsubtotal * discountPct) / 100;
                 Discount1_txt.Text = discountamt.ToString("0.00");
 
                 total = netsubtotal - Convert.ToDecimal(Discount1_txt.Text) - Convert.ToDecimal(Redeem1_txt.Text);
