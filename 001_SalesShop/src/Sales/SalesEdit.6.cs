@@ -17,7 +17,7 @@ namespace SalesShop.Sales
 
             {
 
-                if (Discount1_txt.Text == "")
+                if (Discount1_txt.Text == "" || !decimal.TryParse(Discount1_txt.Text, out _))
 
                 {
 
@@ -876,11 +876,15 @@ namespace SalesShop.Sales
 
                 System.Data.SqlClient.SqlDataReader reader = cmd.ExecuteReader();
 
-                if (reader.Read())
+                bool found = reader.Read();
+
+                string points = found ? reader[0].ToString() : "";
+
+                reader.Close();
+
+                if (found)
 
                 {
-
-                    string points = reader[0].ToString();
 
                     // A null or empty point balance counts as zero, so any redemption above zero
                     // is rejected.
@@ -1139,7 +1143,11 @@ namespace SalesShop.Sales
 
             System.Data.SqlClient.SqlDataReader reader = cmd.ExecuteReader();
 
-            if (reader.Read())
+            bool hasPrinter = reader.Read();
+
+            reader.Close();
+
+            if (hasPrinter)
 
             {
 
@@ -1157,11 +1165,15 @@ namespace SalesShop.Sales
 
                 System.Data.SqlClient.SqlDataReader reader1 = cmd1.ExecuteReader();
 
-                if (reader1.Read())
+                bool hasCount = reader1.Read();
+
+                string copies = hasCount ? reader1[0].ToString() : "";
+
+                reader1.Close();
+
+                if (hasCount)
 
                 {
-
-                    string copies = reader1[0].ToString();
 
 
 
