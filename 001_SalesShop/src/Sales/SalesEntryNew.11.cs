@@ -37,7 +37,7 @@ namespace SalesShop.Sales
                 adjpos = readerLogoImg["Printheightlogoadjustno"].ToString();
                 using (MemoryStream M5 = new MemoryStream(ImgPath4inch))
                 {
-                    logoimg = Image.FromStream(M5);
+                    logoimg = new Bitmap(Image.FromStream(M5));
                 }
 
                 float logwidth, LTopmargin;
@@ -65,6 +65,7 @@ namespace SalesShop.Sales
                 imgstatus = "No";
                 x = topmargin;
             }
+            readerLogoImg.Close();
 
             // With the flag at exactly "Yes", the 16-point shop-name line is skipped and x is
             // pulled up by the adjust value. Example: ImgHeight 120 and adjust 40 give x = 10 +
@@ -408,6 +409,7 @@ namespace SalesShop.Sales
                 gstread = readergstprint["gstprint"].ToString();
 
             }
+            readergstprint.Close();
             if (gstread == "True")
             {
                 /////////////GST 0///////
@@ -549,7 +551,7 @@ namespace SalesShop.Sales
                     {
                         e.Graphics.DrawString("IGST 12% ", new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, new Point(25, grid_height += 20));
                         decimal sgstt3 = Convert.ToDecimal(taxcessatm12);
-                        e.Graphics.DrawString(taxcessatm12.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, grid_height, format);
+                        e.Graphics.DrawString(cessatm12.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, grid_height, format);
                         decimal sgstt4 = Convert.ToDecimal(cessatm12);
                     }
                     else if (igstatm60 != 0)
@@ -564,7 +566,7 @@ namespace SalesShop.Sales
                     {
                         e.Graphics.DrawString("IGST 18% ", new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, new Point(25, grid_height += 20));
                         decimal sgstt6 = Convert.ToDecimal(taxcessatm18);
-                        e.Graphics.DrawString(taxcessatm18.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, grid_height, format);
+                        e.Graphics.DrawString(cessatm18.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, grid_height, format);
                         decimal sgstt7 = Convert.ToDecimal(cessatm18);
                     }
                     else if (igstatm90 != 0)
@@ -574,11 +576,15 @@ namespace SalesShop.Sales
                         e.Graphics.DrawString("SGST 9%", new Font("Courier New", 10, FontStyle.Regular), Brushes.Black, 10, grid_height += 15);
                         e.Graphics.DrawString(gstamt90.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, grid_height, format);
                     }
-                    // The 14% CGST and SGST lines appear only inside this branch, so they print
-                    // only when the 28 cess bucket has a taxable value.
+                    // The 14% CGST and SGST lines print only when the 28 cess bucket has no
+                    // taxable value.
                     if (taxcessatm28 != 0)
                     {
                         e.Graphics.DrawString("IGST 28% ", new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 10, grid_height += 20);
+                        e.Graphics.DrawString(cessatm28.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, grid_height, format);
+                    }
+                    else if (igstatm14 != 0)
+                    {
                         e.Graphics.DrawString("CGST 14%", new Font("Courier New", 10, FontStyle.Regular), Brushes.Black, 10, grid_height += 20);
                         e.Graphics.DrawString(igstatm14.ToString("0.00"), new Font("Courier New", 9, FontStyle.Regular), Brushes.Black, 390, grid_height, format);
                         e.Graphics.DrawString("SGST 14%", new Font("Courier New", 10, FontStyle.Regular), Brushes.Black, 10, grid_height += 15);
@@ -735,6 +741,7 @@ namespace SalesShop.Sales
                         // to 300; with 150 remaining now, 450 is printed.
                         cbalance1 = Convert.ToDecimal(cbalance1read) + Convert.ToDecimal(Remaining_txt.Text);
                     }
+                    cbalancereader.Close();
                     if (cbalance1 == 0)
                     {
 
