@@ -120,8 +120,12 @@ namespace SalesShop.Sales
                 {
                     decimal dis = Convert.ToDecimal(Discount1_txt.Text);
 
-                    // An empty sum, as for a bill with no detail rows, makes Convert.ToDecimal
-                    // throw here, because the empty-string default of 0 only covers Discount1_txt.
+                    // An empty sum, as for a bill with no detail rows, is read as 0, like an empty
+                    // Discount1_txt.
+                    if (pretotalAmount_txt.Text == "")
+                    {
+                        pretotalAmount_txt.Text = "0";
+                    }
                     decimal total = Convert.ToDecimal(pretotalAmount_txt.Text) + discountentered;
                     // A zero base, such as no lines and no discount, yields 0 rather than dividing
                     // by zero.
