@@ -74,10 +74,8 @@ namespace SalesShop.Sales
                 // keeps them clear of the logo. With no logo row they start at 50. Only the first
                 // row of SalesPrintLogo_tbl is read.
                 logowidth = logowidth + Convert.ToInt32(dwidth);
-                using (MemoryStream ms = new MemoryStream(img))
-                {
-                    logoimg = Image.FromStream(ms);
-                }
+                MemoryStream ms = new MemoryStream(img);
+                logoimg = Image.FromStream(ms);
                 float he = float.Parse(dheight);
                 // The logo is centred vertically in the 156 unit header band. An image 100 high is
                 // drawn at (156 - 100) / 2 = 28.
@@ -92,6 +90,7 @@ namespace SalesShop.Sales
                 dheight = "0";
                 imgsatus = "No";
             }
+            dr57.Close();
 
             if (shopname != "")
             {
@@ -587,6 +586,7 @@ namespace SalesShop.Sales
                 {
                     hsncode = "0";
                 }
+                cs1.Close();
 
                 Graphics oGx1 = e.Graphics;
                 SizeF fSiz1 = oGx1.MeasureString(hsncode, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 60);
