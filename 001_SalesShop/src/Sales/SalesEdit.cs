@@ -85,6 +85,7 @@ namespace SalesShop.Sales
                         {
                             CustomerName1_txt.Text = create_row[0].ToString();
                         }
+                        create_row.Close();
 
                         // Hiding the grid and moving focus to the product name sends the user on
                         // to entering items.
@@ -131,6 +132,7 @@ namespace SalesShop.Sales
                             {
                                 CustomerName1_txt.Text = create_row[0].ToString();
                             }
+                            create_row.Close();
 
                             dataGridView7.Visible = false;
                             ProdName1_txt.Focus();
@@ -220,11 +222,13 @@ namespace SalesShop.Sales
                                 SetSalesGSTByPrice();
                                 gettot = Convert.ToDecimal(UnitPrice1_txt.Text);
                             }
+                            create_row.Close();
                         }
                         else
                         {
                             // No stock row has this barcode, so the barcode is looked up on the
                             // item master and the item's newest stocked batch is found.
+                            create_row.Close();
                             string query1 = "select * from item_tbl where barcode=@barcode";
                             SqlCommand get_command1 = new SqlCommand(query1, DataBase.con);
                             get_command1.Parameters.AddWithValue("@barcode", ProdId1_txt.Text);
@@ -233,6 +237,7 @@ namespace SalesShop.Sales
                             if (get_row1.Read())
                             {
                                 string itemid = get_row1["itemid"].ToString();
+                                get_row1.Close();
                                 // Among the stock rows for this item that still have stock, the
                                 // newest one (highest id) is picked. Its barcode then replaces the
                                 // typed code in ProdId1_txt.
@@ -267,11 +272,13 @@ namespace SalesShop.Sales
                                         gettot = Convert.ToDecimal(UnitPrice1_txt.Text);
                                     }
                                 }
+                                stock_row.Close();
                             }
                             else
                             {
                                 // Last fallback: the typed text is treated as an item code rather
                                 // than a barcode.
+                                get_row1.Close();
                                 string query2 = "select * from item_tbl where itemcode=@itemcode";
                                 SqlCommand get_command2 = new SqlCommand(query2, DataBase.con);
                                 get_command2.Parameters.AddWithValue("@itemcode", ProdId1_txt.Text);
@@ -280,6 +287,7 @@ namespace SalesShop.Sales
                                 if (get_row2.Read())
                                 {
                                     string itemid = get_row2["itemid"].ToString();
+                                    get_row2.Close();
                                     string stock_query = "select * from StockMng_tbl where itemid =@itemid and curstock !=0 order by id desc";
                                     SqlCommand stock_command = new SqlCommand(stock_query, DataBase.con);
                                     stock_command.Parameters.AddWithValue("@itemid", itemid);
@@ -298,23 +306,26 @@ namespace SalesShop.Sales
                                         Stock_lbl.Text = stock_row["curstock"].ToString();
                                         ShachetQty_txt.Focus();
 
-                                        // Unlike the other two lookup paths, this item-code path
-                                        // never sets gettot. gettot keeps whatever the previous
-                                        // product left in it.
+                                        // As in the other two lookup paths, gettot takes the new
+                                        // unit price.
                                         if (Salestype_txt.Text == "Wholesale")
                                         {
                                             UnitPrice1_txt.Text = stock_row["wholesaleamount"].ToString();
                                             SetSalesGSTByPrice();
+                                            gettot = Convert.ToDecimal(UnitPrice1_txt.Text);
                                         }
                                         if (Salestype_txt.Text == "Retail")
                                         {
                                             UnitPrice1_txt.Text = stock_row["salesamount"].ToString();
                                             SetSalesGSTByPrice();
+                                            gettot = Convert.ToDecimal(UnitPrice1_txt.Text);
                                         }
                                     }
+                                    stock_row.Close();
                                 }
                                 else
                                 {
+                                    get_row2.Close();
                                     MessageBox.Show("This Barcode is Not Available..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 }
                             }

@@ -273,18 +273,19 @@ namespace SalesShop.Sales
                                         Stock_lbl.Text = stock_row["curstock"].ToString();
                                         ShachetQty_txt.Focus();
 
-                                        // Unlike the other two lookup paths, this item-code path
-                                        // never sets gettot. gettot keeps whatever the previous
-                                        // product left in it.
+                                        // As in the other two lookup paths, gettot takes the new
+                                        // unit price.
                                         if (Salestype_txt.Text == "Wholesale")
                                         {
                                             UnitPrice1_txt.Text = stock_row["wholesaleamount"].ToString();
                                             SetSalesGSTByPrice();
+                                            gettot = Convert.ToDecimal(UnitPrice1_txt.Text);
                                         }
                                         if (Salestype_txt.Text == "Retail")
                                         {
                                             UnitPrice1_txt.Text = stock_row["salesamount"].ToString();
                                             SetSalesGSTByPrice();
+                                            gettot = Convert.ToDecimal(UnitPrice1_txt.Text);
                                         }
                                     }
                                 }
