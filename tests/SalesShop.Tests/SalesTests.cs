@@ -163,6 +163,14 @@ namespace SalesShop.Tests
             {
                 Get<Control>(form, "CustomerName1_txt").Text = "Ravi";
                 Ui.Answering(() => Ui.Press(form, "Save1_btn"));
+                // A line whose price was cleared is refused whole.
+                Get<Control>(form, "ProdId1_txt").Text = "101";
+                Ui.Key(form, "ProdId1_txt", Keys.Return);
+                Get<Control>(form, "ShachetQty_txt").Text = "1";
+                Ui.Key(form, "ShachetQty_txt", Keys.Return);
+                Get<Control>(form, "UnitPrice1_txt").Text = "";
+                Ui.Answering(() => Ui.Press(form, "Add1_btn"));
+                Assert.Equal(0, Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
             }
             Assert.Equal(0, Num("select count(*) from SalesRound_tbl"));
             Assert.Equal(0, Num("select count(*) from SalesDetails_tbl"));

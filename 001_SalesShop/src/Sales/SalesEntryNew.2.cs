@@ -17,11 +17,12 @@ namespace SalesShop.Sales
         /// Handles the add button on the sales bill. It checks for duplicates, checks the
         /// permission flag and the stock, computes the line's discount and tax, appends one grid
         /// row and then refreshes the bill-level totals. Any exception is caught at the bottom and
-        /// shown in a message box, so a failed parse leaves whatever was already written to the
-        /// grid and text boxes in place.
+        /// shown in a message box. A row added before the subtotal was updated is removed again,
+        /// while whatever was already written to the text boxes stays in place.
         /// </summary>
         private void Add1_btn_Click(object sender, EventArgs e)
         {
+            int addedRow = -1;
             try
             {
                 if (ProdName1_txt.Text == "")
@@ -125,9 +126,10 @@ namespace SalesShop.Sales
                                         else
                                         {
                                             // The row is added before any price or tax is parsed.
-                                            // If a later parse fails, a partly filled row stays on
-                                            // the grid.
+                                            // If a later parse fails, the catch block removes the
+                                            // partly filled row.
                                             int n = SaleBill1_Grid.Rows.Add();
+                                            addedRow = n;
                                             if (Quantity_txt.Text == "")
                                             {
                                                 Quantity_txt.Text = "0";
@@ -135,6 +137,18 @@ namespace SalesShop.Sales
                                             if (ShachetQty_txt.Text == "")
                                             {
                                                 ShachetQty_txt.Text = "0";
+                                            }
+                                            if (getcgstperc == "")
+                                            {
+                                                getcgstperc = "0";
+                                            }
+                                            if (getsgstperc == "")
+                                            {
+                                                getsgstperc = "0";
+                                            }
+                                            if (CurDis_txt.Text == "")
+                                            {
+                                                CurDis_txt.Text = "0";
                                             }
                                             SaleBill1_Grid.Columns["ProductName"].Width = 300;
                                             SaleBill1_Grid.Rows[n].Cells["ProductName"].Value = ProdName1_txt.Text;
@@ -185,7 +199,7 @@ namespace SalesShop.Sales
                                             {
                                                 decimal getcesp;
                                                 getcesp = 0;
-                                                getcesp = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc);
+                                                getcesp = Convert.ToDecimal(getcgstperc) + Convert.ToDecimal(getsgstperc) + Convert.ToDecimal(getigstperc);
                                                 // The discount is a percentage of gettot, not of the
                                                 // unit price. For example, gettot 200 at 10% gives a
                                                 // discount of 20 and a line amount of 180.
@@ -214,10 +228,9 @@ namespace SalesShop.Sales
                                                 }
                                                 decimal getigstperc4 = Convert.ToDecimal(getigstperc) * getdis3;
                                                 decimal getigst4 = (Convert.ToDecimal(getigstperc));
-                                                // Cess is backed out over its own rate only, not
-                                                // over the combined GST plus cess. For example, 112
-                                                // at a cess of 12% gives 112 * 12 / 112 = 12.
-                                                decimal getfigstperc1 = getigstperc4 / (100 + getigst4);
+                                                // Cess is backed out over the combined GST plus
+                                                // cess, like CGST and SGST above.
+                                                decimal getfigstperc1 = getigstperc4 / (100 + getcesp);
                                                 SaleBill1_Grid.Rows[n].Cells["cessamount"].Value = getfigstperc1.ToString("0.00");
                                                 // The taxable value is whatever is left after all
                                                 // three backed-out taxes. The line amount stays
@@ -330,6 +343,7 @@ namespace SalesShop.Sales
                                             string getprodamt = (Convert.ToDecimal(SubTotal1_txt.Text.ToString()) + Convert.ToDecimal(SaleBill1_Grid.Rows[n].Cells["Amount"].Value.ToString())).ToString();
                                             decimal getprodamt1 = Convert.ToDecimal(getprodamt);
                                             SubTotal1_txt.Text = getprodamt1.ToString("0.00");
+                                            addedRow = -1;
                                             // Adding a line resets the bill to exactly the
                                             // subtotal. Paid, balance and final amount all equal
                                             // it, and any bill discount or redeem entered earlier
@@ -549,6 +563,10 @@ namespace SalesShop.Sales
             }
             catch (Exception ex)
             {
+                if (addedRow >= 0 && addedRow < SaleBill1_Grid.Rows.Count)
+                {
+                    SaleBill1_Grid.Rows.RemoveAt(addedRow);
+                }
                 MessageBox.Show("Exception " + ex);
             }
         }
