@@ -64,6 +64,7 @@ namespace SalesShop.Sales
                     string hsn = myReaderget["hsn"].ToString();
                     e.Graphics.DrawString(hsn, new System.Drawing.Font("Calibri (Body)", 9, System.Drawing.FontStyle.Regular), Brushes.Black, 495, k, format);
                 }
+                myReaderget.Close();
                 // FormattedValue text is parsed with the current culture, so the Price cell must
                 // show a plain number or Convert.ToDecimal throws.
                 decimal price = Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["Price"].FormattedValue.ToString());
@@ -104,6 +105,7 @@ namespace SalesShop.Sales
                         string pname2 = SaleBill1_Grid.Rows[i].Cells["ProductName"].FormattedValue.ToString();
                         e.Graphics.DrawString(pname2.Substring(0, Math.Min(40, pname2.Length)), new Font("Calibri (Body)", 9, FontStyle.Regular), Brushes.Black, new Point(135, k));
                     }
+                    myReaderget2.Close();
                 }
 
                 i++;
