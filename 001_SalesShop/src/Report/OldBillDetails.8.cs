@@ -51,7 +51,7 @@ namespace SalesShop.Report
                 using (MemoryStream ms = new MemoryStream(Logo))
                 {
 
-                    logoimg = Image.FromStream(ms);
+                    using (Image srcimg = Image.FromStream(ms)) logoimg = new Bitmap(srcimg);
                 }
                 float x1 ;
               

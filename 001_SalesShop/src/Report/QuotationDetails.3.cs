@@ -50,7 +50,7 @@ namespace SalesShop.Report
                 printheightlogo = dr9["Printheightlogoadjustno"].ToString();
                 using (var ms = new MemoryStream(imgg))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image srcimg = Image.FromStream(ms)) logoimg = new Bitmap(srcimg);
                 }
                 // Centres the logo using the stored width, not the image's own width. A printable
                 // width of 280 with a stored width of 200 gives x = 40, and a stored width wider
@@ -966,7 +966,7 @@ namespace SalesShop.Report
                 using (MemoryStream ms = new MemoryStream(Logo))
                 {
 
-                    logoimg = Image.FromStream(ms);
+                    using (Image srcimg = Image.FromStream(ms)) logoimg = new Bitmap(srcimg);
                 }
                 float x1 ;
               
@@ -1938,7 +1938,7 @@ namespace SalesShop.Report
 
                 using (MemoryStream mStream = new MemoryStream(imagedata))
                 {
-                    logoimg = Image.FromStream(mStream); ;
+                    using (Image srcimg = Image.FromStream(mStream)) logoimg = new Bitmap(srcimg);
                 }
 
                 float height = float.Parse(imgHeight);
@@ -2563,7 +2563,7 @@ namespace SalesShop.Report
 
                     using (var stream = new System.IO.MemoryStream(logobyte))
                     {
-                        logoimg = Image.FromStream(stream);
+                        using (Image srcimg = Image.FromStream(stream)) logoimg = new Bitmap(srcimg);
                     }
                     // Centres the logo vertically in a 120-unit header band. For example, a logo
                     // height of 80 gives (120 - 80) / 2 = 20 as the top offset. Convert.ToInt16

@@ -59,7 +59,7 @@ namespace SalesShop.Sales
                 hh = sdr12345["Printheightlogoadjustno"].ToString();
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(photo_aray1234))
                 {
-                    logoimg = System.Drawing.Image.FromStream(ms);
+                    using (System.Drawing.Image srcimg = System.Drawing.Image.FromStream(ms)) logoimg = new System.Drawing.Bitmap(srcimg);
                 }
                 var ima = float.Parse(hi);
 
@@ -84,6 +84,7 @@ namespace SalesShop.Sales
                 wa = "No";
                 x = 10;
             }
+            sdr12345.Close();
           
 
 
@@ -501,6 +502,7 @@ namespace SalesShop.Sales
             {
                 printstatus = readernottt["gstprint"].ToString();
             }
+            readernottt.Close();
 
             if (printstatus == "True")
             {
@@ -959,6 +961,7 @@ namespace SalesShop.Sales
                         string xyzzzz = drssa[0].ToString();
                         sumremaining = Convert.ToDecimal(xyzzzz) + Convert.ToDecimal(Remaining_txt.Text);
                     }
+                    drssa.Close();
 
 
                     // A zero balance prints nothing. A negative one prints with a leading minus.

@@ -88,7 +88,7 @@ namespace SalesShop.Sales
 
                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(imageData))
                 {
-                    logoimg = Image.FromStream(ms);
+                    using (Image srcimg = Image.FromStream(ms)) logoimg = new Bitmap(srcimg);
 
                 }
 

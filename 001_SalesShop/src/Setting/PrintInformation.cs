@@ -234,7 +234,7 @@ namespace SalesShop.Setting
                 height_txt.Text = height.ToString();
                 using (MemoryStream ms = new MemoryStream(img))
                 {
-                    pictureBox1.Image = Image.FromStream(ms);
+                    using (Image srcimg = Image.FromStream(ms)) pictureBox1.Image = new Bitmap(srcimg);
                     // AutoSize sizes the box to the image's own pixels, not to the stored ImgWidth
                     // and ImgHeight, which only fill the text boxes.
                     pictureBox1.SizeMode = PictureBoxSizeMode.AutoSize;
