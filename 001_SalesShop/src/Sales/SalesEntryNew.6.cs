@@ -646,7 +646,7 @@ namespace SalesShop.Sales
 
 
                         decimal ism = Convert.ToDecimal(ttessR);
-                        gfx.DrawString((ttessR.ToString("0.00")), new XFont("Courier New", 9, XFontStyle.Regular), Brushes.Black, 270, fip - 6, Leftalign);
+                        gfx.DrawString((ttcess12.ToString("0.00")), new XFont("Courier New", 9, XFontStyle.Regular), Brushes.Black, 270, fip - 6, Leftalign);
 
                         decimal iva = Convert.ToDecimal(ttcess12);
 
@@ -678,7 +678,7 @@ namespace SalesShop.Sales
 
                         gfx.DrawString("IGST 18% ", new XFont("Courier New", 9, XFontStyle.Regular), Brushes.Black, new XPoint(25, fip = fip + 20));
                         decimal ism = Convert.ToDecimal(ttessR18);
-                        gfx.DrawString((ttessR18.ToString("0.00")), new XFont("Courier New", 9, XFontStyle.Regular), Brushes.Black, 270, fip - 6, Leftalign);
+                        gfx.DrawString((ttcess18.ToString("0.00")), new XFont("Courier New", 9, XFontStyle.Regular), Brushes.Black, 270, fip - 6, Leftalign);
 
 
                         decimal iva = Convert.ToDecimal(ttcess18);
@@ -709,7 +709,7 @@ namespace SalesShop.Sales
 
                         gfx.DrawString("IGST 28% ", new XFont("Courier New", 9, XFontStyle.Regular), Brushes.Black, new XPoint(25, fip = fip + 20));
                         decimal ism = Convert.ToDecimal(ttessR28);
-                        gfx.DrawString((ttessR28.ToString("0.00")), new XFont("Courier New", 9, XFontStyle.Regular), Brushes.Black, 270, fip - 6, Leftalign);
+                        gfx.DrawString((ttcess28.ToString("0.00")), new XFont("Courier New", 9, XFontStyle.Regular), Brushes.Black, 270, fip - 6, Leftalign);
 
                         decimal iva = Convert.ToDecimal(ttcess28);
 
