@@ -110,6 +110,7 @@ namespace SalesShop.Sales
                 logImgHeight = "0";
                 PrintLogoPosition = "No";
             }
+            Logodr.Close();
 
 
             if (shopname != "")
@@ -683,6 +684,7 @@ namespace SalesShop.Sales
                 {
                     itmhsn = "0";
                 }
+                hsndr.Close();
 
                 Graphics graphicshsn1 = e.Graphics;
                 SizeF size1hsn1 = graphicshsn1.MeasureString(itmhsn, new Font(new FontFamily("Calibri"), 9, FontStyle.Bold), 60);
