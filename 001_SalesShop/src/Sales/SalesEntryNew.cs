@@ -450,9 +450,12 @@ namespace SalesShop.Sales
             panel12.Visible = false;
             dataGridView6.Visible = false;
             English_check.Checked = true;
-            // Sale type is always set to Retail here, after getdetails, so the sale type stored
-            // with a held sale does not survive the load.
-            Salestype_txt.Text = "Retail";
+            // Sale type is set to Retail here for a new sale, or when a held sale loaded none, so
+            // the sale type stored with a held sale survives the load.
+            if (salesstatus != "Tempsales" || string.IsNullOrEmpty(Salestype_txt.Text))
+            {
+                Salestype_txt.Text = "Retail";
+            }
             // The bill time is always the moment the screen opens, not the time the sale was held.
             DateTime time = DateTime.Now;
             string currt = time.ToLongTimeString();
@@ -681,6 +684,7 @@ namespace SalesShop.Sales
                         decimal ans = Convert.ToDecimal(pur) + pur2 + b2 + c2;
                         SaleBill1_Grid.Rows[n].Cells["purprice"].Value = ans.ToString("0.00");
                     }
+                    sdr13.Close();
                     // The line discount is stored as text with a blank turned into "0". Unlike the
                     // other amounts, it is not reformatted.
                     string disc1 = sdr6["disamnt"].ToString();
