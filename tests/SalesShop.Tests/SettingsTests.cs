@@ -295,6 +295,16 @@ namespace SalesShop.Tests
             Tick("Sales Ledger");
             Answering(() => Ui.Press(form, "Save_btn"));
             Assert.Equal("True|True|False", Menu("LedgerReport_btn", "LedgerReport_btn", "SalesLedger_btn", "PurchaseLedger_btn"));
+            // Picking the user again ticks what was saved for the chosen module.
+            void Repick() => Ui.Raise(Ui.Get<ComboBox>(form, "UserName_combo"), "SelectedIndexChanged", EventArgs.Empty);
+            Repick();
+            Assert.True(list.GetItemChecked(list.Items.IndexOf("Sales Ledger")));
+            Ui.Get<RadioButton>(form, "radioButton9").Checked = true; // Add Stock
+            Tick("Add Stock ");
+            Answering(() => Ui.Press(form, "Save_btn"));
+            Tick();
+            Repick();
+            Assert.True(list.GetItemChecked(list.Items.IndexOf("Add Stock ")));
             Ui.Get<RadioButton>(form, "radioButton2").Checked = true; // Purchase, without the Purchase Return right
             Tick("PurchaseEntry");
             Answering(() => Ui.Press(form, "Save_btn"));

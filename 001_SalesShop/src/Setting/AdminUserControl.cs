@@ -451,6 +451,24 @@ namespace SalesShop.Setting
                     }
                 }
             }
+            if (radioButton9.Checked == true)
+            {
+                Addstock();
+                for (int i = 0; i < checkedListBox1.Items.Count; i++)
+                {
+                    string sql = checkedListBox1.Items[i].ToString();
+                    string sql1 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Add Stock' and submenu=@submenu and status='True'";
+                    SqlCommand cmd = new SqlCommand(sql1, DataBase.con);
+                    cmd.Parameters.AddWithValue("@role", Role_combo.Text);
+                    cmd.Parameters.AddWithValue("@username", UserName_combo.Text);
+                    cmd.Parameters.AddWithValue("@submenu", sql);
+                    SqlDataReader sdr = cmd.ExecuteReader();
+                    if (sdr.Read())
+                    {
+                        checkedListBox1.SetItemChecked(i, true);
+                    }
+                }
+            }
         }
         /// <summary>
         /// Saves the ticks for the module whose radio button is checked. The first pass writes
