@@ -34,7 +34,9 @@ namespace SalesShop
             // Whether the table exists is the only thing checked. An existing table is never
             // altered or refilled, even if it has no rows or has different columns. A single row
             // from the query is enough, and any further rows are never read.
-            if (read.Read())
+            bool exists = read.Read();
+            read.Close();
+            if (exists)
             {
 
             }
