@@ -98,6 +98,8 @@ namespace SalesShop.Tests
         {
             Database.Execute("delete from CustomerDetails_tbl");
             Database.Execute("insert into CustomerDetails_tbl(cusid,name,mobile,points,visits,address) values('C7','Kumar','9123400000',0,0,'Main St')");
+            Database.Execute("delete from Points_tbl");
+            Database.Execute("insert into Points_tbl(point,amount) values(1,10)");
             string serial = null;
             var boxes = Ui.Answering(() =>
             {
@@ -120,6 +122,19 @@ namespace SalesShop.Tests
             Assert.Equal("C7", Database.Scalar("select cuscard from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
             Assert.Equal("9123400000", Database.Scalar("select Contact from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
             Assert.Equal("CASH", Database.Scalar("select cashtype from SalesRound_tbl where SalesSerialno=@s", ("@s", serial)));
+            // 118.00 earns 12 points and one visit, and saving the bill again on the edit screen earns nothing more.
+            Assert.Equal("12|1", string.Join("|", Database.Scalar("select points from CustomerDetails_tbl where cusid='C7'"), Database.Scalar("select visits from CustomerDetails_tbl where cusid='C7'")));
+            Ui.Answering(() =>
+            {
+                using (var form = Shown(new SalesEdit("Admin", "admin")))
+                {
+                    Get<Control>(form, "SerialNo_txt").Text = serial;
+                    Ui.Key(form, "SerialNo_txt", Keys.Return);
+                    Ui.Press(form, "Save1_btn");
+                }
+            });
+            Assert.Equal("12|1", string.Join("|", Database.Scalar("select points from CustomerDetails_tbl where cusid='C7'"), Database.Scalar("select visits from CustomerDetails_tbl where cusid='C7'")));
+            Database.Execute("delete from Points_tbl");
         }
 
         [Fact]
@@ -130,6 +145,7 @@ namespace SalesShop.Tests
                 using (var form = NewSale())
                 {
                     Get<Control>(form, "CustomerName1_txt").Text = "Hema";
+                    Get<Control>(form, "Salestype_txt").Text = "Wholesale";
                     Line(form, "101", 2);
                     Ui.Press(form, "Tempsave_btn");
                     Assert.Equal(0, Get<DataGridView>(form, "SaleBill1_Grid").Rows.Count);
@@ -145,6 +161,7 @@ namespace SalesShop.Tests
                 using (var bill = Application.OpenForms.OfType<SalesEntryNew>().Last())
                 {
                     Assert.Equal("Hema", Get<Control>(bill, "CustomerName1_txt").Text);
+                    Assert.Equal("Wholesale", Get<Control>(bill, "Salestype_txt").Text);
                     Assert.Equal("2", Get<DataGridView>(bill, "SaleBill1_Grid").Rows[0].Cells["Qty"].Value);
                     Assert.Equal(new[] { "Information..!!" }, Ui.Answering(() => Ui.Press(bill, "Save1_btn")).Select(b => b.Caption));
                     bill.Close();
@@ -191,10 +208,11 @@ namespace SalesShop.Tests
                     loaded = grid.Rows.Count;
                     foreach (DataGridViewRow row in grid.Rows)
                         if (row.Cells["ProductName"].Value.ToString() == "Pen")
-                        {
-                            row.Cells["qty"].Value = "5";
-                            Ui.Raise(grid, "CellEndEdit", new DataGridViewCellEventArgs(row.Cells["qty"].ColumnIndex, row.Index));
-                        }
+                            foreach (string qty in new[] { "0", "5" })
+                            {
+                                row.Cells["qty"].Value = qty;
+                                Ui.Raise(grid, "CellEndEdit", new DataGridViewCellEventArgs(row.Cells["qty"].ColumnIndex, row.Index));
+                            }
                     Ui.Press(form, "Save1_btn");
                 }
             });
