@@ -7,8 +7,8 @@ using QRCoder;
 
 namespace SalesShop.Sales
 {
-    // The new-sale screen's 4-inch printer page, written after its twin in SalesEdit (SalesEdit.7.cs);
-    // SalesEntryNew.6.cs draws the same bill for the PDF only.
+    // The new-sale screen's 4-inch printer page, written after its twin in SalesEdit (SalesEdit.Print4Inch.cs);
+    // SalesEntryNew.Pdf4Inch.cs draws the same bill for the PDF only.
     public partial class SalesEntryNew : Form
     {
         //Print_4inc and printdocument
