@@ -49,7 +49,7 @@ namespace SalesShop.Purchase
                         // The margin is shown as a percent of the unit price, which is nonzero
                         // here. Example: sale 120, unit 100 gives ramt 20.00 and rper 20 × 100 /
                         // 100 = 20.00.
-                        decimal rper = Convert.ToDecimal(ramt) * 100 / Convert.ToDecimal(UnitPrice1_txt.Text);
+                        decimal rper = ramt * 100 / Convert.ToDecimal(UnitPrice1_txt.Text);
                         RetailPerc_txt.Text = rper.ToString("0.00");
                         RetailSaleAmount_txt.Text = SalesPrice_txt.Text;
                         if (ShachetQty_txt.Text != "")
@@ -276,7 +276,7 @@ namespace SalesShop.Purchase
                         decimal ramt = Convert.ToDecimal(SalesPrice_txt.Text) - Convert.ToDecimal(UnitPrice1_txt.Text);
                         RetailAmount_txt.Text = ramt.ToString("0.00");
 
-                        decimal rper = Convert.ToDecimal(ramt) * 100 / Convert.ToDecimal(UnitPrice1_txt.Text);
+                        decimal rper = ramt * 100 / Convert.ToDecimal(UnitPrice1_txt.Text);
                         RetailPerc_txt.Text = rper.ToString("0.00");
                         RetailSaleAmount_txt.Text = SalesPrice_txt.Text;
                         if (ShachetQty_txt.Text != "")

@@ -276,7 +276,6 @@ namespace SalesShop.Sales
                                                 // Cess is extracted over the same combined divisor as
                                                 // CGST and SGST.
                                                 decimal ig1 = Convert.ToDecimal(getigstperc) * subt11;
-                                                decimal amt31 = Convert.ToDecimal(getigstperc);
                                                 decimal amt311 = ig1 / (100 + cgstper11);
                                                 SaleBill1_Grid.Rows[m].Cells["cessamount"].Value = amt311.ToString("0.00");
 

@@ -183,13 +183,6 @@ namespace SalesShop.Sales
                         decimal igstAmt2 = igstAmt1 / (100 + GstPercValue);
                         row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = igstAmt2.ToString();
 
-                        // A second figure is worked out from the undiscounted total, but the cess
-                        // cell keeps the share written just above, which the taxable figure
-                        // subtracts.
-                        decimal taxableAmt1 = (Convert.ToDecimal(taxpercigst1) * tot);
-                        decimal Igstpercentage = Convert.ToDecimal(taxpercigst1);
-                        decimal taxableAmt2 = taxableAmt1 / (100 + Igstpercentage);
-                        row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = igstAmt2.ToString();
                         // Taxable value is the inclusive amount less all tax portions. With 1180
                         // and 90 + 90 and no cess it is 1000.
                         decimal totfinal = Convert.ToDecimal(taxAmt) - sgstAmt2 - cgstAmt2 - igstAmt2;
@@ -217,11 +210,6 @@ namespace SalesShop.Sales
 
                         decimal igstAmt1 = Convert.ToDecimal(taxAmt) * Convert.ToDecimal(taxpercigst1);
                         decimal igstAmt2 = igstAmt1 / 100;
-                        row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = igstAmt2.ToString();
-
-                        decimal taxableAmt1 = Convert.ToDecimal(taxpercigst1) * tot;
-                        decimal Igstpercentage = Convert.ToDecimal(taxpercigst1);
-                        decimal taxableAmt2 = taxableAmt1 / (100 + Igstpercentage);
                         row.Cells[SaleBill1_Grid.Columns["cessamount"].Index].Value = igstAmt2.ToString();
 
                         // The line amount is the taxable value plus the taxes, so 1000 + 90 + 90 =

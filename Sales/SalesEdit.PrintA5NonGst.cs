@@ -54,9 +54,7 @@ namespace SalesShop.Sales
                     // drawn at x 20, e.g. an 80-wide logo puts text at x 120.
                     w = w + Convert.ToInt32(widthBYheight);
                     MemoryStream ms = new MemoryStream(imageLogo);
-                    {
-                        logoimg = Image.FromStream(ms);
-                    }
+                    logoimg = Image.FromStream(ms);
 
                     float rh;
 

@@ -227,7 +227,6 @@ namespace SalesShop.Sales
                                                     getigstperc = "0";
                                                 }
                                                 decimal getigstperc4 = Convert.ToDecimal(getigstperc) * getdis3;
-                                                decimal getigst4 = (Convert.ToDecimal(getigstperc));
                                                 // Cess is backed out over the combined GST plus
                                                 // cess, like CGST and SGST above.
                                                 decimal getfigstperc1 = getigstperc4 / (100 + getcesp);
