@@ -31,8 +31,7 @@ namespace SalesShop.Report
                 dataadp.SelectCommand.Parameters.AddWithValue("@bno", bno ?? "");
                 dataadp.SelectCommand.Parameters.AddWithValue("@dt", this.dat1 ?? "");
                 DataTable dt = new DataTable();
-                using (dataadp)
-                    dataadp.Fill(dt);
+                dataadp.Fill(dt);
                 dataGridView1.DataSource = dt;
                 // Grid columns only exist once the data source is bound, so widths and visibility
                 // must be set after the line above.
@@ -54,7 +53,6 @@ namespace SalesShop.Report
                 SqlCommand cmd = new SqlCommand(disc, DataBase.con);
                 cmd.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd)
                 using (SqlDataReader reader = cmd.ExecuteReader())
                 // Only the first matching round row is used. If none exists, these boxes and
                 // fields keep their earlier values, and the customer name and contact stay null.
@@ -87,7 +85,6 @@ namespace SalesShop.Report
                 SqlCommand cmd3 = new SqlCommand(sr, DataBase.con);
                 cmd3.Parameters.AddWithValue("@name", customername ?? "");
                 cmd3.Parameters.AddWithValue("@mobile", Contact1 ?? "");
-                using (cmd3)
                 using (SqlDataReader reader2 = cmd3.ExecuteReader())
                 if (reader2.Read())
                 {
@@ -155,7 +152,6 @@ namespace SalesShop.Report
                 SqlCommand cmd10 = new SqlCommand(cgstv0, DataBase.con);
                 cmd10.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd10.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd10)
                 using (SqlDataReader reader10 = cmd10.ExecuteReader())
                 if (reader10.Read())
                 {
@@ -168,7 +164,6 @@ namespace SalesShop.Report
                 SqlCommand cmd11 = new SqlCommand(cgstv25, DataBase.con);
                 cmd11.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd11.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd11)
                 using (SqlDataReader reader11 = cmd11.ExecuteReader())
                 if (reader11.Read())
                 {
@@ -179,7 +174,6 @@ namespace SalesShop.Report
                 SqlCommand cmd12 = new SqlCommand(cgstv6, DataBase.con);
                 cmd12.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd12.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd12)
                 using (SqlDataReader reader12 = cmd12.ExecuteReader())
                 if (reader12.Read())
                 {
@@ -190,7 +184,6 @@ namespace SalesShop.Report
                 SqlCommand cmd13 = new SqlCommand(cgstv9, DataBase.con);
                 cmd13.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd13.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd13)
                 using (SqlDataReader reader13 = cmd13.ExecuteReader())
                 if (reader13.Read())
                 {
@@ -201,7 +194,6 @@ namespace SalesShop.Report
                 SqlCommand cmd14 = new SqlCommand(cgstv14, DataBase.con);
                 cmd14.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd14.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd14)
                 using (SqlDataReader reader14 = cmd14.ExecuteReader())
                 if (reader14.Read())
                 {
@@ -215,7 +207,6 @@ namespace SalesShop.Report
                 SqlCommand cmd15 = new SqlCommand(sgstv0, DataBase.con);
                 cmd15.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd15.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd15)
                 using (SqlDataReader reader15 = cmd15.ExecuteReader())
                 if (reader15.Read())
                 {
@@ -225,7 +216,6 @@ namespace SalesShop.Report
                 SqlCommand cmd16 = new SqlCommand(sgstv25, DataBase.con);
                 cmd16.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd16.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd16)
                 using (SqlDataReader reader16 = cmd16.ExecuteReader())
                 if (reader16.Read())
                 {
@@ -236,7 +226,6 @@ namespace SalesShop.Report
                 SqlCommand cmd17 = new SqlCommand(sgstv6, DataBase.con);
                 cmd17.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd17.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd17)
                 using (SqlDataReader reader17 = cmd17.ExecuteReader())
                 if (reader17.Read())
                 {
@@ -246,7 +235,6 @@ namespace SalesShop.Report
                 SqlCommand cmd18 = new SqlCommand(sgstv9, DataBase.con);
                 cmd18.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd18.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd18)
                 using (SqlDataReader reader18 = cmd18.ExecuteReader())
                 if (reader18.Read())
                 {
@@ -256,7 +244,6 @@ namespace SalesShop.Report
                 SqlCommand cmd19 = new SqlCommand(sgstv14, DataBase.con);
                 cmd19.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd19.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd19)
                 using (SqlDataReader reader19 = cmd19.ExecuteReader())
                 if (reader19.Read())
                 {
@@ -269,7 +256,6 @@ namespace SalesShop.Report
                 SqlCommand cmd20 = new SqlCommand(igstv0, DataBase.con);
                 cmd20.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd20.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd20)
                 using (SqlDataReader reader20 = cmd20.ExecuteReader())
                 if (reader20.Read())
                 {
@@ -279,7 +265,6 @@ namespace SalesShop.Report
                 SqlCommand cmd21 = new SqlCommand(igstv5, DataBase.con);
                 cmd21.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd21.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd21)
                 using (SqlDataReader reader21 = cmd21.ExecuteReader())
                 if (reader21.Read())
                 {
@@ -289,7 +274,6 @@ namespace SalesShop.Report
                 SqlCommand cmd22 = new SqlCommand(igstv12, DataBase.con);
                 cmd22.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd22.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd22)
                 using (SqlDataReader reader22 = cmd22.ExecuteReader())
                 if (reader22.Read())
                 {
@@ -299,7 +283,6 @@ namespace SalesShop.Report
                 SqlCommand cmd23 = new SqlCommand(igstv18, DataBase.con);
                 cmd23.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd23.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd23)
                 using (SqlDataReader reader23 = cmd23.ExecuteReader())
                 if (reader23.Read())
                 {
@@ -309,7 +292,6 @@ namespace SalesShop.Report
                 SqlCommand cmd24 = new SqlCommand(igstv28, DataBase.con);
                 cmd24.Parameters.AddWithValue("@bno", bno ?? "");
                 cmd24.Parameters.AddWithValue("@dt", this.dat1 ?? "");
-                using (cmd24)
                 using (SqlDataReader reader24 = cmd24.ExecuteReader())
                 if (reader24.Read())
                 {
