@@ -17,8 +17,8 @@ namespace SalesShop
         /// <summary>
         /// Runs every step in order on the shared DataBase.con connection. The single catch sits
         /// outside all the steps, so the first failing statement ends the whole run. Nothing after
-        /// that point executes, including the version stamp at the end. The next start begins again
-        /// from the top.
+        /// that point executes, including the version stamp at the end, and its message is shown.
+        /// The next start begins again from the top.
         /// </summary>
         public void Scripts()
         {
@@ -1209,10 +1209,9 @@ namespace SalesShop
 
 
             }
-            catch
+            catch (Exception ex)
             {
-
-
+                MessageBox.Show(ex.Message);
             }
         }
 

@@ -33,10 +33,9 @@ namespace SalesShop
             // fail instead of simply finding no rows.
             sqlCommand11.Parameters.AddWithValue("@role", role ?? "");
             sqlCommand11.Parameters.AddWithValue("@username", username ?? "");
-            // This reader, and each one after it, is left open while later commands run on the
-            // same DataBase.con. ADO.NET allows this only when that connection has multiple active
-            // result sets enabled. Without it, the second ExecuteReader throws, and no menu after
-            // that point is checked.
+            // Each module's reader stays open while its sub-menu commands run on the same
+            // DataBase.con, which ADO.NET allows only when that connection has multiple active
+            // result sets enabled. Every reader is closed once its block is done.
             SqlDataReader sqlDataReader11 = sqlCommand11.ExecuteReader();
             // One Read() is enough because only the existence of a row matters here. Any extra
             // rows for the same menu are ignored.
@@ -57,6 +56,7 @@ namespace SalesShop
                     // through ToString.
                     printdetails = sqlDataReader12["status"].ToString();
                 }
+                sqlDataReader12.Close();
                 string str13 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Gst Details' ";
                 SqlCommand sqlCommand13 = new SqlCommand(str13, DataBase.con);
                 sqlCommand13.Parameters.AddWithValue("@role", role ?? "");
@@ -66,6 +66,7 @@ namespace SalesShop
                 {
                     gstdetails = sqlDataReader13["status"].ToString();
                 }
+                sqlDataReader13.Close();
                 string str14 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Print Adjustments' ";
                 SqlCommand sqlCommand14 = new SqlCommand(str14, DataBase.con);
                 sqlCommand14.Parameters.AddWithValue("@role", role ?? "");
@@ -77,6 +78,7 @@ namespace SalesShop
                     // Adjustments'. Keep both exactly as they are when renaming anything.
                     PrintAdjusment = sqlDataReader14["status"].ToString();
                 }
+                sqlDataReader14.Close();
                 string str15 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Payment Details' ";
                 SqlCommand sqlCommand15 = new SqlCommand(str15, DataBase.con);
                 sqlCommand15.Parameters.AddWithValue("@role", role ?? "");
@@ -86,6 +88,7 @@ namespace SalesShop
                 {
                     payment = sqlDataReader15["status"].ToString();
                 }
+                sqlDataReader15.Close();
                 string str16 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Login Details' ";
                 SqlCommand sqlCommand16 = new SqlCommand(str16, DataBase.con);
                 sqlCommand16.Parameters.AddWithValue("@role", role ?? "");
@@ -95,6 +98,7 @@ namespace SalesShop
                 {
                     logindetails = sqlDataReader16["status"].ToString();
                 }
+                sqlDataReader16.Close();
                 string str17 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='System Setup' ";
                 SqlCommand sqlCommand17 = new SqlCommand(str17, DataBase.con);
                 sqlCommand17.Parameters.AddWithValue("@role", role ?? "");
@@ -104,6 +108,7 @@ namespace SalesShop
                 {
                     systemsetup = sqlDataReader17["status"].ToString();
                 }
+                sqlDataReader17.Close();
                 string str18 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='WhatsApp Connection' ";
                 SqlCommand sqlCommand18 = new SqlCommand(str18, DataBase.con);
                 sqlCommand18.Parameters.AddWithValue("@role", role ?? "");
@@ -113,6 +118,7 @@ namespace SalesShop
                 {
                     whatsapp = sqlDataReader18["status"].ToString();
                 }
+                sqlDataReader18.Close();
                 string str19 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Backup Path' ";
                 SqlCommand sqlCommand19 = new SqlCommand(str19, DataBase.con);
                 sqlCommand19.Parameters.AddWithValue("@role", role ?? "");
@@ -122,6 +128,7 @@ namespace SalesShop
                 {
                     backup = sqlDataReader19["status"].ToString();
                 }
+                sqlDataReader19.Close();
                 string str20 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='Migration' ";
                 SqlCommand sqlCommand20 = new SqlCommand(str20, DataBase.con);
                 sqlCommand20.Parameters.AddWithValue("@role", role ?? "");
@@ -131,6 +138,7 @@ namespace SalesShop
                 {
                     migration = sqlDataReader20["status"].ToString();
                 }
+                sqlDataReader20.Close();
                 string str21 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Setting' and submenu='BarcodeGen Settings' ";
                 SqlCommand sqlCommand21 = new SqlCommand(str21, DataBase.con);
                 sqlCommand21.Parameters.AddWithValue("@role", role ?? "");
@@ -142,11 +150,13 @@ namespace SalesShop
                     // and it is kept in the field Barcodegen.
                     Barcodegen = sqlDataReader21["status"].ToString();
                 }
+                sqlDataReader21.Close();
             }
             else
             {
                 ((Control)Setting_btn).Visible = false;
             }
+            sqlDataReader11.Close();
             // This section does not depend on the Setting result above. Every top-level menu is
             // checked on its own, so hiding one button never affects another.
             string str1 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Purchase' ";
@@ -167,6 +177,7 @@ namespace SalesShop
                 {
                     purchaseentry = sqlDataReader2["status"].ToString();
                 }
+                sqlDataReader2.Close();
                 string str3 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Purchase' and submenu='PurchaseEdit' ";
                 SqlCommand sqlCommand3 = new SqlCommand(str3, DataBase.con);
                 sqlCommand3.Parameters.AddWithValue("@role", role ?? "");
@@ -176,6 +187,7 @@ namespace SalesShop
                 {
                     purchasedit = sqlDataReader3["status"].ToString();
                 }
+                sqlDataReader3.Close();
                 string str4 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Purchase' and submenu='PurchasePayment' ";
                 SqlCommand sqlCommand4 = new SqlCommand(str4, DataBase.con);
                 sqlCommand4.Parameters.AddWithValue("@role", role ?? "");
@@ -185,6 +197,7 @@ namespace SalesShop
                 {
                     purpay = sqlDataReader4["status"].ToString();
                 }
+                sqlDataReader4.Close();
                 // The 'PurchaseReturn' status under Purchase goes into purreturn. The 'Purchase
                 // Return' status under Report goes into PurReturn. These are two separate rights
                 // with names that differ only by case and a space.
@@ -197,11 +210,13 @@ namespace SalesShop
                 {
                     purreturn = sqlDataReader5["status"].ToString();
                 }
+                sqlDataReader5.Close();
             }
             else
             {
                 ((Control)Purchase_btn).Visible = false;
             }
+            sqlDataReader1.Close();
             // The menu name here is lowercase 'ledger', unlike the capitalised names of the other
             // menus. Whether it matches a row stored as 'Ledger' depends on the database
             // collation.
@@ -221,6 +236,7 @@ namespace SalesShop
                 {
                     PurchaseLedger = sqlDataReader7["status"].ToString();
                 }
+                sqlDataReader7.Close();
                 string str8 = "select * from UserManagement_tbl where role=@role and username=@username and menu='ledger' and submenu='Supplier Overall Ledger' ";
                 SqlCommand sqlCommand8 = new SqlCommand(str8, DataBase.con);
                 sqlCommand8.Parameters.AddWithValue("@role", role ?? "");
@@ -230,6 +246,7 @@ namespace SalesShop
                 {
                     supplieroverall = sqlDataReader8["status"].ToString();
                 }
+                sqlDataReader8.Close();
                 string str9 = "select * from UserManagement_tbl where role=@role and username=@username and menu='ledger' and submenu='Sales Ledger' ";
                 SqlCommand sqlCommand9 = new SqlCommand(str9, DataBase.con);
                 sqlCommand9.Parameters.AddWithValue("@role", role ?? "");
@@ -239,6 +256,7 @@ namespace SalesShop
                 {
                     salesledger = sqlDataReader9["status"].ToString();
                 }
+                sqlDataReader9.Close();
                 string str10 = "select * from UserManagement_tbl where role=@role and username=@username and menu='ledger' and submenu='OverAll Ledger' ";
                 SqlCommand sqlCommand10 = new SqlCommand(str10, DataBase.con);
                 sqlCommand10.Parameters.AddWithValue("@role", role ?? "");
@@ -248,11 +266,13 @@ namespace SalesShop
                 {
                     overallledger = sqlDataReader10["status"].ToString();
                 }
+                sqlDataReader10.Close();
             }
             else
             {
                 ((Control)LedgerReport_btn).Visible = false;
             }
+            sqlDataReader6.Close();
             // The Sales submenu fields have names that do not follow the submenu names. SalesEntry
             // goes to salesstatus, SalesEdit to Seditstatus, SalesPayment to spaystatus, and
             // TempSales to stempstatus.
@@ -272,6 +292,7 @@ namespace SalesShop
                 {
                     salesstatus = sqlDataReader23["status"].ToString();
                 }
+                sqlDataReader23.Close();
                 string str24 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='SalesEdit' ";
                 SqlCommand sqlCommand24 = new SqlCommand(str24, DataBase.con);
                 sqlCommand24.Parameters.AddWithValue("@role", role ?? "");
@@ -281,6 +302,7 @@ namespace SalesShop
                 {
                     Seditstatus = sqlDataReader24["status"].ToString();
                 }
+                sqlDataReader24.Close();
                 string str25 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='SalesPayment' ";
                 SqlCommand sqlCommand25 = new SqlCommand(str25, DataBase.con);
                 sqlCommand25.Parameters.AddWithValue("@role", role ?? "");
@@ -290,6 +312,7 @@ namespace SalesShop
                 {
                     spaystatus = sqlDataReader25["status"].ToString();
                 }
+                sqlDataReader25.Close();
                 string str26 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Sales' and submenu='TempSales' ";
                 SqlCommand sqlCommand26 = new SqlCommand(str26, DataBase.con);
                 sqlCommand26.Parameters.AddWithValue("@role", role ?? "");
@@ -299,11 +322,13 @@ namespace SalesShop
                 {
                     stempstatus = sqlDataReader26["status"].ToString();
                 }
+                sqlDataReader26.Close();
             }
             else
             {
                 ((Control)Sales_btn).Visible = false;
             }
+            sqlDataReader22.Close();
             // The Add Stock menu has a single submenu that is also named 'Add Stock'. The same
             // submenu name under the Report menu is a separate right, stored in addstockreport.
             string str27 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Add Stock' ";
@@ -322,11 +347,13 @@ namespace SalesShop
                 {
                     AddStock = sqlDataReader28["status"].ToString();
                 }
+                sqlDataReader28.Close();
             }
             else
             {
                 ((Control)AddStock_btn).Visible = false;
             }
+            sqlDataReader27.Close();
             // This Report menu has no else branch, so a missing Report row leaves every report
             // button as it was. Only the report status fields below are left unset.
             string str29 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' ";
@@ -345,6 +372,7 @@ namespace SalesShop
                 {
                     agentpur = sqlDataReader30["status"].ToString();
                 }
+                sqlDataReader30.Close();
                 string str31 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Datewise Purchase' ";
                 SqlCommand sqlCommand31 = new SqlCommand(str31, DataBase.con);
                 sqlCommand31.Parameters.AddWithValue("@role", role ?? "");
@@ -354,6 +382,7 @@ namespace SalesShop
                 {
                     datepur = sqlDataReader31["status"].ToString();
                 }
+                sqlDataReader31.Close();
                 string str32 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Datewise Sales' ";
                 SqlCommand sqlCommand32 = new SqlCommand(str32, DataBase.con);
                 sqlCommand32.Parameters.AddWithValue("@role", role ?? "");
@@ -363,6 +392,7 @@ namespace SalesShop
                 {
                     datesales = sqlDataReader32["status"].ToString();
                 }
+                sqlDataReader32.Close();
                 string str33 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Categorywise Sales' ";
                 SqlCommand sqlCommand33 = new SqlCommand(str33, DataBase.con);
                 sqlCommand33.Parameters.AddWithValue("@role", role ?? "");
@@ -372,6 +402,7 @@ namespace SalesShop
                 {
                     salescat = sqlDataReader33["status"].ToString();
                 }
+                sqlDataReader33.Close();
                 // 'productwise Sales' and 'productwise Details' start with a lowercase p. These
                 // strings must match the stored rows as the collation compares them.
                 string str34 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='productwise Sales' ";
@@ -383,6 +414,7 @@ namespace SalesShop
                 {
                     salespro = sqlDataReader34["status"].ToString();
                 }
+                sqlDataReader34.Close();
                 // This lookup uses the _pd suffix instead of continuing the numbering, so the
                 // numbered names jump from 34 to 35 around it.
                 string str1_pd = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='productwise Details' ";
@@ -394,6 +426,7 @@ namespace SalesShop
                 {
                     ProductDetail = sqlDataReader1_pd["status"].ToString();
                 }
+                sqlDataReader1_pd.Close();
                 string str35 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Add Stock' ";
                 SqlCommand sqlCommand35 = new SqlCommand(str35, DataBase.con);
                 sqlCommand35.Parameters.AddWithValue("@role", role ?? "");
@@ -403,6 +436,7 @@ namespace SalesShop
                 {
                     addstockreport = sqlDataReader35["status"].ToString();
                 }
+                sqlDataReader35.Close();
                 string str36 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='BarcodeView' ";
                 SqlCommand sqlCommand36 = new SqlCommand(str36, DataBase.con);
                 sqlCommand36.Parameters.AddWithValue("@role", role ?? "");
@@ -412,6 +446,7 @@ namespace SalesShop
                 {
                     barcode = sqlDataReader36["status"].ToString();
                 }
+                sqlDataReader36.Close();
                 string str37 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Non-Sales Product' ";
                 SqlCommand sqlCommand37 = new SqlCommand(str37, DataBase.con);
                 sqlCommand37.Parameters.AddWithValue("@role", role ?? "");
@@ -421,6 +456,7 @@ namespace SalesShop
                 {
                     nonsales = sqlDataReader37["status"].ToString();
                 }
+                sqlDataReader37.Close();
                 string str38 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Low Stock' ";
                 SqlCommand sqlCommand38 = new SqlCommand(str38, DataBase.con);
                 sqlCommand38.Parameters.AddWithValue("@role", role ?? "");
@@ -430,6 +466,7 @@ namespace SalesShop
                 {
                     lowstock = sqlDataReader38["status"].ToString();
                 }
+                sqlDataReader38.Close();
                 string str39 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Stock Report' ";
                 SqlCommand sqlCommand39 = new SqlCommand(str39, DataBase.con);
                 sqlCommand39.Parameters.AddWithValue("@role", role ?? "");
@@ -439,6 +476,7 @@ namespace SalesShop
                 {
                     stockreport = sqlDataReader39["status"].ToString();
                 }
+                sqlDataReader39.Close();
                 // 'DaySheet' as a submenu under Report sets daysheetreport. This is a different
                 // row from the top-level 'DaySheet' menu checked below, which controls
                 // Daysheet_btn.
@@ -451,6 +489,7 @@ namespace SalesShop
                 {
                     daysheetreport = sqlDataReader40["status"].ToString();
                 }
+                sqlDataReader40.Close();
                 string str41 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='PurchaseAuditing Report' ";
                 SqlCommand sqlCommand41 = new SqlCommand(str41, DataBase.con);
                 sqlCommand41.Parameters.AddWithValue("@role", role ?? "");
@@ -460,6 +499,7 @@ namespace SalesShop
                 {
                     puraud = sqlDataReader41["status"].ToString();
                 }
+                sqlDataReader41.Close();
                 string str42 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='SalesAuditing Report' ";
                 SqlCommand sqlCommand42 = new SqlCommand(str42, DataBase.con);
                 sqlCommand42.Parameters.AddWithValue("@role", role ?? "");
@@ -469,6 +509,7 @@ namespace SalesShop
                 {
                     salesAud = sqlDataReader42["status"].ToString();
                 }
+                sqlDataReader42.Close();
                 string str43 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Report' and submenu='Purchase Return' ";
                 SqlCommand sqlCommand43 = new SqlCommand(str43, DataBase.con);
                 sqlCommand43.Parameters.AddWithValue("@role", role ?? "");
@@ -478,7 +519,9 @@ namespace SalesShop
                 {
                     PurReturn = sqlDataReader43["status"].ToString();
                 }
+                sqlDataReader43.Close();
             }
+            sqlDataReader29.Close();
             // The DaySheet menu's only effect on its button is whether it is hidden. The
             // IncomeEntry and ExpenseEntry statuses are kept for use elsewhere.
             string str44 = "select * from UserManagement_tbl where role=@role and username=@username and menu='DaySheet' ";
@@ -497,6 +540,7 @@ namespace SalesShop
                 {
                     incomeentry = sqlDataReader45["status"].ToString();
                 }
+                sqlDataReader45.Close();
                 string str46 = "select * from UserManagement_tbl where role=@role and username=@username and menu='DaySheet' and submenu='ExpenseEntry' ";
                 SqlCommand sqlCommand46 = new SqlCommand(str46, DataBase.con);
                 sqlCommand46.Parameters.AddWithValue("@role", role ?? "");
@@ -506,11 +550,13 @@ namespace SalesShop
                 {
                     expenseentry = sqlDataReader46["status"].ToString();
                 }
+                sqlDataReader46.Close();
             }
             else
             {
                 ((Control)Daysheet_btn).Visible = false;
             }
+            sqlDataReader44.Close();
             string str47 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Graph' ";
             SqlCommand sqlCommand47 = new SqlCommand(str47, DataBase.con);
             sqlCommand47.Parameters.AddWithValue("@role", role ?? "");
@@ -529,6 +575,7 @@ namespace SalesShop
                 {
                     daygraph = sqlDataReader48["status"].ToString();
                 }
+                sqlDataReader48.Close();
                 string str49 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Graph' and submenu='Last Month Sales' ";
                 SqlCommand sqlCommand49 = new SqlCommand(str49, DataBase.con);
                 sqlCommand49.Parameters.AddWithValue("@role", role ?? "");
@@ -538,6 +585,7 @@ namespace SalesShop
                 {
                     monthgraph = sqlDataReader49["status"].ToString();
                 }
+                sqlDataReader49.Close();
                 string str50 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Graph' and submenu='Yearly Sales' ";
                 SqlCommand sqlCommand50 = new SqlCommand(str50, DataBase.con);
                 sqlCommand50.Parameters.AddWithValue("@role", role ?? "");
@@ -547,6 +595,7 @@ namespace SalesShop
                 {
                     yeargraph = sqlDataReader50["status"].ToString();
                 }
+                sqlDataReader50.Close();
                 // The submenu named 'Purchase' under Graph is a different right from the top-level
                 // 'Purchase' menu.
                 string str51 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Graph' and submenu='Purchase' ";
@@ -558,11 +607,13 @@ namespace SalesShop
                 {
                     purchasegraph = sqlDataReader51["status"].ToString();
                 }
+                sqlDataReader51.Close();
             }
             else
             {
                 ((Control)Graph_btn).Visible = false;
             }
+            sqlDataReader47.Close();
             // Like Report, the Config menu has no else branch, so a missing Config row hides no
             // button.
             string str52 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' ";
@@ -581,6 +632,7 @@ namespace SalesShop
                 {
                     cat = sqlDataReader53["status"].ToString();
                 }
+                sqlDataReader53.Close();
                 string str54 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Product' ";
                 SqlCommand sqlCommand54 = new SqlCommand(str54, DataBase.con);
                 sqlCommand54.Parameters.AddWithValue("@role", role ?? "");
@@ -590,6 +642,7 @@ namespace SalesShop
                 {
                     prod = sqlDataReader54["status"].ToString();
                 }
+                sqlDataReader54.Close();
                 string str55 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Agent' ";
                 SqlCommand sqlCommand55 = new SqlCommand(str55, DataBase.con);
                 sqlCommand55.Parameters.AddWithValue("@role", role ?? "");
@@ -599,6 +652,7 @@ namespace SalesShop
                 {
                     agent = sqlDataReader55["status"].ToString();
                 }
+                sqlDataReader55.Close();
                 string str56 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Sales Customer' ";
                 SqlCommand sqlCommand56 = new SqlCommand(str56, DataBase.con);
                 sqlCommand56.Parameters.AddWithValue("@role", role ?? "");
@@ -608,6 +662,7 @@ namespace SalesShop
                 {
                     salescus = sqlDataReader56["status"].ToString();
                 }
+                sqlDataReader56.Close();
                 string str57 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Reset BillNo' ";
                 SqlCommand sqlCommand57 = new SqlCommand(str57, DataBase.con);
                 sqlCommand57.Parameters.AddWithValue("@role", role ?? "");
@@ -617,6 +672,7 @@ namespace SalesShop
                 {
                     resetbillno = sqlDataReader57["status"].ToString();
                 }
+                sqlDataReader57.Close();
                 string str58 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Point Setting' ";
                 SqlCommand sqlCommand58 = new SqlCommand(str58, DataBase.con);
                 sqlCommand58.Parameters.AddWithValue("@role", role ?? "");
@@ -626,6 +682,7 @@ namespace SalesShop
                 {
                     pointset = sqlDataReader58["status"].ToString();
                 }
+                sqlDataReader58.Close();
                 string str59 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Income Category' ";
                 SqlCommand sqlCommand59 = new SqlCommand(str59, DataBase.con);
                 sqlCommand59.Parameters.AddWithValue("@role", role ?? "");
@@ -635,6 +692,7 @@ namespace SalesShop
                 {
                     incomecat = sqlDataReader59["status"].ToString();
                 }
+                sqlDataReader59.Close();
                 string str60 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Expense Category' ";
                 SqlCommand sqlCommand60 = new SqlCommand(str60, DataBase.con);
                 sqlCommand60.Parameters.AddWithValue("@role", role ?? "");
@@ -644,6 +702,7 @@ namespace SalesShop
                 {
                     expensecat = sqlDataReader60["status"].ToString();
                 }
+                sqlDataReader60.Close();
                 // 'Add Stock Agent' is a Config submenu and is separate from the Add Stock menu
                 // and the Config 'Agent' submenu.
                 string str61 = "select * from UserManagement_tbl where role=@role and username=@username and menu='Config' and submenu='Add Stock Agent' ";
@@ -655,7 +714,9 @@ namespace SalesShop
                 {
                     Addstockagent = sqlDataReader61["status"].ToString();
                 }
+                sqlDataReader61.Close();
             }
+            sqlDataReader52.Close();
         }
 
         /// <summary>

@@ -45,10 +45,9 @@ namespace SalesShop.Quotation
                     // gives 8; plus 4 makes 12 inches. The result therefore depends on the default
                     // printer of the machine running this.
                     float x = printersetting.DefaultPageSettings.PaperSize.Height / 130f;
-                    string y = x.ToString("0.00");
-                    // The whole part is cut at the '.' from the "0.00" text. Under a culture that
-                    // writes a comma as the decimal separator, IndexOf returns -1 and Substring
-                    // throws.
+                    string y = x.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+                    // The whole part is cut at the '.' from the "0.00" text, written with the
+                    // invariant culture so that the '.' is there whatever the machine's culture.
                     string z = y.Substring(0, y.IndexOf('.'));
 
                     pagehieght = Convert.ToInt16(z) + 4;
@@ -61,7 +60,7 @@ namespace SalesShop.Quotation
                     System.Drawing.Printing.PrinterSettings printersetting = print3inch.PrinterSettings;
 
                     float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
-                    string y = x.ToString("0.00");
+                    string y = x.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                     string z = y.Substring(0, y.IndexOf('.'));
 
                     pagehieght = Convert.ToInt16(z) + 5;
@@ -73,7 +72,7 @@ namespace SalesShop.Quotation
                     System.Drawing.Printing.PrinterSettings printersetting = print3inch.PrinterSettings;
 
                     float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
-                    string y = x.ToString("0.00");
+                    string y = x.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                     string z = y.Substring(0, y.IndexOf('.'));
 
                     pagehieght = Convert.ToInt16(z) + 7;
@@ -85,7 +84,7 @@ namespace SalesShop.Quotation
                     System.Drawing.Printing.PrinterSettings printersetting = print3inch.PrinterSettings;
 
                     float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
-                    string y = x.ToString("0.00");
+                    string y = x.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                     string z = y.Substring(0, y.IndexOf('.'));
 
                     pagehieght = Convert.ToInt16(z) + 9;
@@ -97,7 +96,7 @@ namespace SalesShop.Quotation
                     System.Drawing.Printing.PrinterSettings printersetting = print3inch.PrinterSettings;
 
                     float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
-                    string y = x.ToString("0.00");
+                    string y = x.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                     string z = y.Substring(0, y.IndexOf('.'));
 
                     pagehieght = Convert.ToInt16(z) + 11;
@@ -109,7 +108,7 @@ namespace SalesShop.Quotation
                     System.Drawing.Printing.PrinterSettings printersetting = print3inch.PrinterSettings;
 
                     float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
-                    string y = x.ToString("0.00");
+                    string y = x.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                     string z = y.Substring(0, y.IndexOf('.'));
 
                     pagehieght = Convert.ToInt16(z) + 14;
@@ -163,7 +162,7 @@ namespace SalesShop.Quotation
                     System.Drawing.Printing.PrinterSettings printersetting = print4inch.PrinterSettings;
 
                     float x = printersetting.DefaultPageSettings.PaperSize.Height / 130f;
-                    string y = x.ToString("0.00");
+                    string y = x.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                     string z = y.Substring(0, y.IndexOf('.'));
 
                     pagehieght = Convert.ToInt16(z) + 4;
@@ -179,7 +178,7 @@ namespace SalesShop.Quotation
                     System.Drawing.Printing.PrinterSettings printersetting = print4inch.PrinterSettings;
 
                     float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
-                    string y = x.ToString("0.00");
+                    string y = x.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                     string z = y.Substring(0, y.IndexOf('.'));
 
                     pagehieght = Convert.ToInt16(z) + 5;
@@ -191,7 +190,7 @@ namespace SalesShop.Quotation
                     System.Drawing.Printing.PrinterSettings printersetting = print4inch.PrinterSettings;
 
                     float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
-                    string y = x.ToString("0.00");
+                    string y = x.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                     string z = y.Substring(0, y.IndexOf('.'));
 
                     pagehieght = Convert.ToInt16(z) + 7;
@@ -203,7 +202,7 @@ namespace SalesShop.Quotation
                     System.Drawing.Printing.PrinterSettings printersetting = print4inch.PrinterSettings;
 
                     float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
-                    string y = x.ToString("0.00");
+                    string y = x.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                     string z = y.Substring(0, y.IndexOf('.'));
 
                     pagehieght = Convert.ToInt16(z) + 9;
@@ -215,7 +214,7 @@ namespace SalesShop.Quotation
                     System.Drawing.Printing.PrinterSettings printersetting = print4inch.PrinterSettings;
 
                     float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
-                    string y = x.ToString("0.00");
+                    string y = x.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                     string z = y.Substring(0, y.IndexOf('.'));
 
                     pagehieght = Convert.ToInt16(z) + 11;
@@ -227,7 +226,7 @@ namespace SalesShop.Quotation
                     System.Drawing.Printing.PrinterSettings printersetting = print4inch.PrinterSettings;
 
                     float x = printersetting.DefaultPageSettings.PaperSize.Height / 100f;
-                    string y = x.ToString("0.00");
+                    string y = x.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                     string z = y.Substring(0, y.IndexOf('.'));
 
                     pagehieght = Convert.ToInt16(z) + 14;

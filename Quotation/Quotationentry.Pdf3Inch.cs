@@ -518,7 +518,7 @@ namespace SalesShop.Quotation
                         if (cs12 > 0)
                         {
                             gfx.DrawString("IGST 5%", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(10, ii += 20));
-                            gfx.DrawString("" + cs12.ToString("0.00") + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(205, ii - 6), format);
+                            gfx.DrawString("" + cs12.ToString("0.00") + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(150, ii - 6), format);
                             decimal sga12 = Convert.ToDecimal(csgsttotal12p);
                             gfx.DrawString("" + sga12.ToString("0.00") + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(205, ii - 6), format);
                         }
@@ -548,7 +548,7 @@ namespace SalesShop.Quotation
                         if (cs18 > 0)
                         {
                             gfx.DrawString("IGST 12%", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(10, ii += 20));
-                            gfx.DrawString("" + cs18.ToString("0.00") + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(205, ii - 6), format);
+                            gfx.DrawString("" + cs18.ToString("0.00") + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(150, ii - 6), format);
                             decimal sga18 = Convert.ToDecimal(csgsttotal18p);
                             gfx.DrawString("" + sga18.ToString("0.00") + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(205, ii - 6), format);
                         }
@@ -571,7 +571,7 @@ namespace SalesShop.Quotation
                         if (sg25 > 0)
                         {
                             gfx.DrawString("IGST 18%", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(10, ii += 20));
-                            gfx.DrawString("" + sg25.ToString("0.00") + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(205, ii - 6), format);
+                            gfx.DrawString("" + sg25.ToString("0.00") + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(150, ii - 6), format);
                             decimal csga25 = Convert.ToDecimal(csgsttotal28p);
                             gfx.DrawString("" + csga25.ToString("0.00") + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(205, ii - 6), format);
                         }
@@ -594,7 +594,7 @@ namespace SalesShop.Quotation
                         if (sg25 > 0)
                         {
                             gfx.DrawString("IGST 28%", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(25, ii += 20));
-                            gfx.DrawString("" + sg25.ToString("0.00") + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(205, ii - 6), format);
+                            gfx.DrawString("" + sg25.ToString("0.00") + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(150, ii - 6), format);
                             decimal csga25 = Convert.ToDecimal(cesstotal28p);
                             gfx.DrawString("" + csga25.ToString("0.00") + "", new PdfSharp.Drawing.XFont("Courier New", 9, PdfSharp.Drawing.XFontStyle.Regular), PdfSharp.Drawing.XBrushes.Black, new PdfSharp.Drawing.XPoint(205, ii - 6), format);
                         }

@@ -62,6 +62,7 @@ namespace SalesShop.Report
                     SGSTTot_txt.Text = dr1["totsgst"].ToString();
                     TotIgst_txt.Text = dr1["totigst"].ToString();
                 }
+                dr1.Close();
                 // The customer is matched on both name and mobile, so a name spelled differently
                 // from the stored one falls to the else branch.
                 string q3 = " select * from CustomerDetails_tbl where name=@name and mobile=@mobile";
@@ -80,6 +81,7 @@ namespace SalesShop.Report
                     visits = "0";
                     points = "0";
                 }
+                dr2.Close();
                 decimal AmntSum = 0;
                 for (int h = 0; h < dataGridView1.Rows.Count; h = h + 1)
                 {
@@ -129,6 +131,7 @@ namespace SalesShop.Report
                 var drd1 = cmd1.ExecuteReader();
                 while (drd1.Read())
                     cgst0_lbl.Text = drd1[0].ToString();
+                drd1.Close();
                 // The rate is compared numerically in SQL here. The grid loops below compare it as
                 // text instead.
                 string qry2 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and cgstperc=2.5";
@@ -137,84 +140,98 @@ namespace SalesShop.Report
                 var drd2 = cmd2.ExecuteReader();
                 while (drd2.Read())
                     cgst25_lbl.Text = drd2[0].ToString();
+                drd2.Close();
                 string qry3 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and cgstperc=6";
                 SqlCommand cmd3 = new SqlCommand(qry3, DataBase.con);
                 AddBillParams(cmd3);
                 var drd3 = cmd3.ExecuteReader();
                 while (drd3.Read())
                     cgst6_lbl.Text = drd3[0].ToString();
+                drd3.Close();
                 string qry4 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and cgstperc=9";
                 SqlCommand cmd4 = new SqlCommand(qry4, DataBase.con);
                 AddBillParams(cmd4);
                 var drd4 = cmd4.ExecuteReader();
                 while (drd4.Read())
                     cgst9_lbl.Text = drd4[0].ToString();
+                drd4.Close();
                 string qry5 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and cgstperc=14";
                 SqlCommand cmd5 = new SqlCommand(qry5, DataBase.con);
                 AddBillParams(cmd5);
                 var drd5 = cmd5.ExecuteReader();
                 while (drd5.Read())
                     cgst14_lbl.Text = drd5[0].ToString();
+                drd5.Close();
                 string qry6 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and sgstperc=0";
                 SqlCommand cmd6 = new SqlCommand(qry6, DataBase.con);
                 AddBillParams(cmd6);
                 var drd6 = cmd6.ExecuteReader();
                 while (drd6.Read())
                     sgst0_lbl.Text = drd6[0].ToString();
+                drd6.Close();
                 string qry7 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and sgstperc=2.5";
                 SqlCommand cmd7 = new SqlCommand(qry7, DataBase.con);
                 AddBillParams(cmd7);
                 var drd7 = cmd7.ExecuteReader();
                 while (drd7.Read())
                     sgst25_lbl.Text = drd7[0].ToString();
+                drd7.Close();
                 string qry8 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and sgstperc=6";
                 SqlCommand cmd8 = new SqlCommand(qry8, DataBase.con);
                 AddBillParams(cmd8);
                 var drd8 = cmd8.ExecuteReader();
                 while (drd8.Read())
                     sgst6_lbl.Text = drd8[0].ToString();
+                drd8.Close();
                 string qry9 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and sgstperc=9";
                 SqlCommand cmd9 = new SqlCommand(qry9, DataBase.con);
                 AddBillParams(cmd9);
                 var drd9 = cmd9.ExecuteReader();
                 while (drd9.Read())
                     sgst9_lbl.Text = drd9[0].ToString();
+                drd9.Close();
                 string qry10 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and sgstperc=14";
                 SqlCommand cmd10 = new SqlCommand(qry10, DataBase.con);
                 AddBillParams(cmd10);
                 var drd10 = cmd10.ExecuteReader();
                 while (drd10.Read())
                     sgst14_lbl.Text = drd10[0].ToString();
+                drd10.Close();
                 string qry11 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and igstperc=0";
                 SqlCommand cmd11 = new SqlCommand(qry11, DataBase.con);
                 AddBillParams(cmd11);
                 var drd11 = cmd11.ExecuteReader();
                 while (drd11.Read())
                     igst0_lbl.Text = drd11[0].ToString();
+                drd11.Close();
                 string qry12 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and igstperc=5";
                 SqlCommand cmd12 = new SqlCommand(qry12, DataBase.con);
                 AddBillParams(cmd12);
                 var drd12 = cmd12.ExecuteReader();
                 while (drd12.Read())
                     igst5_lbl.Text = drd12[0].ToString();
+                drd12.Close();
                 string qry13 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and igstperc=12";
                 SqlCommand cmd13 = new SqlCommand(qry13, DataBase.con);
                 AddBillParams(cmd13);
                 var drd13 = cmd13.ExecuteReader();
                 while (drd13.Read())
                     igst12_lbl.Text = drd13[0].ToString();
+                drd13.Close();
                 string qry14 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and igstperc=18";
                 SqlCommand cmd14 = new SqlCommand(qry14, DataBase.con);
                 AddBillParams(cmd14);
                 var drd14 = cmd14.ExecuteReader();
                 while (drd14.Read())
                     igst18_lbl.Text = drd14[0].ToString();
+                drd14.Close();
                 string qry15 = " select sum(taxable) from QuotationDetails_tbl where SalesSerialno=@bno and dt=@dat and igstperc=28";
                 SqlCommand cmd15 = new SqlCommand(qry15, DataBase.con);
                 AddBillParams(cmd15);
                 var drd15 = cmd15.ExecuteReader();
                 while (drd15.Read())
                     igst28_lbl.Text = drd15[0].ToString();
+                drd15.Close();
 
                 // The accumulator names do not match their content. scgst1..5 hold SGST amounts
                 // and fill the SGST boxes, while scgstp1..5 hold CGST amounts and fill the CGST
@@ -367,8 +384,8 @@ namespace SalesShop.Report
         }
         private void Print_btn_Click(object sender, EventArgs e)
         {
-            // Only 3Inch, 4Inch and A4 are handled here. Any other printstatus changes the default
-            // printer and prints nothing.
+            // Any printstatus other than 3Inch, 4Inch, A4 and A5 changes the default printer and
+            // prints nothing.
             printer.SetDefaultPrinter(salesprinter);
             if (printstatus == "3Inch")
             {
@@ -383,6 +400,11 @@ namespace SalesShop.Report
             else if (printstatus == "A4")
             {
                 A4GstPrint.Print();
+                return;
+            }
+            else if (printstatus == "A5")
+            {
+                A5Print.Print();
                 return;
             }
         }

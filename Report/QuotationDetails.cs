@@ -248,6 +248,7 @@ namespace SalesShop.Report
                 CusId = dr1[1].ToString();
 
             }
+            dr1.Close();
 
 
 
@@ -280,6 +281,7 @@ namespace SalesShop.Report
                         gstmethod = status;
                     }
                 }
+                dr.Close();
 
             }
             catch (Exception ex)
@@ -304,6 +306,7 @@ namespace SalesShop.Report
                 {
                     printername = dr[0].ToString();
                 }
+                dr.Close();
             }
             catch (Exception ex)
             {
@@ -340,6 +343,7 @@ namespace SalesShop.Report
 
 
             }
+            dr1.Close();
 
             string str2 = "select * from KitchenPrinter_tbl where type  ='Quotation' ";
             SqlCommand com2 = new SqlCommand(str2, DataBase.con);
@@ -351,6 +355,7 @@ namespace SalesShop.Report
                 printstatus = dr2["size"].ToString();
                 salesprinter = dr2["printer"].ToString();
             }
+            dr2.Close();
 
 
 
@@ -363,6 +368,7 @@ namespace SalesShop.Report
                 AccountNo = dr3["AccountNo"].ToString();
                 IfscCode = dr3["IfscCode"].ToString();
             }
+            dr3.Close();
 
 
             string str4 = "select * from Terms_conditions_tbl ";
@@ -375,6 +381,7 @@ namespace SalesShop.Report
 
 
             }
+            dr4.Close();
 
             string str5 = "select * from salesPrintersetting_tbl ";
             SqlCommand com5 = new SqlCommand(str5, DataBase.con);
@@ -385,6 +392,7 @@ namespace SalesShop.Report
                 // content get at the end of this method.
                 customerbalance = dr5["type"].ToString();
             }
+            dr5.Close();
 
 
 
@@ -399,6 +407,7 @@ namespace SalesShop.Report
             {
                 str6 = dr7["fontsize"].ToString();
             }
+            dr7.Close();
             shopnamefontsize = str6;
 
 
@@ -430,6 +439,7 @@ namespace SalesShop.Report
                 contactxaxis = Convert.ToInt16(ContactXAxis);
                 gstxaxis = Convert.ToInt16(GstXAxis);
             }
+            dr.Close();
 
             // All three layout flags take the same "type" column from the first row, so they
             // always hold equal values after this runs.
@@ -442,6 +452,7 @@ namespace SalesShop.Report
                 centerleft = dr12["type"].ToString();
                 content = dr12["type"].ToString();
             }
+            dr12.Close();
         }
         string content = "", topbottom = "", centerleft = "";
         int z = 0;

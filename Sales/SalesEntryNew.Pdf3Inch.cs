@@ -86,6 +86,7 @@ namespace SalesShop.Sales
                 x = 20;
 
             }
+            ms.Close();
 
 
             // When the logo already shows the shop name, the name is not drawn again. The y
@@ -412,6 +413,7 @@ namespace SalesShop.Sales
             {
                 gstprint = dr3["gstprint"].ToString();
             }
+            dr3.Close();
 
 
             if (gstprint == "True")
@@ -586,7 +588,7 @@ namespace SalesShop.Sales
                             // Each printed tax line advances 20 points. A CGST/SGST pair takes 20
                             // plus 15.
                             gfx.DrawString("IGST 5%", new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(10, printpagepositiontop = printpagepositiontop + 20));
-                            gfx.DrawString(ctax5print.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(205, printpagepositiontop - 6), format);
+                            gfx.DrawString(ctax5print.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(150, printpagepositiontop - 6), format);
 
                             decimal cess5print = Convert.ToDecimal(cess5);
                             gfx.DrawString(cess5print.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(205, printpagepositiontop - 6), format);
@@ -599,7 +601,7 @@ namespace SalesShop.Sales
                         if (cgst22print > 0)
                         {
                             // The CGST/SGST pair prints the tax amounts, while the IGST lines
-                            // print the taxable sums.
+                            // print the taxable sum at x 150 and the IGST amount at x 205.
                             gfx.DrawString("CGST 2.5%", new XFont("Courier New", 10, XFontStyle.Regular), XBrushes.Black, new XPoint(10, printpagepositiontop = printpagepositiontop + 20));
                             gfx.DrawString(cgst2.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(205, printpagepositiontop - 6), format);
 
@@ -615,7 +617,7 @@ namespace SalesShop.Sales
                         if (ctax12print > 0)
                         {
                             gfx.DrawString("IGST 12%", new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(10, printpagepositiontop = printpagepositiontop + 20));
-                            gfx.DrawString(ctax12print.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(205, printpagepositiontop - 6), format);
+                            gfx.DrawString(ctax12print.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(150, printpagepositiontop - 6), format);
 
                             decimal cess12print = Convert.ToDecimal(cess12);
                             gfx.DrawString(cess12print.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(205, printpagepositiontop - 6), format);
@@ -643,7 +645,7 @@ namespace SalesShop.Sales
                         if (ctax18print > 0)
                         {
                             gfx.DrawString("IGST 18%", new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(10, printpagepositiontop = printpagepositiontop + 20));
-                            gfx.DrawString(ctax18print.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(205, printpagepositiontop - 6), format);
+                            gfx.DrawString(ctax18print.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(150, printpagepositiontop - 6), format);
 
                             decimal cess18print = Convert.ToDecimal(cess18);
                             gfx.DrawString(cess18print.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(205, printpagepositiontop - 6), format);
@@ -671,7 +673,7 @@ namespace SalesShop.Sales
                             // The 28% IGST label starts at x 25, while the other tax labels start
                             // at x 10.
                             gfx.DrawString("IGST 28%", new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(25, printpagepositiontop = printpagepositiontop + 20));
-                            gfx.DrawString(ctax28print.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(205, printpagepositiontop - 6), format);
+                            gfx.DrawString(ctax28print.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(150, printpagepositiontop - 6), format);
 
                             decimal cess28print = Convert.ToDecimal(cess28);
                             gfx.DrawString(cess28print.ToString("0.00"), new XFont("Courier New", 9, XFontStyle.Regular), XBrushes.Black, new XPoint(205, printpagepositiontop - 6), format);
@@ -830,6 +832,7 @@ namespace SalesShop.Sales
                         // Remaining_txt must hold a number.
                         cusbal = Convert.ToDecimal(cancel1) + Convert.ToDecimal(Remaining_txt.Text);
                     }
+                    dr7.Close();
 
 
                     // A zero balance, including when no history row is found, prints nothing.

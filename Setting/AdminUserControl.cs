@@ -479,11 +479,11 @@ namespace SalesShop.Setting
         /// </summary>
         private void Save_btn_Click(object sender, EventArgs e)
         {
-            // This check runs before the role and user check. A save with every item unticked is
-            // refused, so the second pass only runs when at least one item is ticked.
-            if (checkedListBox1.CheckedItems.Count == (0))
+            // This check runs before the role and user check. A save with every item unticked
+            // writes 'False' for each of them in the second pass.
+            if (checkedListBox1.Items.Count == (0))
             {
-                // Warns and stops when nothing is ticked, and nothing is written.
+                // Warns and stops when no module's sub-menus are listed, and nothing is written.
                 MessageBox.Show("Kindly add type in type setting..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else if (Role_combo.Text == "" || UserName_combo.Text == "")

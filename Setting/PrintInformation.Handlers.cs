@@ -138,6 +138,7 @@ namespace SalesShop.Setting
                 {
                     Size = difr["size"].ToString();
                 }
+                difr.Close();
                 if (Size == "A4" || Size == "3Inch" || Size == "4Inch")
                 {
 
@@ -251,6 +252,11 @@ namespace SalesShop.Setting
 
 
             }
+            else if (pictureBox1.Image == null)
+            {
+                // After Delete, or before any image is chosen, there is no picture to store.
+                MessageBox.Show("Kindly choose your logo..", "Warning..!!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
             else
             {
                 using (var memory = new MemoryStream())
@@ -276,6 +282,7 @@ namespace SalesShop.Setting
                 }
                 MessageBox.Show("successfully insert");
             }
+            q1.Close();
 
             // Unchecking HeightAdjust disables printheight_txt through its CheckedChanged handler.
             HeightAdjust.Checked = false;
@@ -384,6 +391,7 @@ namespace SalesShop.Setting
                 cmd3.Parameters.AddWithValue("@upilink", upilink_txt.Text);
                 cmd3.ExecuteNonQuery();
             }
+            dr.Close();
             get();
             contentget();
             MessageBox.Show("Successfully Updated...", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -426,6 +434,7 @@ namespace SalesShop.Setting
                     cmd6.Parameters.AddWithValue("@desc2", Description2_txt.Text);
                     cmd6.ExecuteNonQuery();
                 }
+                oi.Close();
                 Description1_txt.Text = "";
                 Description2_txt.Text = "";
                 get();
@@ -510,6 +519,7 @@ namespace SalesShop.Setting
                     cmf.Parameters.AddWithValue("@leftcenter", leftcenter_combo.Text);
                     cmf.ExecuteNonQuery();
                 }
+                dfgj.Close();
                 content_txt.Text = "";
                 get();
                 MessageBox.Show("Successfully Updated...", "Information..!!", MessageBoxButtons.OK, MessageBoxIcon.Information);

@@ -187,9 +187,6 @@ namespace SalesShop.Setting
         {
             string ss = "select * from Terms_conditions_tbl ";
             SqlCommand cmd = new SqlCommand(ss, DataBase.con);
-            // This reader is never closed, and the next command runs on the same DataBase.con.
-            // That connection must therefore allow several open readers at once, or the second
-            // ExecuteReader throws.
             SqlDataReader dr = cmd.ExecuteReader();
             if (dr.Read())
             {
@@ -198,6 +195,7 @@ namespace SalesShop.Setting
                 Description1_txt.Text = dr[1].ToString();
                 Description2_txt.Text = dr[2].ToString();
             }
+            dr.Close();
             string ss1 = "select * from BankDetails_tbl ";
             SqlCommand cmd1 = new SqlCommand(ss1, DataBase.con);
             SqlDataReader dr1 = cmd1.ExecuteReader();
@@ -211,6 +209,7 @@ namespace SalesShop.Setting
                 IfscCode_txt.Text = dr1[4].ToString();
                 upilink_txt.Text = dr1[5].ToString();
             }
+            dr1.Close();
         }
         private void getlogo()
         {
@@ -250,6 +249,7 @@ namespace SalesShop.Setting
                     shopnameradio.Checked = false;
                 }
             }
+            dr.Close();
         }
         private void get()
         {
@@ -273,6 +273,7 @@ namespace SalesShop.Setting
                     Shopname1_txt.Text = dr["Shopname1"].ToString();
                     license_txt.Text = dr["licenseno"].ToString();
                 }
+                dr.Close();
 
                 // The screen starts on 3 inch and loads the same offsets as
                 // RadioButton_3Inch_CheckedChanged. If no '3Inch' row exists, the offset boxes
@@ -290,6 +291,7 @@ namespace SalesShop.Setting
                     ContactX_txt.Text = dr1["contactxaxis"].ToString();
                     GstX_txt.Text = dr1["gstxaxis"].ToString();
                 }
+                dr1.Close();
                 string printsize = "";
                 string ss2 = "select * from FontSize_tbl where columnname = 'Shopname1'";
                 SqlCommand cmd2 = new SqlCommand(ss2, DataBase.con);
@@ -298,6 +300,7 @@ namespace SalesShop.Setting
                 {
                     printsize = dr2["fontsize"].ToString();
                 }
+                dr2.Close();
                 // The box is set to "" when FontSize_tbl has no 'Shopname1' row.
                 Shopname1fontsize_txt.Text = printsize;
 
@@ -310,6 +313,7 @@ namespace SalesShop.Setting
                     leftcenter_combo.Text = dr3["contentleftcenter"].ToString();
                     content_txt.Text = dr3["printcontent"].ToString();
                 }
+                dr3.Close();
             }
             catch (Exception ex)
             {                
@@ -359,6 +363,7 @@ namespace SalesShop.Setting
                         {
                             printsize = dr3["size"].ToString();
                         }
+                        dr3.Close();
                         
                         // This updates only an existing 'Shopname1' row. If FontSize_tbl has none,
                         // nothing is stored and the reload shows an empty font size.
@@ -411,6 +416,7 @@ namespace SalesShop.Setting
                         {
                             printsize = dr3["size"].ToString();
                         }
+                        dr3.Close();
 
                         // The same FontSize_tbl update as the update branch, of the 'Shopname1' row
                         // that the start seeds with the sales paper size's font size.
@@ -433,6 +439,7 @@ namespace SalesShop.Setting
                         ShopName_txt.Focus();
                         Fontsizeinshopname.Checked = false;
                     }
+                    dr.Close();
                 }
                 else
                 {
@@ -464,6 +471,7 @@ namespace SalesShop.Setting
                 ContactX_txt.Text = dr["contactxaxis"].ToString();
                 GstX_txt.Text = dr["gstxaxis"].ToString();
             }
+            dr.Close();
         }
 
         /// <summary>
@@ -483,6 +491,7 @@ namespace SalesShop.Setting
                 ContactX_txt.Text = dr["contactxaxis"].ToString();
                 GstX_txt.Text = dr["gstxaxis"].ToString();
             }
+            dr.Close();
         }
 
         /// <summary>
@@ -502,6 +511,7 @@ namespace SalesShop.Setting
                 ContactX_txt.Text = dr["contactxaxis"].ToString();
                 GstX_txt.Text = dr["gstxaxis"].ToString();
             }
+            dr.Close();
         }
 
         /// <summary>
@@ -521,6 +531,7 @@ namespace SalesShop.Setting
                 ContactX_txt.Text = dr["contactxaxis"].ToString();
                 GstX_txt.Text = dr["gstxaxis"].ToString();
             }
+            dr.Close();
         }
     }
 }
