@@ -51,12 +51,13 @@ namespace SalesShop.Tests
             return form;
         }
 
-        static string SaveTwoItemQuotation()
+        static string SaveTwoItemQuotation(bool igst = false)
         {
             using (var form = Open())
             {
                 string serial = Ui.Get<TextBox>(form, "SerialNo_txt").Text;
                 Ui.Get<TextBox>(form, "CustomerName1_txt").Text = "Ravi";
+                Ui.Get<CheckBox>(form, "IGST_Check").Checked = igst;
                 AddItem(form, "Q Pen", "2");
                 AddItem(form, "Q Book", "1");
                 Assert.Equal("200.00", Ui.Get<Label>(form, "FinalAmount1_lbl").Text);
@@ -121,6 +122,16 @@ namespace SalesShop.Tests
                 int with = drawn(true);
                 Assert.True(with > drawn(false), "the item rows add ink to the page");
             }
+            // Print at the A5 size prints the quotation.
+            Database.Execute("delete from KitchenPrinter_tbl where type='Quotation'");
+            Database.Execute("insert into KitchenPrinter_tbl values('Quotation','BUYP','PDF','1','A5')");
+            string text = PrinterTests.Printed(() =>
+            {
+                using (var details = new QuotationDetails(serial, DateTime.Today.ToString("yyyy-MM-dd"), "Ravi", "2", "200", DateTime.Now.ToLongTimeString(), ""))
+                    Answering(() => Ui.Press(details, "Print_btn"));
+            });
+            Database.Execute("update KitchenPrinter_tbl set size='A4' where type='Quotation'");
+            Assert.Contains("Q Book", text);
         }
 
         [Fact]
@@ -170,7 +181,8 @@ namespace SalesShop.Tests
             foreach (string size in new[] { "3Inch", "4Inch" })
             {
                 Database.Execute("update KitchenPrinter_tbl set size=@size where type='Quotation'", ("@size", size));
-                string serial = SaveTwoItemQuotation();
+                Database.Execute("update GstDetails_tbl set gstprint='True' where name='Quotation'");
+                string serial = SaveTwoItemQuotation(size == "3Inch");
 
                 Assert.Equal(1L, Convert.ToInt64(Database.Scalar("select count(*) from QuotationRound_tbl where SalesSerialno=@s", ("@s", serial))));
                 string text = Process.Start(new ProcessStartInfo("pdftotext", $"\"{folder}Bill No - {serial}.pdf\" -") { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd();
@@ -178,6 +190,8 @@ namespace SalesShop.Tests
                 Assert.Contains("THANK YOU COME AGAIN", text); // the page's last line: the page is long enough
                 // 100 with 18 % inside and 100 with 12 % inside: 84.75 + 89.29 before tax, on the page.
                 if (size == "3Inch") Assert.Matches(@"Taxable Amt :\s+174\.04", text);
+                // The IGST quotation's rate line shows its taxable sum and its IGST apart.
+                if (size == "3Inch") Assert.Matches(@"IGST 12% +89\.29 +10\.71", Process.Start(new ProcessStartInfo("pdftotext", $"-layout \"{folder}Bill No - {serial}.pdf\" -") { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd());
             }
             Database.Execute("update KitchenPrinter_tbl set size='A4' where type='Quotation'");
         }

@@ -232,6 +232,7 @@ namespace SalesShop.Tests
         {
             Database.Execute("update KitchenPrinter_tbl set size='3Inch' where type='Sales'");
             Database.Execute("update WhatsappConnection_tbl set status='Yes'");
+            Database.Execute("update GstDetails_tbl set gstprint='True' where name='Sales'");
             try
             {
                 // The install's folder, as start.sh makes it (Mono does not map the backslashes of
@@ -244,6 +245,7 @@ namespace SalesShop.Tests
                     using (var form = NewSale())
                     {
                         Get<Control>(form, "Contact1_txt").Text = "9000000001";
+                        Get<CheckBox>(form, "IGST_Check").Checked = true;
                         Line(form, "101", 2);
                         Line(form, "102", 1);
                         Ui.Press(form, "Save1_btn");
@@ -255,6 +257,9 @@ namespace SalesShop.Tests
                 Assert.Contains("Pen", text);
                 Assert.Contains("Ink", text);
                 Assert.Matches(@"Taxable Amt :\s+250\.00", text);
+                // On an IGST bill the rate's line shows its taxable sum and its IGST apart.
+                var layout = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", $"-layout \"{pdf}\" -") { UseShellExecute = false, RedirectStandardOutput = true });
+                Assert.Matches(@"IGST 5% +50\.00 +2\.50", layout.StandardOutput.ReadToEnd());
             }
             finally
             {

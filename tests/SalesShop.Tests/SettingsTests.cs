@@ -212,6 +212,9 @@ namespace SalesShop.Tests
             Ui.Get<RadioButton>(form, "RadioButton_A4").Checked = true; // the size radios choose which row's offsets are edited
             Ui.Get<Control>(form, "ShopX_txt").Text = "12";
             Answering(() => Ui.Press(form, "SizeUpdate_btn"));
+            // Save with no logo picked, after Delete, asks for one and stores no logo row.
+            Assert.Equal(new[] { "Kindly choose your logo.." }, Answering(() => { Ui.Press(form, "Delete_txt"); Ui.Press(form, "Save_btn"); }));
+            Assert.Equal(0L, Convert.ToInt64(Database.Scalar("select count(*) from SalesPrintLogo_tbl")));
             form.Close();
 
             var sale = new SalesShop.Sales.SalesEntryNew("Admin", "Admin", "admin", "", "", "", "", "");
@@ -309,6 +312,11 @@ namespace SalesShop.Tests
             Tick("PurchaseEntry");
             Answering(() => Ui.Press(form, "Save_btn"));
             Assert.Equal("True|False", Menu("Purchase_btn", "NewPurchase_btn", "Returnpurchase_btn"));
+            // Every Sales sub-menu unticked and saved: the user keeps none of them.
+            Ui.Get<RadioButton>(form, "radioButton3").Checked = true;
+            Tick();
+            Answering(() => Ui.Press(form, "Save_btn"));
+            Assert.Equal("False|False", Menu());
             form.Close();
         }
         [Fact]
