@@ -612,8 +612,8 @@ namespace SalesShop.Quotation
                     }
                 }
             }
-            // When IGST is checked, the item discount is taken from cell 15; otherwise it comes
-            // from the "DisAmnt" column. Either way, it prints only when the total is above zero.
+            // The item discount comes from the "DisAmnt" column, with or without IGST, and prints
+            // only when the total is above zero.
             if (IGST_Check.Checked == true)
             {
                 decimal row = 0;
@@ -624,7 +624,7 @@ namespace SalesShop.Quotation
                 decimal result1 = 0;
                 for (int k = 0; k < SaleBill1_Grid.Rows.Count; k++)
                 {
-                    result1 = result1 + Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells[15].Value);
+                    result1 = result1 + Convert.ToDecimal(SaleBill1_Grid.Rows[k].Cells["DisAmnt"].Value);
                 }
                 if (result1 > 0)
                 {

@@ -696,8 +696,7 @@ namespace SalesShop.Sales
                 }
             }
 
-            // With IGST checked, the item discount total comes from column 15. Otherwise it comes
-            // from the "DisAmnt" column. The two paths can show different discount figures.
+            // Both paths take the item discount total from the "DisAmnt" column.
             if (IGST_Check.Checked == true)
             {
                 decimal ff3 = 0;
@@ -711,7 +710,7 @@ namespace SalesShop.Sales
                 decimal gtdp1 = 0;
                 for (int i = 0; i < SaleBill1_Grid.Rows.Count; i++)
                 {
-                    gtdp1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells[15].Value);
+                    gtdp1 += Convert.ToDecimal(SaleBill1_Grid.Rows[i].Cells["DisAmnt"].Value);
                 }
                 if (gtdp1 > 0)
                 {

@@ -260,6 +260,7 @@ namespace SalesShop.Tests
                 // On an IGST bill the rate's line shows its taxable sum and its IGST apart.
                 var layout = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", $"-layout \"{pdf}\" -") { UseShellExecute = false, RedirectStandardOutput = true });
                 Assert.Matches(@"IGST 5% +50\.00 +2\.50", layout.StandardOutput.ReadToEnd());
+                Assert.DoesNotContain("Item Discount", text); // no line was discounted
             }
             finally
             {
