@@ -14,7 +14,7 @@ namespace SalesShop.Tests
     {
         public PrinterTests(Database db) { }
 
-        static string Run(string command, string arguments)
+        internal static string Run(string command, string arguments)
         {
             var process = Process.Start(new ProcessStartInfo(command, arguments) { UseShellExecute = false, RedirectStandardOutput = true });
             string text = process.StandardOutput.ReadToEnd();

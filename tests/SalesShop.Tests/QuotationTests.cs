@@ -191,7 +191,7 @@ namespace SalesShop.Tests
                 // 100 with 18 % inside and 100 with 12 % inside: 84.75 + 89.29 before tax, on the page.
                 if (size == "3Inch") Assert.Matches(@"Taxable Amt :\s+174\.04", text);
                 // The IGST quotation's rate line shows its taxable sum and its IGST apart.
-                if (size == "3Inch") Assert.Matches(@"IGST 12% +89\.29 +10\.71", Process.Start(new ProcessStartInfo("pdftotext", $"-layout \"{folder}Bill No - {serial}.pdf\" -") { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd());
+                if (size == "3Inch") Assert.Matches(@"IGST 12% +89\.29 +10\.71", PrinterTests.Run("pdftotext", $"-layout \"{folder}Bill No - {serial}.pdf\" -"));
             }
             Database.Execute("update KitchenPrinter_tbl set size='A4' where type='Quotation'");
         }

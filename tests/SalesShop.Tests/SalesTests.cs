@@ -258,8 +258,7 @@ namespace SalesShop.Tests
                 Assert.Contains("Ink", text);
                 Assert.Matches(@"Taxable Amt :\s+250\.00", text);
                 // On an IGST bill the rate's line shows its taxable sum and its IGST apart.
-                var layout = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("pdftotext", $"-layout \"{pdf}\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-                Assert.Matches(@"IGST 5% +50\.00 +2\.50", layout.StandardOutput.ReadToEnd());
+                Assert.Matches(@"IGST 5% +50\.00 +2\.50", PrinterTests.Run("pdftotext", $"-layout \"{pdf}\" -"));
                 Assert.DoesNotContain("Item Discount", text); // no line was discounted
             }
             finally
